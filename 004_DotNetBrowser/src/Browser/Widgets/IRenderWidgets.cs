@@ -1,0 +1,11 @@
+namespace DotNetBrowser.Browser.Widgets
+{
+    using Browser;
+
+    /// <exclude/>
+    internal interface IRenderWidgets : IAutoDisposable
+    {
+        /// <exclude/>
+        IRenderWidget ActiveWidget { get; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace DotNetBrowser.Net
+{
+    /// <summary>
+    /// Represents upload data.
+    /// </summary>
+    /// <typeparam name="T">The data type.</typeparam>
+    public interface IUploadData<out T> : IUploadData
+    {
+        /// <summary>
+        /// The data of this upload data.
+        /// </summary>
+        T Data { get; }
+    }
+}

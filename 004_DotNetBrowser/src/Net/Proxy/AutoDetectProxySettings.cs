@@ -1,0 +1,10 @@
+namespace DotNetBrowser.Net.Proxy
+{
+    public sealed class AutoDetectProxySettings : ProxySettings
+    {
+        /// <summary>
+        /// Fixed type tag for this setting.
+        /// </summary>
+        internal override ProxyType ProxyType => ProxyType.AutoDetect;
+    }
+}

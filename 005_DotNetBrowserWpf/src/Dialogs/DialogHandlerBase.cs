@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Windows;
+using DotNetBrowser.Wpf.Extensions;
+
+namespace DotNetBrowser.Wpf.Dialogs
+{
+    public class DialogHandlerBase
+    {
+        private const string AllFilesFilter = "All files(*.*)|*.*";
+
+        public DependencyObject Parent { get; }
+
+        /// <summary>
+        /// The parent must not be null; owner lookup and focus depend on it.
+        /// </summary>
+        public DialogHandlerBase(DependencyObject parent)
+        {
+            if (parent == null)
+            {
+                throw new ArgumentNullException(nameof(parent));
+            }
+
+            Parent = parent;
+        }
+
+        /// <summary>
+        /// The dialog is owned by the parent's window, so it centers on and stays above that
+        /// window.
+        /// </summary>
+        internal CustomizableDialog CreateCustomizableDialog(string title, string message, string okActionText)
+        {
+            var dialog = new CustomizableDialog
+                             {
+                                 DialogTitle = title,
+                                 Message = message,
+                                 OkActionText = okActionText,
+                                 Owner = GetOwnerWindow()
+                             };
+            return dialog;
+        }
+
+        internal string CreateFilter(
+            string filterDescription,
+            IEnumerable<string> acceptableExtensions,
+            bool isAllFilesEnabled = false)
+        {
+            var extensions = acceptableExtensions.ToArray();
+
+            // With no extensions the description is dropped and the filter only offers all files,
+            // whatever isAllFilesEnabled says.
+            if (extensions.Length == 0)
+            {
+                return AllFilesFilter;
+            }
+
+            // Builds one "description|*.a;*.b" pair, e.g. "Images" with {"png","jpg"} gives
+            // "Images|*.png;*.jpg".
+            var result = new StringBuilder()
+                    .Append(filterDescription)
+                    .Append('|')
+                    .Append(string.Join(";", extensions.Select(s =>$"*.{s}")));
+
+            // Appending a second pair adds an all-files choice after the given one.
+            if (isAllFilesEnabled)
+            {
+                result.Append('|').Append(AllFilesFilter);
+            }
+
+            return result.ToString();
+        }
+
+        internal Window GetOwnerWindow()
+        {
+            return Parent.GetParentWindow();
+        }
+
+        internal void ParentControlFocus()
+        {
+            // Focus is queued rather than set inline, so it runs after the current dispatcher
+            // work.
+            this.BeginInvoke(() =>
+            {
+                if (Parent is UIElement uiElement)
+                {
+                    uiElement.Focus();
+                }
+            });
+        }
+    }
+}

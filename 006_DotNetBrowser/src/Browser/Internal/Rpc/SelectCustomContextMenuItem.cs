@@ -1,0 +1,188 @@
+using System;
+using ProtoBuf;
+using DotNetBrowser.Internals.Ipc;
+using ProtoBuf.Meta;
+
+namespace DotNetBrowser.Browser.Internal.Rpc
+{
+	[ProtoContract]
+	[System.CodeDom.Compiler.GeneratedCode("protogen", null)]
+	internal class SelectCustomContextMenuItem : ProtoBuf.IExtensible, IRpcMessage, IRpcCallbackMessage<global::DotNetBrowser.Internal.Rpc.BrowserId, SelectCustomContextMenuItem.Request, SelectCustomContextMenuItem.Response>
+	{
+				private IExtension __pbn__extensionData;
+				IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+					=> Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+		[ProtoMember(1, Name = @"target")] internal global::DotNetBrowser.Internal.Rpc.BrowserId Target { get; set; }
+		private DiscriminatedUnion32Object __pbn__stage;
+
+		[ProtoMember(2, Name = @"subscribe")] internal bool Subscribe {
+			get { return __pbn__stage.Is(2) ? __pbn__stage.Boolean : default(bool); }
+			set { __pbn__stage = new DiscriminatedUnion32Object(2, value); }
+		}
+			internal bool ShouldSerializeSubscribe() => __pbn__stage.Is(2);
+			internal void ResetSubscribe() => DiscriminatedUnion32Object.Reset(ref __pbn__stage, 2);
+				[ProtoMember(3)] internal Request request {
+			get { return (Request)(__pbn__stage.Is(3) ? __pbn__stage.Object : default(Request)); }
+			set { __pbn__stage = new DiscriminatedUnion32Object(3, value); }
+		}
+			internal bool ShouldSerializerequest() => __pbn__stage.Is(3);
+			internal void Resetrequest() => DiscriminatedUnion32Object.Reset(ref __pbn__stage, 3);
+				[ProtoMember(4)] internal Response response {
+			get { return (Response)(__pbn__stage.Is(4) ? __pbn__stage.Object : default(Response)); }
+			set { __pbn__stage = new DiscriminatedUnion32Object(4, value); }
+		}
+			internal bool ShouldSerializeresponse() => __pbn__stage.Is(4);
+			internal void Resetresponse() => DiscriminatedUnion32Object.Reset(ref __pbn__stage, 4);
+		[ProtoContract]
+		[System.CodeDom.Compiler.GeneratedCode("protogen", null)]
+		internal class Request : ProtoBuf.IExtensible, IRpcMessage
+		{
+						private IExtension __pbn__extensionData;
+						IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+							=> Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+			[ProtoMember(1, Name = @"custom_context_menu_item_id")] internal int CustomContextMenuItemId { get; set; }
+						public override bool Equals(object obj)
+			{
+if (obj == null) { 
+							return false; 
+}
+							if (ReferenceEquals(this, obj)) {
+							return true;
+}
+							if (obj.GetType() != GetType()) {
+							return false;
+}
+							return Equals((Request)obj);
+			}
+			private bool Equals(Request other) {
+				if (!Equals(CustomContextMenuItemId, other.CustomContextMenuItemId)) {
+					return false;
+				}
+				return true;
+			}
+			public override string ToString() {
+				return "Request{"+  "CustomContextMenuItemId: " +CustomContextMenuItemId+ "; "+ "}";
+			}
+			public override int GetHashCode()
+			{
+				var hash = typeof(SelectCustomContextMenuItem.Request).GetHashCode();
+				hash ^= CustomContextMenuItemId.GetHashCode();
+				return hash;
+			}
+
+						public string FullMessageName => "rpc.Request";
+			public static readonly Request DefaultInstance = new Request();
+
+		}
+		[ProtoContract]
+		[System.CodeDom.Compiler.GeneratedCode("protogen", null)]
+		internal class Response : ProtoBuf.IExtensible, IRpcMessage
+		{
+						private IExtension __pbn__extensionData;
+						IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+							=> Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+						public override bool Equals(object obj)
+			{
+if (obj == null) { 
+							return false; 
+}
+							if (ReferenceEquals(this, obj)) {
+							return true;
+}
+							if (obj.GetType() != GetType()) {
+							return false;
+}
+							return Equals((Response)obj);
+			}
+			private bool Equals(Response other) {
+				return true;
+			}
+			public override string ToString() {
+				return "Response";
+			}
+			public override int GetHashCode()
+			{
+				var hash = typeof(SelectCustomContextMenuItem.Response).GetHashCode();
+				return hash;
+			}
+
+						public string FullMessageName => "rpc.Response";
+			public static readonly Response DefaultInstance = new Response();
+
+		}
+
+				public override bool Equals(object obj)
+		{
+if (obj == null) { 
+					return false; 
+}
+					if (ReferenceEquals(this, obj)) {
+					return true;
+}
+					if (obj.GetType() != GetType()) {
+					return false;
+}
+					return Equals((SelectCustomContextMenuItem)obj);
+		}
+		private bool Equals(SelectCustomContextMenuItem other) {
+			if (!Equals(Target, other.Target)) { 
+				return false;
+			}
+			if (!Equals(Subscribe, other.Subscribe)) {
+				return false;
+			}
+			if (!Equals(request, other.request)) {
+				return false;
+			}
+			if (!Equals(response, other.response)) {
+				return false;
+			}
+			return true;
+		}
+		public override string ToString() {
+			return "SelectCustomContextMenuItem{"+  "Target: " +Target+ "; Subscribe: " +Subscribe+ "; request: " +request+ "; response: " +response+ "; "+ "}";
+		}
+		public override int GetHashCode()
+		{
+			var hash = typeof(SelectCustomContextMenuItem).GetHashCode();
+			if (Target != null) {
+				hash ^= Target.GetHashCode();
+			}
+			hash ^= Subscribe.GetHashCode();
+			if (request != null) {
+				hash ^= request.GetHashCode();
+			}
+			if (response != null) {
+				hash ^= response.GetHashCode();
+			}
+			return hash;
+		}
+
+				public string FullMessageName => "rpc.SelectCustomContextMenuItem";
+						global::DotNetBrowser.Internal.Rpc.BrowserId IRpcCallbackMessage<global::DotNetBrowser.Internal.Rpc.BrowserId, Request, Response>.Target
+		{
+			get => Target;
+			set => Target = value;
+		}
+		bool IRpcCallbackMessage<global::DotNetBrowser.Internal.Rpc.BrowserId, Request, Response>.Subscribe
+		{
+			get => Subscribe;
+			set => Subscribe = value;
+		}
+		Request IRpcCallbackMessage<global::DotNetBrowser.Internal.Rpc.BrowserId, Request, Response>.Request
+		{
+			get => request;
+			set => request = value;
+		}
+		Response IRpcCallbackMessage<global::DotNetBrowser.Internal.Rpc.BrowserId, Request, Response>.Response
+		{
+			get => response;
+			set => response = value;
+		}
+		public static readonly SelectCustomContextMenuItem DefaultInstance = new SelectCustomContextMenuItem();
+
+	}
+}

@@ -1,0 +1,436 @@
+namespace DotNetBrowser.Input.Keyboard
+{
+    using System.Collections.Generic;
+    using DotNetBrowser.Internals;
+    using DotNetBrowser.Os;
+    using DotNetBrowser.Ui.Internal.Rpc;
+
+    /// <summary>
+    /// Converts key codes in both directions between the public Events.KeyCode set and the KeyCode
+    /// set used over the rpc layer. Both tables below are kept by hand. A key added to either enum
+    /// needs an entry in each table; otherwise it quietly becomes the unknown value in that
+    /// direction.
+    /// </summary>
+    internal static class KeyCodeExtensions
+    {
+        /// <summary>
+        /// Maps a code received from the engine to the public set. Several internal codes collapse
+        /// onto one public code: Hanguel and Hangul become Kana, Kanji becomes Hanja, and Lcmd and
+        /// Rcmd become LeftWin and RightWin. Converting the result back does not always restore the
+        /// input; Hangul comes back as Kana.
+        /// </summary>
+        public static Events.KeyCode ToKeyCode(this KeyCode keyCodeRpc)
+        {
+            // Any code the table lacks, including a numeric value the enum does not name, yields
+            // UnknownValue rather than an exception.
+            return RpcToPublicMapping.TryGetValue(keyCodeRpc, out var keyCode)
+                ? keyCode
+                : Events.KeyCode.UnknownValue;
+        }
+
+        /// <summary>
+        /// Maps a public code to the engine's set. The result depends on the platform the process
+        /// runs on, so LeftWin yields Lwin on Windows but Lcmd on Mac.
+        /// </summary>
+        public static KeyCode ToKeyCodeRpc(this Events.KeyCode keyCode)
+        {
+            // This check has to come before the table lookup. The table maps LeftWin and RightWin
+            // to Lwin and Rwin, but on Mac the engine gets the Command keys instead. The platform
+            // is queried again on every call.
+            if (Platforms.Current.IsMac())
+            {
+                // Only the two Windows keys are rerouted. Every other key, Command included, still
+                // goes through the table on Mac.
+                switch (keyCode)
+                {
+                    case Events.KeyCode.LeftWin:
+                    case Events.KeyCode.RightWin:
+                        // Both cases share one body, and the side comes from the input: LeftWin
+                        // gives Lcmd and RightWin gives Rcmd. The reverse table maps Lcmd and Rcmd
+                        // back to LeftWin and RightWin, which keeps the round trip on Mac stable.
+                        return keyCode == Events.KeyCode.LeftWin
+                            ? KeyCode.Lcmd
+                            : KeyCode.Rcmd;
+                }
+            }
+
+            // Keys without an entry yield Unknown. UnknownValue is also listed explicitly and maps
+            // to the same result, so both paths agree.
+            return PublicToRpcMapping.TryGetValue(keyCode, out var keyCodeRpc)
+                ? keyCodeRpc
+                : KeyCode.Unknown;
+        }
+
+        /// <summary>
+        /// Maps public codes to engine codes, with one entry per public key. The collection
+        /// initializer calls Add, so a duplicated key throws while the type initializes, and then
+        /// every method of this class fails. Lwin and Rwin are the results here on every platform
+        /// but Mac, where ToKeyCodeRpc returns before reading this table.
+        /// </summary>
+        private static readonly Dictionary<Events.KeyCode, KeyCode> PublicToRpcMapping = new Dictionary<Events.KeyCode, KeyCode>
+        {
+            {Events.KeyCode.UnknownValue, KeyCode.Unknown},
+            {Events.KeyCode.LeftButton, KeyCode.Lbutton},
+            {Events.KeyCode.RightButton, KeyCode.Rbutton},
+            {Events.KeyCode.Cancel, KeyCode.Cancel},
+            {Events.KeyCode.MiddleButton, KeyCode.Mbutton},
+            {Events.KeyCode.X1Button, KeyCode.Xbutton1},
+            {Events.KeyCode.X2Button, KeyCode.Xbutton2},
+            {Events.KeyCode.Back, KeyCode.Back},
+            {Events.KeyCode.Tab, KeyCode.Tab},
+            {Events.KeyCode.Clear, KeyCode.Clear},
+            {Events.KeyCode.Return, KeyCode.Return},
+            {Events.KeyCode.Shift, KeyCode.Shift},
+            {Events.KeyCode.Control, KeyCode.Control},
+            {Events.KeyCode.Menu, KeyCode.Menu},
+            {Events.KeyCode.Pause, KeyCode.Pause},
+            {Events.KeyCode.Capital, KeyCode.Capital},
+            {Events.KeyCode.Kana, KeyCode.Kana},
+            {Events.KeyCode.Junja, KeyCode.Junja},
+            {Events.KeyCode.Final, KeyCode.Final},
+            {Events.KeyCode.Hanja, KeyCode.Hanja},
+            {Events.KeyCode.Escape, KeyCode.Escape},
+            {Events.KeyCode.Convert, KeyCode.Convert},
+            {Events.KeyCode.Nonconvert, KeyCode.Nonconvert},
+            {Events.KeyCode.Accept, KeyCode.Accept},
+            {Events.KeyCode.Modechange, KeyCode.Modechange},
+            {Events.KeyCode.Space, KeyCode.Space},
+            {Events.KeyCode.Prior, KeyCode.Prior},
+            {Events.KeyCode.Next, KeyCode.Next},
+            {Events.KeyCode.End, KeyCode.End},
+            {Events.KeyCode.Home, KeyCode.Home},
+            {Events.KeyCode.Left, KeyCode.Left},
+            {Events.KeyCode.Up, KeyCode.Up},
+            {Events.KeyCode.Right, KeyCode.Right},
+            {Events.KeyCode.Down, KeyCode.Down},
+            {Events.KeyCode.Select, KeyCode.Select},
+            {Events.KeyCode.Print, KeyCode.Print},
+            {Events.KeyCode.Execute, KeyCode.Execute},
+            {Events.KeyCode.Snapshot, KeyCode.Snapshot},
+            {Events.KeyCode.Insert, KeyCode.Insert},
+            {Events.KeyCode.Delete, KeyCode.Delete},
+            {Events.KeyCode.Help, KeyCode.Help},
+            {Events.KeyCode._0, KeyCode._0},
+            {Events.KeyCode._1, KeyCode._1},
+            {Events.KeyCode._2, KeyCode._2},
+            {Events.KeyCode._3, KeyCode._3},
+            {Events.KeyCode._4, KeyCode._4},
+            {Events.KeyCode._5, KeyCode._5},
+            {Events.KeyCode._6, KeyCode._6},
+            {Events.KeyCode._7, KeyCode._7},
+            {Events.KeyCode._8, KeyCode._8},
+            {Events.KeyCode._9, KeyCode._9},
+            {Events.KeyCode.A, KeyCode.A},
+            {Events.KeyCode.B, KeyCode.B},
+            {Events.KeyCode.C, KeyCode.C},
+            {Events.KeyCode.D, KeyCode.D},
+            {Events.KeyCode.E, KeyCode.E},
+            {Events.KeyCode.F, KeyCode.F},
+            {Events.KeyCode.G, KeyCode.G},
+            {Events.KeyCode.H, KeyCode.H},
+            {Events.KeyCode.I, KeyCode.I},
+            {Events.KeyCode.J, KeyCode.J},
+            {Events.KeyCode.K, KeyCode.K},
+            {Events.KeyCode.L, KeyCode.L},
+            {Events.KeyCode.M, KeyCode.M},
+            {Events.KeyCode.N, KeyCode.N},
+            {Events.KeyCode.O, KeyCode.O},
+            {Events.KeyCode.P, KeyCode.P},
+            {Events.KeyCode.Q, KeyCode.Q},
+            {Events.KeyCode.R, KeyCode.R},
+            {Events.KeyCode.S, KeyCode.S},
+            {Events.KeyCode.T, KeyCode.T},
+            {Events.KeyCode.U, KeyCode.U},
+            {Events.KeyCode.V, KeyCode.V},
+            {Events.KeyCode.W, KeyCode.W},
+            {Events.KeyCode.X, KeyCode.X},
+            {Events.KeyCode.Y, KeyCode.Y},
+            {Events.KeyCode.Z, KeyCode.Z},
+            {Events.KeyCode.LeftWin, KeyCode.Lwin},
+            {Events.KeyCode.RightWin, KeyCode.Rwin},
+            {Events.KeyCode.Apps, KeyCode.Apps},
+            {Events.KeyCode.Sleep, KeyCode.Sleep},
+            {Events.KeyCode.Numpad0, KeyCode.Numpad0},
+            {Events.KeyCode.Numpad1, KeyCode.Numpad1},
+            {Events.KeyCode.Numpad2, KeyCode.Numpad2},
+            {Events.KeyCode.Numpad3, KeyCode.Numpad3},
+            {Events.KeyCode.Numpad4, KeyCode.Numpad4},
+            {Events.KeyCode.Numpad5, KeyCode.Numpad5},
+            {Events.KeyCode.Numpad6, KeyCode.Numpad6},
+            {Events.KeyCode.Numpad7, KeyCode.Numpad7},
+            {Events.KeyCode.Numpad8, KeyCode.Numpad8},
+            {Events.KeyCode.Numpad9, KeyCode.Numpad9},
+            {Events.KeyCode.Multiply, KeyCode.Multiply},
+            {Events.KeyCode.Add, KeyCode.Add},
+            {Events.KeyCode.Separator, KeyCode.Separator},
+            {Events.KeyCode.Subtract, KeyCode.Subtract},
+            {Events.KeyCode.Decimal, KeyCode.Decimal},
+            {Events.KeyCode.Divide, KeyCode.Divide},
+            {Events.KeyCode.F1, KeyCode.F1},
+            {Events.KeyCode.F2, KeyCode.F2},
+            {Events.KeyCode.F3, KeyCode.F3},
+            {Events.KeyCode.F4, KeyCode.F4},
+            {Events.KeyCode.F5, KeyCode.F5},
+            {Events.KeyCode.F6, KeyCode.F6},
+            {Events.KeyCode.F7, KeyCode.F7},
+            {Events.KeyCode.F8, KeyCode.F8},
+            {Events.KeyCode.F9, KeyCode.F9},
+            {Events.KeyCode.F10, KeyCode.F10},
+            {Events.KeyCode.F11, KeyCode.F11},
+            {Events.KeyCode.F12, KeyCode.F12},
+            {Events.KeyCode.F13, KeyCode.F13},
+            {Events.KeyCode.F14, KeyCode.F14},
+            {Events.KeyCode.F15, KeyCode.F15},
+            {Events.KeyCode.F16, KeyCode.F16},
+            {Events.KeyCode.F17, KeyCode.F17},
+            {Events.KeyCode.F18, KeyCode.F18},
+            {Events.KeyCode.F19, KeyCode.F19},
+            {Events.KeyCode.F20, KeyCode.F20},
+            {Events.KeyCode.F21, KeyCode.F21},
+            {Events.KeyCode.F22, KeyCode.F22},
+            {Events.KeyCode.F23, KeyCode.F23},
+            {Events.KeyCode.F24, KeyCode.F24},
+            {Events.KeyCode.NumLock, KeyCode.Numlock},
+            {Events.KeyCode.Scroll, KeyCode.Scroll},
+            {Events.KeyCode.LeftShift, KeyCode.Lshift},
+            {Events.KeyCode.RightShift, KeyCode.Rshift},
+            {Events.KeyCode.LeftControl, KeyCode.Lcontrol},
+            {Events.KeyCode.RightControl, KeyCode.Rcontrol},
+            {Events.KeyCode.LeftMenu, KeyCode.Lmenu},
+            {Events.KeyCode.RightMenu, KeyCode.Rmenu},
+            {Events.KeyCode.Command, KeyCode.Command},
+            {Events.KeyCode.BrowserBack, KeyCode.BrowserBack},
+            {Events.KeyCode.BrowserForward, KeyCode.BrowserForward},
+            {Events.KeyCode.BrowserRefresh, KeyCode.BrowserRefresh},
+            {Events.KeyCode.BrowserStop, KeyCode.BrowserStop},
+            {Events.KeyCode.BrowserSearch, KeyCode.BrowserSearch},
+            {Events.KeyCode.BrowserFavorites, KeyCode.BrowserFavorites},
+            {Events.KeyCode.BrowserHome, KeyCode.BrowserHome},
+            {Events.KeyCode.VolumeMute, KeyCode.VolumeMute},
+            {Events.KeyCode.VolumeDown, KeyCode.VolumeDown},
+            {Events.KeyCode.VolumeUp, KeyCode.VolumeUp},
+            {Events.KeyCode.MediaNextTrack, KeyCode.MediaNextTrack},
+            {Events.KeyCode.MediaPrevTrack, KeyCode.MediaPrevTrack},
+            {Events.KeyCode.MediaStop, KeyCode.MediaStop},
+            {Events.KeyCode.MediaPlayPause, KeyCode.MediaPlayPause},
+            {Events.KeyCode.LaunchMail, KeyCode.LaunchMail},
+            {Events.KeyCode.LaunchMediaSelect, KeyCode.LaunchMediaSelect},
+            {Events.KeyCode.LaunchApp1, KeyCode.LaunchApp1},
+            {Events.KeyCode.LaunchApp2, KeyCode.LaunchApp2},
+            {Events.KeyCode.OemPlus, KeyCode.OemPlus},
+            {Events.KeyCode.OemComma, KeyCode.OemComma},
+            {Events.KeyCode.OemMinus, KeyCode.OemMinus},
+            {Events.KeyCode.OemPeriod, KeyCode.OemPeriod},
+            {Events.KeyCode.Oem1, KeyCode.Oem1},
+            {Events.KeyCode.Oem2, KeyCode.Oem2},
+            {Events.KeyCode.Oem3, KeyCode.Oem3},
+            {Events.KeyCode.Oem4, KeyCode.Oem4},
+            {Events.KeyCode.Oem5, KeyCode.Oem5},
+            {Events.KeyCode.Oem6, KeyCode.Oem6},
+            {Events.KeyCode.Oem7, KeyCode.Oem7},
+            {Events.KeyCode.Oem8, KeyCode.Oem8},
+            {Events.KeyCode.Oem102, KeyCode.Oem102},
+            {Events.KeyCode.Processkey, KeyCode.Processkey},
+            {Events.KeyCode.Packet, KeyCode.Packet},
+            {Events.KeyCode.DbeAlphanumeric, KeyCode.DbeAlphanumeric},
+            {Events.KeyCode.Attn, KeyCode.Attn},
+            {Events.KeyCode.Crsel, KeyCode.Crsel},
+            {Events.KeyCode.Exsel, KeyCode.Exsel},
+            {Events.KeyCode.Ereof, KeyCode.Ereof},
+            {Events.KeyCode.Play, KeyCode.Play},
+            {Events.KeyCode.Zoom, KeyCode.Zoom},
+            {Events.KeyCode.Noname, KeyCode.Noname},
+            {Events.KeyCode.Pa1, KeyCode.Pa1},
+            {Events.KeyCode.OemClear, KeyCode.OemClear}
+        };
+
+        /// <summary>
+        /// Maps engine codes to public codes, and unlike the table above it is many to one: alias
+        /// codes for the same key point at one public value. Each value of the table above appears
+        /// here as a key, including Lcmd and Rcmd. So a public key converted out and back comes
+        /// back unchanged on every platform. A duplicated key throws during type initialization,
+        /// just as in the table above.
+        /// </summary>
+        private static readonly Dictionary<KeyCode, Events.KeyCode> RpcToPublicMapping = new Dictionary<KeyCode, Events.KeyCode>
+        {
+            {KeyCode.Unknown, Events.KeyCode.UnknownValue},
+            {KeyCode.Lbutton, Events.KeyCode.LeftButton},
+            {KeyCode.Rbutton, Events.KeyCode.RightButton},
+            {KeyCode.Cancel, Events.KeyCode.Cancel},
+            {KeyCode.Mbutton, Events.KeyCode.MiddleButton},
+            {KeyCode.Xbutton1, Events.KeyCode.X1Button},
+            {KeyCode.Xbutton2, Events.KeyCode.X2Button},
+            {KeyCode.Back, Events.KeyCode.Back},
+            {KeyCode.Tab, Events.KeyCode.Tab},
+            {KeyCode.Clear, Events.KeyCode.Clear},
+            {KeyCode.Return, Events.KeyCode.Return},
+            {KeyCode.Shift, Events.KeyCode.Shift},
+            {KeyCode.Control, Events.KeyCode.Control},
+            {KeyCode.Menu, Events.KeyCode.Menu},
+            {KeyCode.Pause, Events.KeyCode.Pause},
+            {KeyCode.Capital, Events.KeyCode.Capital},
+            {KeyCode.Kana, Events.KeyCode.Kana},
+            {KeyCode.Hanguel, Events.KeyCode.Kana},
+            {KeyCode.Hangul, Events.KeyCode.Kana},
+            {KeyCode.Junja, Events.KeyCode.Junja},
+            {KeyCode.Final, Events.KeyCode.Final},
+            {KeyCode.Hanja, Events.KeyCode.Hanja},
+            {KeyCode.Kanji, Events.KeyCode.Hanja},
+            {KeyCode.Escape, Events.KeyCode.Escape},
+            {KeyCode.Convert, Events.KeyCode.Convert},
+            {KeyCode.Nonconvert, Events.KeyCode.Nonconvert},
+            {KeyCode.Accept, Events.KeyCode.Accept},
+            {KeyCode.Modechange, Events.KeyCode.Modechange},
+            {KeyCode.Space, Events.KeyCode.Space},
+            {KeyCode.Prior, Events.KeyCode.Prior},
+            {KeyCode.Next, Events.KeyCode.Next},
+            {KeyCode.End, Events.KeyCode.End},
+            {KeyCode.Home, Events.KeyCode.Home},
+            {KeyCode.Left, Events.KeyCode.Left},
+            {KeyCode.Up, Events.KeyCode.Up},
+            {KeyCode.Right, Events.KeyCode.Right},
+            {KeyCode.Down, Events.KeyCode.Down},
+            {KeyCode.Select, Events.KeyCode.Select},
+            {KeyCode.Print, Events.KeyCode.Print},
+            {KeyCode.Execute, Events.KeyCode.Execute},
+            {KeyCode.Snapshot, Events.KeyCode.Snapshot},
+            {KeyCode.Insert, Events.KeyCode.Insert},
+            {KeyCode.Delete, Events.KeyCode.Delete},
+            {KeyCode.Help, Events.KeyCode.Help},
+            {KeyCode._0, Events.KeyCode._0},
+            {KeyCode._1, Events.KeyCode._1},
+            {KeyCode._2, Events.KeyCode._2},
+            {KeyCode._3, Events.KeyCode._3},
+            {KeyCode._4, Events.KeyCode._4},
+            {KeyCode._5, Events.KeyCode._5},
+            {KeyCode._6, Events.KeyCode._6},
+            {KeyCode._7, Events.KeyCode._7},
+            {KeyCode._8, Events.KeyCode._8},
+            {KeyCode._9, Events.KeyCode._9},
+            {KeyCode.A, Events.KeyCode.A},
+            {KeyCode.B, Events.KeyCode.B},
+            {KeyCode.C, Events.KeyCode.C},
+            {KeyCode.D, Events.KeyCode.D},
+            {KeyCode.E, Events.KeyCode.E},
+            {KeyCode.F, Events.KeyCode.F},
+            {KeyCode.G, Events.KeyCode.G},
+            {KeyCode.H, Events.KeyCode.H},
+            {KeyCode.I, Events.KeyCode.I},
+            {KeyCode.J, Events.KeyCode.J},
+            {KeyCode.K, Events.KeyCode.K},
+            {KeyCode.L, Events.KeyCode.L},
+            {KeyCode.M, Events.KeyCode.M},
+            {KeyCode.N, Events.KeyCode.N},
+            {KeyCode.O, Events.KeyCode.O},
+            {KeyCode.P, Events.KeyCode.P},
+            {KeyCode.Q, Events.KeyCode.Q},
+            {KeyCode.R, Events.KeyCode.R},
+            {KeyCode.S, Events.KeyCode.S},
+            {KeyCode.T, Events.KeyCode.T},
+            {KeyCode.U, Events.KeyCode.U},
+            {KeyCode.V, Events.KeyCode.V},
+            {KeyCode.W, Events.KeyCode.W},
+            {KeyCode.X, Events.KeyCode.X},
+            {KeyCode.Y, Events.KeyCode.Y},
+            {KeyCode.Z, Events.KeyCode.Z},
+            {KeyCode.Lwin, Events.KeyCode.LeftWin},
+            {KeyCode.Rwin, Events.KeyCode.RightWin},
+            {KeyCode.Lcmd, Events.KeyCode.LeftWin},
+            {KeyCode.Rcmd, Events.KeyCode.RightWin},
+            {KeyCode.Apps, Events.KeyCode.Apps},
+            {KeyCode.Sleep, Events.KeyCode.Sleep},
+            {KeyCode.Numpad0, Events.KeyCode.Numpad0},
+            {KeyCode.Numpad1, Events.KeyCode.Numpad1},
+            {KeyCode.Numpad2, Events.KeyCode.Numpad2},
+            {KeyCode.Numpad3, Events.KeyCode.Numpad3},
+            {KeyCode.Numpad4, Events.KeyCode.Numpad4},
+            {KeyCode.Numpad5, Events.KeyCode.Numpad5},
+            {KeyCode.Numpad6, Events.KeyCode.Numpad6},
+            {KeyCode.Numpad7, Events.KeyCode.Numpad7},
+            {KeyCode.Numpad8, Events.KeyCode.Numpad8},
+            {KeyCode.Numpad9, Events.KeyCode.Numpad9},
+            {KeyCode.Multiply, Events.KeyCode.Multiply},
+            {KeyCode.Add, Events.KeyCode.Add},
+            {KeyCode.Separator, Events.KeyCode.Separator},
+            {KeyCode.Subtract, Events.KeyCode.Subtract},
+            {KeyCode.Decimal, Events.KeyCode.Decimal},
+            {KeyCode.Divide, Events.KeyCode.Divide},
+            {KeyCode.F1, Events.KeyCode.F1},
+            {KeyCode.F2, Events.KeyCode.F2},
+            {KeyCode.F3, Events.KeyCode.F3},
+            {KeyCode.F4, Events.KeyCode.F4},
+            {KeyCode.F5, Events.KeyCode.F5},
+            {KeyCode.F6, Events.KeyCode.F6},
+            {KeyCode.F7, Events.KeyCode.F7},
+            {KeyCode.F8, Events.KeyCode.F8},
+            {KeyCode.F9, Events.KeyCode.F9},
+            {KeyCode.F10, Events.KeyCode.F10},
+            {KeyCode.F11, Events.KeyCode.F11},
+            {KeyCode.F12, Events.KeyCode.F12},
+            {KeyCode.F13, Events.KeyCode.F13},
+            {KeyCode.F14, Events.KeyCode.F14},
+            {KeyCode.F15, Events.KeyCode.F15},
+            {KeyCode.F16, Events.KeyCode.F16},
+            {KeyCode.F17, Events.KeyCode.F17},
+            {KeyCode.F18, Events.KeyCode.F18},
+            {KeyCode.F19, Events.KeyCode.F19},
+            {KeyCode.F20, Events.KeyCode.F20},
+            {KeyCode.F21, Events.KeyCode.F21},
+            {KeyCode.F22, Events.KeyCode.F22},
+            {KeyCode.F23, Events.KeyCode.F23},
+            {KeyCode.F24, Events.KeyCode.F24},
+            {KeyCode.Numlock, Events.KeyCode.NumLock},
+            {KeyCode.Scroll, Events.KeyCode.Scroll},
+            {KeyCode.Lshift, Events.KeyCode.LeftShift},
+            {KeyCode.Rshift, Events.KeyCode.RightShift},
+            {KeyCode.Lcontrol, Events.KeyCode.LeftControl},
+            {KeyCode.Rcontrol, Events.KeyCode.RightControl},
+            {KeyCode.Lmenu, Events.KeyCode.LeftMenu},
+            {KeyCode.Rmenu, Events.KeyCode.RightMenu},
+            {KeyCode.Command, Events.KeyCode.Command},
+            {KeyCode.BrowserBack, Events.KeyCode.BrowserBack},
+            {KeyCode.BrowserForward, Events.KeyCode.BrowserForward},
+            {KeyCode.BrowserRefresh, Events.KeyCode.BrowserRefresh},
+            {KeyCode.BrowserStop, Events.KeyCode.BrowserStop},
+            {KeyCode.BrowserSearch, Events.KeyCode.BrowserSearch},
+            {KeyCode.BrowserFavorites, Events.KeyCode.BrowserFavorites},
+            {KeyCode.BrowserHome, Events.KeyCode.BrowserHome},
+            {KeyCode.VolumeMute, Events.KeyCode.VolumeMute},
+            {KeyCode.VolumeDown, Events.KeyCode.VolumeDown},
+            {KeyCode.VolumeUp, Events.KeyCode.VolumeUp},
+            {KeyCode.MediaNextTrack, Events.KeyCode.MediaNextTrack},
+            {KeyCode.MediaPrevTrack, Events.KeyCode.MediaPrevTrack},
+            {KeyCode.MediaStop, Events.KeyCode.MediaStop},
+            {KeyCode.MediaPlayPause, Events.KeyCode.MediaPlayPause},
+            {KeyCode.LaunchMail, Events.KeyCode.LaunchMail},
+            {KeyCode.LaunchMediaSelect, Events.KeyCode.LaunchMediaSelect},
+            {KeyCode.LaunchApp1, Events.KeyCode.LaunchApp1},
+            {KeyCode.LaunchApp2, Events.KeyCode.LaunchApp2},
+            {KeyCode.OemPlus, Events.KeyCode.OemPlus},
+            {KeyCode.OemComma, Events.KeyCode.OemComma},
+            {KeyCode.OemMinus, Events.KeyCode.OemMinus},
+            {KeyCode.OemPeriod, Events.KeyCode.OemPeriod},
+            {KeyCode.Oem1, Events.KeyCode.Oem1},
+            {KeyCode.Oem2, Events.KeyCode.Oem2},
+            {KeyCode.Oem3, Events.KeyCode.Oem3},
+            {KeyCode.Oem4, Events.KeyCode.Oem4},
+            {KeyCode.Oem5, Events.KeyCode.Oem5},
+            {KeyCode.Oem6, Events.KeyCode.Oem6},
+            {KeyCode.Oem7, Events.KeyCode.Oem7},
+            {KeyCode.Oem8, Events.KeyCode.Oem8},
+            {KeyCode.Oem102, Events.KeyCode.Oem102},
+            {KeyCode.Processkey, Events.KeyCode.Processkey},
+            {KeyCode.Packet, Events.KeyCode.Packet},
+            {KeyCode.DbeAlphanumeric, Events.KeyCode.DbeAlphanumeric},
+            {KeyCode.Attn, Events.KeyCode.Attn},
+            {KeyCode.Crsel, Events.KeyCode.Crsel},
+            {KeyCode.Exsel, Events.KeyCode.Exsel},
+            {KeyCode.Ereof, Events.KeyCode.Ereof},
+            {KeyCode.Play, Events.KeyCode.Play},
+            {KeyCode.Zoom, Events.KeyCode.Zoom},
+            {KeyCode.Noname, Events.KeyCode.Noname},
+            {KeyCode.Pa1, Events.KeyCode.Pa1},
+            {KeyCode.OemClear, Events.KeyCode.OemClear}
+        };
+    }
+}

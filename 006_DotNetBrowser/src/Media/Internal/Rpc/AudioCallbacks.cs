@@ -1,0 +1,22 @@
+using DotNetBrowser.Internals.Ipc;
+
+namespace DotNetBrowser.Media.Internal.Rpc {
+  [System.Diagnostics.DebuggerNonUserCode]
+  [System.CodeDom.Compiler.GeneratedCode("protoc-gen-dotnetbrowser", "4.4.0.8656")]
+  internal class AudioCallbacks : IAudioCallbacks, IRpcCallbacksStub<IAudioCommands, IAudioCallbacks> {
+    public IAudioCallbacks Implementation { get; set; }
+
+    public void Bind(IAudioCommands commands) {
+      commands.WhenAudioStartedPlaying.Handler = WhenAudioStartedPlaying;
+      commands.WhenAudioStoppedPlaying.Handler = WhenAudioStoppedPlaying;
+    }
+
+    public void WhenAudioStartedPlaying(AudioStartedPlaying request) {
+      Implementation?.WhenAudioStartedPlaying(request);
+    }
+
+    public void WhenAudioStoppedPlaying(AudioStoppedPlaying request) {
+      Implementation?.WhenAudioStoppedPlaying(request);
+    }
+  }
+}

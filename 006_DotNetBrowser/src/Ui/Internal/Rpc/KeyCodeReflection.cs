@@ -1,0 +1,137 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace DotNetBrowser.Ui.Internal.Rpc {
+
+  /// <summary>Holder for reflection information generated from ui/key_code.proto</summary>
+  internal static class KeyCodeReflection {
+    #region Descriptor
+    /// <summary>
+    /// The descriptor for ui/key_code.proto, built once by the static constructor below; it is set
+    /// before any caller can read this property, because the runtime runs a static constructor
+    /// before the first member access.
+    /// </summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    /// <summary>
+    /// Assigned only in the static constructor and never changed after, so every reader sees the
+    /// same FileDescriptor instance.
+    /// </summary>
+    private static pbr::FileDescriptor descriptor;
+
+    /// <summary>
+    /// Runs once per application domain on first use; if decoding or building throws, the type
+    /// stays unusable and each later access throws TypeInitializationException.
+    /// </summary>
+    static KeyCodeReflection() {
+      // The serialized FileDescriptorProto, split across string literals and joined before Base64
+      // decoding; the pieces have no meaning alone, so changing any one of them corrupts the whole
+      // descriptor.
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "ChF1aS9rZXlfY29kZS5wcm90bxIDcnBjKpcdCgdLZXlDb2RlEhgKFEtFWV9D",
+            "T0RFX1VOU1BFQ0lGSUVEEAASFAoQS0VZX0NPREVfVU5LTk9XThABEhQKEEtF",
+            "WV9DT0RFX0xCVVRUT04QAhIUChBLRVlfQ09ERV9SQlVUVE9OEAMSEwoPS0VZ",
+            "X0NPREVfQ0FOQ0VMEAQSFAoQS0VZX0NPREVfTUJVVFRPThAFEhUKEUtFWV9D",
+            "T0RFX1hCVVRUT04xEAYSFQoRS0VZX0NPREVfWEJVVFRPTjIQBxIRCg1LRVlf",
+            "Q09ERV9CQUNLEAgSEAoMS0VZX0NPREVfVEFCEAkSEgoOS0VZX0NPREVfQ0xF",
+            "QVIQChITCg9LRVlfQ09ERV9SRVRVUk4QCxISCg5LRVlfQ09ERV9TSElGVBAM",
+            "EhQKEEtFWV9DT0RFX0NPTlRST0wQDRIRCg1LRVlfQ09ERV9NRU5VEA4SEgoO",
+            "S0VZX0NPREVfUEFVU0UQDxIUChBLRVlfQ09ERV9DQVBJVEFMEBASEQoNS0VZ",
+            "X0NPREVfS0FOQRAREhQKEEtFWV9DT0RFX0hBTkdVRUwQEhITCg9LRVlfQ09E",
+            "RV9IQU5HVUwQExISCg5LRVlfQ09ERV9KVU5KQRAUEhIKDktFWV9DT0RFX0ZJ",
+            "TkFMEBUSEgoOS0VZX0NPREVfSEFOSkEQFhISCg5LRVlfQ09ERV9LQU5KSRAX",
+            "EhMKD0tFWV9DT0RFX0VTQ0FQRRAYEhQKEEtFWV9DT0RFX0NPTlZFUlQQGRIX",
+            "ChNLRVlfQ09ERV9OT05DT05WRVJUEBoSEwoPS0VZX0NPREVfQUNDRVBUEBsS",
+            "FwoTS0VZX0NPREVfTU9ERUNIQU5HRRAcEhIKDktFWV9DT0RFX1NQQUNFEB0S",
+            "EgoOS0VZX0NPREVfUFJJT1IQHhIRCg1LRVlfQ09ERV9ORVhUEB8SEAoMS0VZ",
+            "X0NPREVfRU5EECASEQoNS0VZX0NPREVfSE9NRRAhEhEKDUtFWV9DT0RFX0xF",
+            "RlQQIhIPCgtLRVlfQ09ERV9VUBAjEhIKDktFWV9DT0RFX1JJR0hUECQSEQoN",
+            "S0VZX0NPREVfRE9XThAlEhMKD0tFWV9DT0RFX1NFTEVDVBAmEhIKDktFWV9D",
+            "T0RFX1BSSU5UECcSFAoQS0VZX0NPREVfRVhFQ1VURRAoEhUKEUtFWV9DT0RF",
+            "X1NOQVBTSE9UECkSEwoPS0VZX0NPREVfSU5TRVJUECoSEwoPS0VZX0NPREVf",
+            "REVMRVRFECsSEQoNS0VZX0NPREVfSEVMUBAsEg4KCktFWV9DT0RFXzAQLRIO",
+            "CgpLRVlfQ09ERV8xEC4SDgoKS0VZX0NPREVfMhAvEg4KCktFWV9DT0RFXzMQ",
+            "MBIOCgpLRVlfQ09ERV80EDESDgoKS0VZX0NPREVfNRAyEg4KCktFWV9DT0RF",
+            "XzYQMxIOCgpLRVlfQ09ERV83EDQSDgoKS0VZX0NPREVfOBA1Eg4KCktFWV9D",
+            "T0RFXzkQNhIOCgpLRVlfQ09ERV9BEDcSDgoKS0VZX0NPREVfQhA4Eg4KCktF",
+            "WV9DT0RFX0MQORIOCgpLRVlfQ09ERV9EEDoSDgoKS0VZX0NPREVfRRA7Eg4K",
+            "CktFWV9DT0RFX0YQPBIOCgpLRVlfQ09ERV9HED0SDgoKS0VZX0NPREVfSBA+",
+            "Eg4KCktFWV9DT0RFX0kQPxIOCgpLRVlfQ09ERV9KEEASDgoKS0VZX0NPREVf",
+            "SxBBEg4KCktFWV9DT0RFX0wQQhIOCgpLRVlfQ09ERV9NEEMSDgoKS0VZX0NP",
+            "REVfThBEEg4KCktFWV9DT0RFX08QRRIOCgpLRVlfQ09ERV9QEEYSDgoKS0VZ",
+            "X0NPREVfURBHEg4KCktFWV9DT0RFX1IQSBIOCgpLRVlfQ09ERV9TEEkSDgoK",
+            "S0VZX0NPREVfVBBKEg4KCktFWV9DT0RFX1UQSxIOCgpLRVlfQ09ERV9WEEwS",
+            "DgoKS0VZX0NPREVfVxBNEg4KCktFWV9DT0RFX1gQThIOCgpLRVlfQ09ERV9Z",
+            "EE8SDgoKS0VZX0NPREVfWhBQEhEKDUtFWV9DT0RFX0xXSU4QURIRCg1LRVlf",
+            "Q09ERV9SV0lOEFISEQoNS0VZX0NPREVfTENNRBBTEhEKDUtFWV9DT0RFX1JD",
+            "TUQQVBIRCg1LRVlfQ09ERV9BUFBTEFUSEgoOS0VZX0NPREVfU0xFRVAQVhIU",
+            "ChBLRVlfQ09ERV9OVU1QQUQwEFcSFAoQS0VZX0NPREVfTlVNUEFEMRBYEhQK",
+            "EEtFWV9DT0RFX05VTVBBRDIQWRIUChBLRVlfQ09ERV9OVU1QQUQzEFoSFAoQ",
+            "S0VZX0NPREVfTlVNUEFENBBbEhQKEEtFWV9DT0RFX05VTVBBRDUQXBIUChBL",
+            "RVlfQ09ERV9OVU1QQUQ2EF0SFAoQS0VZX0NPREVfTlVNUEFENxBeEhQKEEtF",
+            "WV9DT0RFX05VTVBBRDgQXxIUChBLRVlfQ09ERV9OVU1QQUQ5EGASFQoRS0VZ",
+            "X0NPREVfTVVMVElQTFkQYRIQCgxLRVlfQ09ERV9BREQQYhIWChJLRVlfQ09E",
+            "RV9TRVBBUkFUT1IQYxIVChFLRVlfQ09ERV9TVUJUUkFDVBBkEhQKEEtFWV9D",
+            "T0RFX0RFQ0lNQUwQZRITCg9LRVlfQ09ERV9ESVZJREUQZhIPCgtLRVlfQ09E",
+            "RV9GMRBnEg8KC0tFWV9DT0RFX0YyEGgSDwoLS0VZX0NPREVfRjMQaRIPCgtL",
+            "RVlfQ09ERV9GNBBqEg8KC0tFWV9DT0RFX0Y1EGsSDwoLS0VZX0NPREVfRjYQ",
+            "bBIPCgtLRVlfQ09ERV9GNxBtEg8KC0tFWV9DT0RFX0Y4EG4SDwoLS0VZX0NP",
+            "REVfRjkQbxIQCgxLRVlfQ09ERV9GMTAQcBIQCgxLRVlfQ09ERV9GMTEQcRIQ",
+            "CgxLRVlfQ09ERV9GMTIQchIQCgxLRVlfQ09ERV9GMTMQcxIQCgxLRVlfQ09E",
+            "RV9GMTQQdBIQCgxLRVlfQ09ERV9GMTUQdRIQCgxLRVlfQ09ERV9GMTYQdhIQ",
+            "CgxLRVlfQ09ERV9GMTcQdxIQCgxLRVlfQ09ERV9GMTgQeBIQCgxLRVlfQ09E",
+            "RV9GMTkQeRIQCgxLRVlfQ09ERV9GMjAQehIQCgxLRVlfQ09ERV9GMjEQexIQ",
+            "CgxLRVlfQ09ERV9GMjIQfBIQCgxLRVlfQ09ERV9GMjMQfRIQCgxLRVlfQ09E",
+            "RV9GMjQQfhIUChBLRVlfQ09ERV9OVU1MT0NLEH8SFAoPS0VZX0NPREVfU0NS",
+            "T0xMEIABEhQKD0tFWV9DT0RFX0xTSElGVBCBARIUCg9LRVlfQ09ERV9SU0hJ",
+            "RlQQggESFgoRS0VZX0NPREVfTENPTlRST0wQgwESFgoRS0VZX0NPREVfUkNP",
+            "TlRST0wQhAESEwoOS0VZX0NPREVfTE1FTlUQhQESEwoOS0VZX0NPREVfUk1F",
+            "TlUQhgESFQoQS0VZX0NPREVfQ09NTUFORBCHARIaChVLRVlfQ09ERV9CUk9X",
+            "U0VSX0JBQ0sQiAESHQoYS0VZX0NPREVfQlJPV1NFUl9GT1JXQVJEEIkBEh0K",
+            "GEtFWV9DT0RFX0JST1dTRVJfUkVGUkVTSBCKARIaChVLRVlfQ09ERV9CUk9X",
+            "U0VSX1NUT1AQiwESHAoXS0VZX0NPREVfQlJPV1NFUl9TRUFSQ0gQjAESHwoa",
+            "S0VZX0NPREVfQlJPV1NFUl9GQVZPUklURVMQjQESGgoVS0VZX0NPREVfQlJP",
+            "V1NFUl9IT01FEI4BEhkKFEtFWV9DT0RFX1ZPTFVNRV9NVVRFEI8BEhkKFEtF",
+            "WV9DT0RFX1ZPTFVNRV9ET1dOEJABEhcKEktFWV9DT0RFX1ZPTFVNRV9VUBCR",
+            "ARIeChlLRVlfQ09ERV9NRURJQV9ORVhUX1RSQUNLEJIBEh4KGUtFWV9DT0RF",
+            "X01FRElBX1BSRVZfVFJBQ0sQkwESGAoTS0VZX0NPREVfTUVESUFfU1RPUBCU",
+            "ARIeChlLRVlfQ09ERV9NRURJQV9QTEFZX1BBVVNFEJUBEhkKFEtFWV9DT0RF",
+            "X0xBVU5DSF9NQUlMEJYBEiEKHEtFWV9DT0RFX0xBVU5DSF9NRURJQV9TRUxF",
+            "Q1QQlwESGQoUS0VZX0NPREVfTEFVTkNIX0FQUDEQmAESGQoUS0VZX0NPREVf",
+            "TEFVTkNIX0FQUDIQmQESFgoRS0VZX0NPREVfT0VNX1BMVVMQmgESFwoSS0VZ",
+            "X0NPREVfT0VNX0NPTU1BEJsBEhcKEktFWV9DT0RFX09FTV9NSU5VUxCcARIY",
+            "ChNLRVlfQ09ERV9PRU1fUEVSSU9EEJ0BEhMKDktFWV9DT0RFX09FTV8xEJ4B",
+            "EhMKDktFWV9DT0RFX09FTV8yEJ8BEhMKDktFWV9DT0RFX09FTV8zEKABEhMK",
+            "DktFWV9DT0RFX09FTV80EKEBEhMKDktFWV9DT0RFX09FTV81EKIBEhMKDktF",
+            "WV9DT0RFX09FTV82EKMBEhMKDktFWV9DT0RFX09FTV83EKQBEhMKDktFWV9D",
+            "T0RFX09FTV84EKUBEhUKEEtFWV9DT0RFX09FTV8xMDIQpgESGAoTS0VZX0NP",
+            "REVfUFJPQ0VTU0tFWRCnARIUCg9LRVlfQ09ERV9QQUNLRVQQqAESEgoNS0VZ",
+            "X0NPREVfQVRUThCpARITCg5LRVlfQ09ERV9DUlNFTBCqARITCg5LRVlfQ09E",
+            "RV9FWFNFTBCrARITCg5LRVlfQ09ERV9FUkVPRhCsARISCg1LRVlfQ09ERV9Q",
+            "TEFZEK0BEhIKDUtFWV9DT0RFX1pPT00QrgESFAoPS0VZX0NPREVfTk9OQU1F",
+            "EK8BEhEKDEtFWV9DT0RFX1BBMRCwARIXChJLRVlfQ09ERV9PRU1fQ0xFQVIQ",
+            "sQESHgoZS0VZX0NPREVfREJFX0FMUEhBTlVNRVJJQxCyARokiuMaIGNvbS50",
+            "ZWFtZGV2Lmp4YnJvd3Nlci51aS5LZXlDb2RlQnEKJWNvbS50ZWFtZGV2Lmp4",
+            "YnJvd3Nlci51aS5pbnRlcm5hbC5ycGNCDEtleUNvZGVQcm90b6oCHURvdE5l",
+            "dEJyb3dzZXIuVWkuSW50ZXJuYWwuUnBjkgMJCALCPgQQAxgAkuQaDEtleUNv",
+            "ZGVQcm90b2IIZWRpdGlvbnNw6Qd6Imdvb2dsZS9wcm90b2J1Zi9jcHBfZmVh",
+            "dHVyZXMucHJvdG96EXJwYy9vcHRpb25zLnByb3Rv"));
+      // The empty dependency array means this file imports no descriptor that the reflection layer
+      // has to resolve. The only generated type is the KeyCode enum, so both the message and
+      // nested-type slots are null. The order of the types in the array must match their order in
+      // the descriptor.
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::DotNetBrowser.Ui.Internal.Rpc.KeyCode), }, null, null));
+    }
+    #endregion
+  }
+
+}
+
+#endregion Designer generated code

@@ -1,0 +1,58 @@
+using System;
+
+namespace DotNetBrowser.Util
+{
+    /// <summary>
+    /// Reports through the action, after each change, whether the count is above zero.
+    /// </summary>
+    internal class Counter
+    {
+        private readonly Action<bool> action;
+        private int count;
+
+        private readonly object syncLock = new object();
+
+        public Counter(Action<bool> action)
+        {
+            this.action = action;
+        }
+
+        /// <summary>
+        /// Changes and returns the same instance, so both c++ and ++c change the shared counter.
+        /// </summary>
+        public static Counter operator ++(Counter counter)
+        {
+            counter.Count++;
+            return counter;
+        }
+
+        public static Counter operator --(Counter counter)
+        {
+            counter.Count--;
+            return counter;
+        }
+
+        private int Count
+        {
+            get
+            {
+                lock (this.syncLock)
+                {
+                    return count;
+                }
+            }
+            set
+            {
+                int count;
+                lock (this.syncLock)
+                {
+                    count = this.count = value;
+                }
+                // Runs on every change, not only when the count crosses zero. Going from 1 to 2
+                // calls action(true) again, and -1 calls action(false). The value passed is the
+                // one captured under the lock.
+                this.action(count > 0);
+            }
+        }
+    }
+}
