@@ -1,0 +1,76 @@
+using System;
+using System.Linq;
+using DotNetBrowser.Engine.Events;
+using DotNetBrowser.Profile;
+using DotNetBrowser.Tests.Helpers;
+using Xunit;
+
+namespace DotNetBrowser.Tests.Engine
+{
+    /// <summary>
+    /// The engine and its profiles, behind the license check.
+    /// </summary>
+    public class EngineTests : IDisposable
+    {
+        private readonly DotNetBrowser.Engine.IEngineImpl engine = TestEngine.Create();
+
+        public void Dispose() => engine.Dispose();
+
+        [Fact]
+        public void ProfilesHoldTheDefaultProfile()
+        {
+            var profile = engine.Profiles.Default;
+
+            Assert.True(profile.IsDefault);
+            Assert.Equal(ProfileType.Regular, profile.Type);
+            Assert.Same(profile, engine.Profiles.Single());
+            Assert.Same(engine, profile.Engine);
+        }
+
+        [Fact]
+        public void ProfileIsCreatedAndRemoved()
+        {
+            var profile = engine.Profiles.Create("Incognito profile", ProfileType.Incognito);
+
+            Assert.Equal("Incognito profile", profile.Name);
+            Assert.Equal(ProfileType.Incognito, profile.Type);
+            Assert.False(profile.IsDefault);
+            Assert.Equal(2, engine.Profiles.Count);
+
+            Assert.True(engine.Profiles.Remove(profile));
+            Assert.True(profile.IsDisposed);
+            Assert.DoesNotContain(profile, engine.Profiles);
+            Assert.False(engine.Profiles.Remove(profile));
+        }
+
+        [Fact]
+        public void ProfileHasUserAgentAndTakesAcceptLanguage()
+        {
+            var profile = (IProfileImpl) engine.Profiles.Default;
+
+            Assert.False(string.IsNullOrEmpty(profile.UserAgent));
+            profile.AcceptLanguage = "fr-CH, fr;q=0.9";
+            Assert.Equal("fr-CH, fr;q=0.9", profile.AcceptLanguage);
+        }
+
+        [Fact]
+        public void ProfileClearsItsBrowsingData()
+        {
+            Assert.True(engine.Profiles.Default.ClearAllData().Wait(TimeSpan.FromSeconds(10)));
+        }
+
+        [Fact]
+        public void DisposeRaisesDisposedAndEndsTheProcess()
+        {
+            EngineDisposedEventArgs disposedArgs = null;
+            engine.Disposed += (sender, args) => disposedArgs = args;
+
+            engine.Dispose();
+
+            Assert.True(engine.IsDisposed);
+            Assert.Same(engine, disposedArgs?.Engine);
+            Assert.Equal(0, disposedArgs.ExitCode);
+            Assert.False(TestEngine.IsProcessRunning(engine.Options.UserDataDirectory));
+        }
+    }
+}
