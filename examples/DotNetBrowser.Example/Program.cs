@@ -21,7 +21,6 @@ namespace DotNetBrowser.Example
             {
                 var engine = EngineFactory.Create(builder.Build());
                 Console.WriteLine("Engine created; default profile: " + engine.Profiles.Default.Name);
-                (engine as IDisposable)?.Dispose();
                 return 0;
             }
             catch (LicenseException e)
