@@ -48,7 +48,7 @@ namespace DotNetBrowser.Engine
         internal EngineFactoryRpcService(ChromiumIpc ipc, LicenseReport licenseReport,
                                          StackTrace  stackTrace = null)
             : this(ipc.InitialConnection,
-                   new EngineFactoryCommands(ipc.InitialConnection),
+                   new EngineFactoryCommands(ipc.InitialConnection, null),
                    new EngineFactoryCallbacks())
         {
             // Both are set before the license request is sent, so the callbacks stub already has
