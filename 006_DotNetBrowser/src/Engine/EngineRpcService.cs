@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using DotNetBrowser.Browser;
+using DotNetBrowser.Browser.Mappers;
 using DotNetBrowser.Engine.Events;
 using DotNetBrowser.Engine.Gpu;
 using DotNetBrowser.Engine.Internal.Rpc;
@@ -119,6 +120,15 @@ namespace DotNetBrowser.Engine
             {
                 machService = new MachService(ipc.ToolkitLibrary, ipc.Port);
                 machService.Start();
+            }
+
+            // The command line carries the other options; the user agent metadata is sent here.
+            if (Options.UserAgentMetadata != null)
+            {
+                Commands.SetUserAgentMetadata(new EngineUserAgentMetadataRequest
+                {
+                    UserAgentMetadata = Options.UserAgentMetadata.ToRpc()
+                }).WaitResult();
             }
 
             Callbacks.Implementation = this;

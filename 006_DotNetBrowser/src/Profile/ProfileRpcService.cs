@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using DotNetBrowser.Browser;
+using DotNetBrowser.Browser.Mappers;
 using DotNetBrowser.Cache;
 using DotNetBrowser.Card;
 using DotNetBrowser.Cast;
@@ -83,8 +84,8 @@ namespace DotNetBrowser.Profile
             }).WaitResult();
         }
 
-        // Gap: the user agent metadata converter is written with the browser's mappers (issue 9).
-        public UserAgentMetadata UserAgentMetadata => throw new NotSupportedException();
+        public UserAgentMetadata UserAgentMetadata =>
+            Commands.GetUserAgentMetadata(Id).WaitResult().ToUserAgentMetadata();
 
         public IProxy Proxy => proxy;
 
