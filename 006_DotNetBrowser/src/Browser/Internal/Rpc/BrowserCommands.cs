@@ -83,6 +83,25 @@ namespace DotNetBrowser.Browser.Internal.Rpc
         }
 
         /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="connection">Connection the calls go through</param>
+        /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+        public BrowserCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
+          : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
+          => DefaultTargetId = defaultTargetId;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="connection">Connection the calls go through</param>
+        /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+        /// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
+        public BrowserCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
+          : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
+          => DefaultTargetId = defaultTargetId;
+
+        /// <summary>
         /// Explicit implementation, so it is reachable only through IRpcCommandsStub. It forwards
         /// the given service name, not ServiceName, which lets this stub stand in as a dispatcher
         /// for calls to any service.
@@ -97,7 +116,7 @@ namespace DotNetBrowser.Browser.Internal.Rpc
         /// reference to it, so its Dispose never releases stubs obtained here; the caller must.
         /// </summary>
         public RpcEvent<TMessage> CreateEventStub<TMessage>(string serviceName, string method, IMessage defaultSubscriptionId)
-        where TMessage : class, IMessage<TMessage>, new() => this.dispatch.CreateEventStub<TMessage>(serviceName, method, defaultSubscriptionId);
+        where TMessage : class, IMessage, IMessage<TMessage>, new() => this.dispatch.CreateEventStub<TMessage>(serviceName, method, defaultSubscriptionId);
 
         /// <summary>
         /// Same as CreateEventStub: the returned callback stub is not stored here, and the caller

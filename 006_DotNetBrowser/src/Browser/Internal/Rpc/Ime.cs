@@ -468,6 +468,25 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
     }
 
     /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    public ImeCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
+      => DefaultTargetId = defaultTargetId;
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    /// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
+    public ImeCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
+      => DefaultTargetId = defaultTargetId;
+
+    /// <summary>
     /// This method should be used only in subclasses that have referenced interface methods.
     /// </summary>
     /// <typeparam name="TMessage">Expected return type</typeparam>

@@ -57,6 +57,25 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
     }
 
     /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    public PermissionManagerCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
+      => DefaultTargetId = defaultTargetId;
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    /// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
+    public PermissionManagerCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
+      => DefaultTargetId = defaultTargetId;
+
+    /// <summary>
     /// These members pass straight through to the dispatch, so this class can itself be handed on
     /// as an IRpcCommandsStub.
     /// </summary>
@@ -64,7 +83,7 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
       return this.dispatch.CallMethod<TMessage>(serviceName, method, request);
     }
 
-    public DotNetBrowser.Internals.Ipc.Streams.RpcEvent<TMessage> CreateEventStub<TMessage>(string serviceName, string method, pb::IMessage defaultSubscriptionId) where TMessage : class, pb::IMessage<TMessage>, new() {
+    public DotNetBrowser.Internals.Ipc.Streams.RpcEvent<TMessage> CreateEventStub<TMessage>(string serviceName, string method, pb::IMessage defaultSubscriptionId) where TMessage : class, pb::IMessage, pb::IMessage<TMessage>, new() {
       return this.dispatch.CreateEventStub<TMessage>(serviceName, method, defaultSubscriptionId);
     }
 

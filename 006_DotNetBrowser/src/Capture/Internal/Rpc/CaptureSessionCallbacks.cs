@@ -4,7 +4,6 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 using DotNetBrowser.Internals.Ipc;
-using DotNetBrowser.Internals.Ipc.Rpc;
 
 namespace DotNetBrowser.Capture.Internal.Rpc
 {

@@ -36,6 +36,25 @@ namespace DotNetBrowser.Dom.Internal.Rpc {
     }
 
     /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    public NodeCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
+      => DefaultTargetId = defaultTargetId;
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    /// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
+    public NodeCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
+      => DefaultTargetId = defaultTargetId;
+
+    /// <summary>
     /// Explicit implementation that forwards unchanged. The service and method names come from the
     /// caller, not from ServiceName.
     /// </summary>

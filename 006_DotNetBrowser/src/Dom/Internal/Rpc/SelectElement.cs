@@ -564,6 +564,25 @@ namespace DotNetBrowser.Dom.Internal.Rpc
 			this.dispose = dispose && dispatch != null;
 		}
 
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		/// <param name="connection">Connection the calls go through</param>
+		/// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+		public SelectElementCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
+		  : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
+		  => DefaultTargetId = defaultTargetId;
+
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		/// <param name="connection">Connection the calls go through</param>
+		/// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+		/// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
+		public SelectElementCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
+		  : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
+		  => DefaultTargetId = defaultTargetId;
+
 		Task<TMessage> IRpcCommandsStub.CallMethod<TMessage>(string serviceName, string method, IMessage request)
 		{
 			return dispatch.CallMethod<TMessage>(serviceName, method, request);

@@ -28,6 +28,25 @@ namespace DotNetBrowser.Extensions.Internal.Rpc {
       this.dispose = dispose && dispatch != null;
     }
 
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    public ExtensionCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
+      => DefaultTargetId = defaultTargetId;
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    /// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
+    public ExtensionCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
+      => DefaultTargetId = defaultTargetId;
+
     private readonly bool dispose;
     private readonly rpc::IRpcCommandsStub dispatch;
 
@@ -39,7 +58,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc {
 
     public rpc::Streams.RpcEvent<TMessage>
           CreateEventStub<TMessage>(string serviceName, string method, pb::IMessage defaultSubscriptionId)
-          where TMessage : class, pb::IMessage<TMessage>, new()
+          where TMessage : class, pb::IMessage, pb::IMessage<TMessage>, new()
           => dispatch.CreateEventStub<TMessage>(serviceName, method, defaultSubscriptionId);
 
     public rpc::Streams.RpcCallback<TId, TReq, TResp>

@@ -407,6 +407,25 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
             this.dispose = dispose && dispatch != null;
 		}
 
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		/// <param name="connection">Connection the calls go through</param>
+		/// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+		public ExtensionActionCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
+		  : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
+		  => DefaultTargetId = defaultTargetId;
+
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		/// <param name="connection">Connection the calls go through</param>
+		/// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+		/// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
+		public ExtensionActionCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
+		  : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
+		  => DefaultTargetId = defaultTargetId;
+
         /// <summary>
         /// This name and the method strings below must match what the other side of the channel
         /// registers, or calls will not reach it.
@@ -427,7 +446,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
 
 		public grpcstreams::RpcEvent<TMessage> CreateEventStub<TMessage>(string serviceName, string method,
             IMessage defaultSubscriptionId)
-            where TMessage : class, IMessage<TMessage>, new() {
+            where TMessage : class, IMessage, IMessage<TMessage>, new() {
             return dispatch.CreateEventStub<TMessage>(serviceName, method, defaultSubscriptionId);
         }
 

@@ -33,6 +33,25 @@ internal class FullScreenCommands : IFullScreenCommands, IRpcService, IRpcComman
         this.dispose = dispose && dispatch != null;
     }
 
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    public FullScreenCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
+      => DefaultTargetId = defaultTargetId;
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    /// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
+    public FullScreenCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
+      => DefaultTargetId = defaultTargetId;
+
     System.Threading.Tasks.Task<TMessage> IRpcCommandsStub.CallMethod<TMessage>(
         string serviceName,
         string method,
@@ -46,7 +65,7 @@ internal class FullScreenCommands : IFullScreenCommands, IRpcService, IRpcComman
         string method,
         Google.Protobuf.IMessage defaultSubscriptionId)
 
-            where TMessage : class, Google.Protobuf.IMessage<TMessage>, new() {
+            where TMessage : class, Google.Protobuf.IMessage, Google.Protobuf.IMessage<TMessage>, new() {
 
         return dispatch.CreateEventStub<TMessage>(
             serviceName, method, defaultSubscriptionId);

@@ -29,12 +29,31 @@ namespace DotNetBrowser.Js.Internal.Rpc {
         }
 
         /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="connection">Connection the calls go through</param>
+        /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+        public JsDialogsCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
+          : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
+          => DefaultTargetId = defaultTargetId;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="connection">Connection the calls go through</param>
+        /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+        /// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
+        public JsDialogsCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
+          : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
+          => DefaultTargetId = defaultTargetId;
+
+        /// <summary>
         /// Explicit interface member that forwards the call to dispatch without changing the
         /// service name, method or request.
         /// </summary>
         Task<TMessage> IRpcCommandsStub.CallMethod<TMessage>(string serviceName, string method, IMessage request) => dispatch.CallMethod<TMessage>(serviceName, method, request);
 
-        public RpcEvent<TMessage> CreateEventStub<TMessage>(string serviceName, string method, IMessage defaultSubscriptionId) where TMessage : class, IMessage<TMessage>, new() => dispatch.CreateEventStub<TMessage>(serviceName, method, defaultSubscriptionId);
+        public RpcEvent<TMessage> CreateEventStub<TMessage>(string serviceName, string method, IMessage defaultSubscriptionId) where TMessage : class, IMessage, IMessage<TMessage>, new() => dispatch.CreateEventStub<TMessage>(serviceName, method, defaultSubscriptionId);
 
         public RpcCallback<TId, TReq, TResp> CreateCallbackStub<TId, TReq, TResp>(string serviceName, string method, MessageParser callbackMessageParser) where TId : class, IMessage where TReq : class, IMessage, new() where TResp : class, IMessage, new() => dispatch.CreateCallbackStub<TId, TReq, TResp>(serviceName, method, callbackMessageParser);
         protected RpcCallback<BrowserId, ShowAlert.Types.Request, ShowAlert.Types.Response> _onShowAlert;

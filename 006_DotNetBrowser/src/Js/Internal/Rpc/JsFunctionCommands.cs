@@ -29,9 +29,28 @@ namespace DotNetBrowser.Js.Internal.Rpc {
             this.dispose = dispose && dispatch != null;
         }
 
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="connection">Connection the calls go through</param>
+        /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+        public JsFunctionCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
+          : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
+          => DefaultTargetId = defaultTargetId;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="connection">Connection the calls go through</param>
+        /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+        /// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
+        public JsFunctionCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
+          : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
+          => DefaultTargetId = defaultTargetId;
+
         Task<TMessage> IRpcCommandsStub.CallMethod<TMessage>(string serviceName, string method, IMessage request) => dispatch.CallMethod<TMessage>(serviceName, method, request);
 
-        public RpcEvent<TMessage> CreateEventStub<TMessage>(string serviceName, string method, IMessage defaultSubscriptionId) where TMessage : class, IMessage<TMessage>, new() => dispatch.CreateEventStub<TMessage>(serviceName, method, defaultSubscriptionId);
+        public RpcEvent<TMessage> CreateEventStub<TMessage>(string serviceName, string method, IMessage defaultSubscriptionId) where TMessage : class, IMessage, IMessage<TMessage>, new() => dispatch.CreateEventStub<TMessage>(serviceName, method, defaultSubscriptionId);
 
         public RpcCallback<TId, TReq, TResp> CreateCallbackStub<TId, TReq, TResp>(string serviceName, string method, MessageParser callbackMessageParser) where TId : class, IMessage where TReq : class, IMessage, new() where TResp : class, IMessage, new() => dispatch.CreateCallbackStub<TId, TReq, TResp>(serviceName, method, callbackMessageParser);
 

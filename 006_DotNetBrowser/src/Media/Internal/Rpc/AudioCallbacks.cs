@@ -9,6 +9,8 @@ namespace DotNetBrowser.Media.Internal.Rpc {
     public void Bind(IAudioCommands commands) {
       commands.WhenAudioStartedPlaying.Handler = WhenAudioStartedPlaying;
       commands.WhenAudioStoppedPlaying.Handler = WhenAudioStoppedPlaying;
+      commands.WhenAudioDataCaptured.Handler = WhenAudioDataCaptured;
+      commands.WhenAudioCaptureFailed.Handler = WhenAudioCaptureFailed;
     }
 
     public void WhenAudioStartedPlaying(AudioStartedPlaying request) {
@@ -17,6 +19,14 @@ namespace DotNetBrowser.Media.Internal.Rpc {
 
     public void WhenAudioStoppedPlaying(AudioStoppedPlaying request) {
       Implementation?.WhenAudioStoppedPlaying(request);
+    }
+
+    public void WhenAudioDataCaptured(AudioDataCaptured request) {
+      Implementation?.WhenAudioDataCaptured(request);
+    }
+
+    public void WhenAudioCaptureFailed(AudioCaptureFailed request) {
+      Implementation?.WhenAudioCaptureFailed(request);
     }
   }
 }

@@ -1,0 +1,12 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+namespace DotNetBrowser.Cookies.Internal.Rpc {
+
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc-gen-dotnetbrowser", "4.5.1.8962")]
+  internal interface ICookieStoreCallbacks {
+  }
+
+}
+
+#endregion Designer generated code

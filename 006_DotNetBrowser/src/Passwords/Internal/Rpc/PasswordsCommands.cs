@@ -1,0 +1,141 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+namespace DotNetBrowser.Passwords.Internal.Rpc {
+
+  /// <summary>Interface exposed by the server.</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc-gen-dotnetbrowser", "4.5.1.8962")]
+  internal class PasswordsCommands : global::DotNetBrowser.Passwords.Internal.Rpc.IPasswordsCommands, global::DotNetBrowser.Internals.Ipc.IRpcService, global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub, global::System.IDisposable {
+    /// <summary>
+    /// The service registration name to be used to register the service to the common service registry.
+    /// </summary>
+    public const string ServiceName = "rpc.Passwords";
+
+    private readonly bool dispose;
+    private readonly global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub dispatch;
+
+    /// <summary>
+    /// Gets the name of the service.
+    /// </summary>
+    string global::DotNetBrowser.Internals.Ipc.IRpcService.Name => ServiceName;
+
+    public global::Google.Protobuf.IMessage DefaultTargetId { get; }
+
+    protected global::DotNetBrowser.Internals.Ipc.Streams.RpcCallback<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Passwords.Internal.Rpc.SavePassword.Types.Request, global::DotNetBrowser.Passwords.Internal.Rpc.SavePassword.Types.Response> _onSavePassword;
+    protected global::DotNetBrowser.Internals.Ipc.Streams.RpcCallback<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Passwords.Internal.Rpc.UpdatePassword.Types.Request, global::DotNetBrowser.Passwords.Internal.Rpc.UpdatePassword.Types.Response> _onUpdatePassword;
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="dispatch">Object responsible for remote call dispatch</param>
+    public PasswordsCommands(global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub dispatch)
+      : this(dispatch, true)
+    {
+    }
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="dispatch">Object responsible for remote call dispatch</param>
+    /// <param name="dispose">Dispose passed dispatch if object disposed</param>
+    public PasswordsCommands(global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub dispatch, bool dispose)
+    {
+      if (dispatch is null)
+        throw new global::System.ArgumentNullException(nameof(dispatch));
+
+      this.dispatch = dispatch;
+      this.dispose = dispose && dispatch != null;
+    }
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    public PasswordsCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
+      => DefaultTargetId = defaultTargetId;
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    /// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
+    public PasswordsCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
+      => DefaultTargetId = defaultTargetId;
+
+    /// <summary>
+    /// This method should be used only in subclasses that have referenced interface methods.
+    /// </summary>
+    /// <typeparam name="TMessage">Expected return type</typeparam>
+    /// <param name="method">Target method</param>
+    /// <param name="request">Serialized arguments</param>
+    global::System.Threading.Tasks.Task<TMessage> global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub.CallMethod<TMessage>(string serviceName, string method, global::Google.Protobuf.IMessage request)
+      => dispatch.CallMethod<TMessage>(serviceName, method, request);
+
+    /// <summary>
+    /// This method should be used only in subclasses that have referenced interface methods.
+    /// </summary>
+    public global::DotNetBrowser.Internals.Ipc.Streams.RpcEvent<TMessage> CreateEventStub<TMessage>(string serviceName, string method, global::Google.Protobuf.IMessage defaultSubscriptionId)
+        where TMessage : class, global::Google.Protobuf.IMessage, global::Google.Protobuf.IMessage<TMessage>, new()
+      => dispatch.CreateEventStub<TMessage>(serviceName, method, defaultSubscriptionId);
+
+    /// <summary>
+    /// This method should be used only in subclasses that have referenced interface methods.
+    /// </summary>
+    public global::DotNetBrowser.Internals.Ipc.Streams.RpcCallback<TId, TReq, TResp> CreateCallbackStub<TId, TReq, TResp>(string serviceName, string method, global::Google.Protobuf.MessageParser callbackMessageParser)
+        where TId : class, global::Google.Protobuf.IMessage
+        where TReq : class, global::Google.Protobuf.IMessage, new()
+        where TResp : class, global::Google.Protobuf.IMessage, new()
+      => dispatch.CreateCallbackStub<TId, TReq, TResp>(serviceName, method, callbackMessageParser);
+
+    public virtual global::DotNetBrowser.Internals.Ipc.Streams.IRpcCallback<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Passwords.Internal.Rpc.SavePassword.Types.Request, global::DotNetBrowser.Passwords.Internal.Rpc.SavePassword.Types.Response> OnSavePassword
+    {
+      get
+      {
+        if (_onSavePassword == null)
+        {
+          _onSavePassword = CreateCallbackStub<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Passwords.Internal.Rpc.SavePassword.Types.Request, global::DotNetBrowser.Passwords.Internal.Rpc.SavePassword.Types.Response>(ServiceName, "OnSavePassword", global::DotNetBrowser.Passwords.Internal.Rpc.SavePassword.Parser);
+          if (DefaultTargetId is global::DotNetBrowser.Internal.Rpc.BrowserId)
+          {
+            _onSavePassword.TargetId = (global::DotNetBrowser.Internal.Rpc.BrowserId) DefaultTargetId;
+          }
+        }
+        return _onSavePassword;
+      }
+    }
+    public virtual global::DotNetBrowser.Internals.Ipc.Streams.IRpcCallback<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Passwords.Internal.Rpc.UpdatePassword.Types.Request, global::DotNetBrowser.Passwords.Internal.Rpc.UpdatePassword.Types.Response> OnUpdatePassword
+    {
+      get
+      {
+        if (_onUpdatePassword == null)
+        {
+          _onUpdatePassword = CreateCallbackStub<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Passwords.Internal.Rpc.UpdatePassword.Types.Request, global::DotNetBrowser.Passwords.Internal.Rpc.UpdatePassword.Types.Response>(ServiceName, "OnUpdatePassword", global::DotNetBrowser.Passwords.Internal.Rpc.UpdatePassword.Parser);
+          if (DefaultTargetId is global::DotNetBrowser.Internal.Rpc.BrowserId)
+          {
+            _onUpdatePassword.TargetId = (global::DotNetBrowser.Internal.Rpc.BrowserId) DefaultTargetId;
+          }
+        }
+        return _onUpdatePassword;
+      }
+    }
+
+    public void Dispose()
+    {
+      if (dispose)
+      {
+        _onSavePassword?.Dispose();
+        _onSavePassword = null;
+        _onUpdatePassword?.Dispose();
+        _onUpdatePassword = null;
+        dispatch.Dispose();
+      }
+    }
+  }
+
+}
+
+#endregion Designer generated code

@@ -1,0 +1,169 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+namespace DotNetBrowser.Print.Internal.Rpc {
+
+  /// <summary>Interface exposed by the server.</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc-gen-dotnetbrowser", "4.5.1.8962")]
+  internal class PrintServiceCommands : global::DotNetBrowser.Print.Internal.Rpc.IPrintServiceCommands, global::DotNetBrowser.Internals.Ipc.IRpcService, global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub, global::System.IDisposable {
+    /// <summary>
+    /// The service registration name to be used to register the service to the common service registry.
+    /// </summary>
+    public const string ServiceName = "rpc.PrintService";
+
+    private readonly bool dispose;
+    private readonly global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub dispatch;
+
+    /// <summary>
+    /// Gets the name of the service.
+    /// </summary>
+    string global::DotNetBrowser.Internals.Ipc.IRpcService.Name => ServiceName;
+
+    public global::Google.Protobuf.IMessage DefaultTargetId { get; }
+
+    protected global::DotNetBrowser.Internals.Ipc.Streams.RpcEvent<global::DotNetBrowser.Print.Internal.Rpc.PrintPreviewOpened> _whenPrintPreviewOpened;
+    protected global::DotNetBrowser.Internals.Ipc.Streams.RpcEvent<global::DotNetBrowser.Print.Internal.Rpc.PrintPreviewClosed> _whenPrintPreviewClosed;
+    protected global::DotNetBrowser.Internals.Ipc.Streams.RpcCallback<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Print.Internal.Rpc.Print.Types.Request, global::DotNetBrowser.Print.Internal.Rpc.Print.Types.Response> _onPrint;
+    protected global::DotNetBrowser.Internals.Ipc.Streams.RpcCallback<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Print.Internal.Rpc.PrintHtml.Types.Request, global::DotNetBrowser.Print.Internal.Rpc.PrintHtml.Types.Response> _onPrintHtml;
+    protected global::DotNetBrowser.Internals.Ipc.Streams.RpcCallback<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Print.Internal.Rpc.PrintPdf.Types.Request, global::DotNetBrowser.Print.Internal.Rpc.PrintPdf.Types.Response> _onPrintPdf;
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="dispatch">Object responsible for remote call dispatch</param>
+    public PrintServiceCommands(global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub dispatch)
+      : this(dispatch, true)
+    {
+    }
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="dispatch">Object responsible for remote call dispatch</param>
+    /// <param name="dispose">Dispose passed dispatch if object disposed</param>
+    public PrintServiceCommands(global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub dispatch, bool dispose)
+    {
+      if (dispatch is null)
+        throw new global::System.ArgumentNullException(nameof(dispatch));
+
+      this.dispatch = dispatch;
+      this.dispose = dispose && dispatch != null;
+    }
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    public PrintServiceCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
+      => DefaultTargetId = defaultTargetId;
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    /// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
+    public PrintServiceCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
+      => DefaultTargetId = defaultTargetId;
+
+    /// <summary>
+    /// This method should be used only in subclasses that have referenced interface methods.
+    /// </summary>
+    /// <typeparam name="TMessage">Expected return type</typeparam>
+    /// <param name="method">Target method</param>
+    /// <param name="request">Serialized arguments</param>
+    global::System.Threading.Tasks.Task<TMessage> global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub.CallMethod<TMessage>(string serviceName, string method, global::Google.Protobuf.IMessage request)
+      => dispatch.CallMethod<TMessage>(serviceName, method, request);
+
+    /// <summary>
+    /// This method should be used only in subclasses that have referenced interface methods.
+    /// </summary>
+    public global::DotNetBrowser.Internals.Ipc.Streams.RpcEvent<TMessage> CreateEventStub<TMessage>(string serviceName, string method, global::Google.Protobuf.IMessage defaultSubscriptionId)
+        where TMessage : class, global::Google.Protobuf.IMessage, global::Google.Protobuf.IMessage<TMessage>, new()
+      => dispatch.CreateEventStub<TMessage>(serviceName, method, defaultSubscriptionId);
+
+    /// <summary>
+    /// This method should be used only in subclasses that have referenced interface methods.
+    /// </summary>
+    public global::DotNetBrowser.Internals.Ipc.Streams.RpcCallback<TId, TReq, TResp> CreateCallbackStub<TId, TReq, TResp>(string serviceName, string method, global::Google.Protobuf.MessageParser callbackMessageParser)
+        where TId : class, global::Google.Protobuf.IMessage
+        where TReq : class, global::Google.Protobuf.IMessage, new()
+        where TResp : class, global::Google.Protobuf.IMessage, new()
+      => dispatch.CreateCallbackStub<TId, TReq, TResp>(serviceName, method, callbackMessageParser);
+
+    public virtual global::System.Threading.Tasks.Task<global::DotNetBrowser.Print.Internal.Rpc.PrintFrameResponse> PrintFrame(global::DotNetBrowser.Print.Internal.Rpc.PrintFrameRequest printframerequest)
+        => dispatch.CallMethod<global::DotNetBrowser.Print.Internal.Rpc.PrintFrameResponse>(ServiceName, "PrintFrame", printframerequest);
+    public virtual global::DotNetBrowser.Internals.Ipc.Streams.IRpcEvent<global::DotNetBrowser.Print.Internal.Rpc.PrintPreviewOpened> WhenPrintPreviewOpened => _whenPrintPreviewOpened ?? (_whenPrintPreviewOpened = CreateEventStub<global::DotNetBrowser.Print.Internal.Rpc.PrintPreviewOpened>(ServiceName, "WhenPrintPreviewOpened", DefaultTargetId));
+    public virtual global::DotNetBrowser.Internals.Ipc.Streams.IRpcEvent<global::DotNetBrowser.Print.Internal.Rpc.PrintPreviewClosed> WhenPrintPreviewClosed => _whenPrintPreviewClosed ?? (_whenPrintPreviewClosed = CreateEventStub<global::DotNetBrowser.Print.Internal.Rpc.PrintPreviewClosed>(ServiceName, "WhenPrintPreviewClosed", DefaultTargetId));
+    public virtual global::DotNetBrowser.Internals.Ipc.Streams.IRpcCallback<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Print.Internal.Rpc.Print.Types.Request, global::DotNetBrowser.Print.Internal.Rpc.Print.Types.Response> OnPrint
+    {
+      get
+      {
+        if (_onPrint == null)
+        {
+          _onPrint = CreateCallbackStub<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Print.Internal.Rpc.Print.Types.Request, global::DotNetBrowser.Print.Internal.Rpc.Print.Types.Response>(ServiceName, "OnPrint", global::DotNetBrowser.Print.Internal.Rpc.Print.Parser);
+          if (DefaultTargetId is global::DotNetBrowser.Internal.Rpc.BrowserId)
+          {
+            _onPrint.TargetId = (global::DotNetBrowser.Internal.Rpc.BrowserId) DefaultTargetId;
+          }
+        }
+        return _onPrint;
+      }
+    }
+    public virtual global::DotNetBrowser.Internals.Ipc.Streams.IRpcCallback<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Print.Internal.Rpc.PrintHtml.Types.Request, global::DotNetBrowser.Print.Internal.Rpc.PrintHtml.Types.Response> OnPrintHtml
+    {
+      get
+      {
+        if (_onPrintHtml == null)
+        {
+          _onPrintHtml = CreateCallbackStub<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Print.Internal.Rpc.PrintHtml.Types.Request, global::DotNetBrowser.Print.Internal.Rpc.PrintHtml.Types.Response>(ServiceName, "OnPrintHtml", global::DotNetBrowser.Print.Internal.Rpc.PrintHtml.Parser);
+          if (DefaultTargetId is global::DotNetBrowser.Internal.Rpc.BrowserId)
+          {
+            _onPrintHtml.TargetId = (global::DotNetBrowser.Internal.Rpc.BrowserId) DefaultTargetId;
+          }
+        }
+        return _onPrintHtml;
+      }
+    }
+    public virtual global::DotNetBrowser.Internals.Ipc.Streams.IRpcCallback<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Print.Internal.Rpc.PrintPdf.Types.Request, global::DotNetBrowser.Print.Internal.Rpc.PrintPdf.Types.Response> OnPrintPdf
+    {
+      get
+      {
+        if (_onPrintPdf == null)
+        {
+          _onPrintPdf = CreateCallbackStub<global::DotNetBrowser.Internal.Rpc.BrowserId, global::DotNetBrowser.Print.Internal.Rpc.PrintPdf.Types.Request, global::DotNetBrowser.Print.Internal.Rpc.PrintPdf.Types.Response>(ServiceName, "OnPrintPdf", global::DotNetBrowser.Print.Internal.Rpc.PrintPdf.Parser);
+          if (DefaultTargetId is global::DotNetBrowser.Internal.Rpc.BrowserId)
+          {
+            _onPrintPdf.TargetId = (global::DotNetBrowser.Internal.Rpc.BrowserId) DefaultTargetId;
+          }
+        }
+        return _onPrintPdf;
+      }
+    }
+
+    public void Dispose()
+    {
+      if (dispose)
+      {
+        _whenPrintPreviewOpened?.Dispose();
+        _whenPrintPreviewOpened = null;
+        _whenPrintPreviewClosed?.Dispose();
+        _whenPrintPreviewClosed = null;
+        _onPrint?.Dispose();
+        _onPrint = null;
+        _onPrintHtml?.Dispose();
+        _onPrintHtml = null;
+        _onPrintPdf?.Dispose();
+        _onPrintPdf = null;
+        dispatch.Dispose();
+      }
+    }
+  }
+
+}
+
+#endregion Designer generated code

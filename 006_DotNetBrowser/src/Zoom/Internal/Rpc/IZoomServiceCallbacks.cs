@@ -1,0 +1,13 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+namespace DotNetBrowser.Zoom.Internal.Rpc {
+
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc-gen-dotnetbrowser", "4.5.1.8962")]
+  internal interface IZoomServiceCallbacks {
+    void WhenZoomLevelChanged(global::DotNetBrowser.Zoom.Internal.Rpc.ZoomLevelChanged request);
+  }
+
+}
+
+#endregion Designer generated code
