@@ -2,14 +2,8 @@
 // source: rpc/dom/frame_element.proto
 
 
-using DotNetBrowser.Collections.Rpc;
-using DotNetBrowser.Concurrent;
-using DotNetBrowser.Concurrent.Sync;
 using DotNetBrowser.Download.Internal.Rpc;
 using DotNetBrowser.Extensions.Internal;
-using DotNetBrowser.Ipc;
-using DotNetBrowser.PdfViewer.Internal.Rpc;
-using DotNetBrowser.Services;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Logging;
 

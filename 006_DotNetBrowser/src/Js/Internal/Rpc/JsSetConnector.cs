@@ -264,7 +264,7 @@ namespace DotNetBrowser.Js.Internal.Rpc {
     /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
     public JsSetCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
       : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
-      => DefaultTargetId = defaultTargetId;
+      => this.defaultTargetId = defaultTargetId;
 
     /// <summary>
     /// Constructor
@@ -274,7 +274,7 @@ namespace DotNetBrowser.Js.Internal.Rpc {
     /// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
     public JsSetCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
       : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
-      => DefaultTargetId = defaultTargetId;
+      => this.defaultTargetId = defaultTargetId;
 
     global::System.Threading.Tasks.Task<TMessage> global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub.CallMethod<TMessage>(string serviceName, string method, global::Google.Protobuf.IMessage request) {
       return dispatch.CallMethod<TMessage>(serviceName, method, request);
