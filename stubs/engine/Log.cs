@@ -1,0 +1,36 @@
+using System;
+using System.IO;
+using System.Runtime.CompilerServices;
+
+namespace DotNetBrowser.Stubs.Engine
+{
+    /// <summary>
+    /// Writes log lines to stderr in the engine's format, which the library's process logger reads:
+    /// <c>[pid:tid:MMDD/HHMMSS.mmm:LEVEL:file(line)] text</c>.
+    /// </summary>
+    internal static class Log
+    {
+        private static readonly int ProcessId = Environment.ProcessId;
+
+        public static void Info(string text, [CallerFilePath] string file = "", [CallerLineNumber] int line = 0)
+        {
+            Write("INFO", text, file, line);
+        }
+
+        public static void Warning(string text, [CallerFilePath] string file = "", [CallerLineNumber] int line = 0)
+        {
+            Write("WARNING", text, file, line);
+        }
+
+        public static void Error(string text, [CallerFilePath] string file = "", [CallerLineNumber] int line = 0)
+        {
+            Write("ERROR", text, file, line);
+        }
+
+        private static void Write(string level, string text, string file, int line)
+        {
+            Console.Error.WriteLine("[{0}:{1}:{2:MMdd/HHmmss.fff}:{3}:{4}({5})] {6}", ProcessId,
+                Environment.CurrentManagedThreadId, DateTime.Now, level, Path.GetFileName(file), line, text);
+        }
+    }
+}
