@@ -1,3 +1,4 @@
+// Stand-in for the engine process (see Program.cs): its end of the connections.
 using System;
 using System.Buffers.Binary;
 using System.IO;

@@ -1,3 +1,4 @@
+// Stand-in for the engine process (see Program.cs): its request dispatch.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,4 @@
+// Stand-in for the engine process (see Program.cs): its rpc.EngineFactory service.
 using System;
 using DotNetBrowser.Engine.Internal.Rpc;
 using DotNetBrowser.Internal.Licensing.Rpc;

@@ -1,3 +1,4 @@
+// Stand-in for the engine process (see Program.cs): its log lines.
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;

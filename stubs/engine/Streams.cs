@@ -1,3 +1,4 @@
+// Stand-in for the engine process (see Program.cs): its event and callback streams.
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;

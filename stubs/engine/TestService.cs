@@ -1,3 +1,4 @@
+// Stand-in for the engine process (see Program.cs): its rpc.TestService service.
 using System.Linq;
 using DotNetBrowser.Internal.Rpc;
 using Google.Protobuf;
