@@ -32,7 +32,7 @@ namespace DotNetBrowser.Extensions.Internal {
             "EXJwYy9vcHRpb25zLnByb3Rv"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
-          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::DotNetBrowser.Extensions.ExtensionActionType), }, null, null));
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::DotNetBrowser.Extensions.Internal.ExtensionActionType), }, null, null));
     }
     #endregion
   }

@@ -62,7 +62,7 @@ namespace DotNetBrowser.Extensions.Internal {
             "cy5wcm90b3oRcnBjL29wdGlvbnMucHJvdG8="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
-          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::DotNetBrowser.Extensions.ExtensionPermission), }, null, null));
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::DotNetBrowser.Extensions.Internal.ExtensionPermission), }, null, null));
     }
     #endregion
   }

@@ -74,7 +74,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc {
             global::Google.Protobuf.WellKnownTypes.EmptyReflection.Descriptor,
             global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor,
             global::DotNetBrowser.Ui.Internal.Rpc.BitmapReflection.Descriptor,
-            global::DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionTypeReflection.Descriptor,
+            global::DotNetBrowser.Extensions.Internal.ExtensionActionTypeReflection.Descriptor,
             global::DotNetBrowser.Event.Internal.Rpc.EventSubscriptionReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionUpdated), global::DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionUpdated.Parser, new[]{ "BrowserId", "ExtensionId" }, null, null, null, null),

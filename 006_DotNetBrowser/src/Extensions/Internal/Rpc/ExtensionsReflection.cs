@@ -96,7 +96,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc {
       // missing dependency or a mismatched order makes descriptor building fail or pair the wrong
       // CLR type with a message.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::DotNetBrowser.Internal.Rpc.IdentifiersReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.EmptyReflection.Descriptor, global::DotNetBrowser.Event.Internal.Rpc.EventSubscriptionReflection.Descriptor, global::DotNetBrowser.Extensions.Internal.Rpc.ExtensionPermissionReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::DotNetBrowser.Internal.Rpc.IdentifiersReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.EmptyReflection.Descriptor, global::DotNetBrowser.Event.Internal.Rpc.EventSubscriptionReflection.Descriptor, global::DotNetBrowser.Extensions.Internal.ExtensionPermissionReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::DotNetBrowser.Extensions.Internal.Rpc.ExtensionList), global::DotNetBrowser.Extensions.Internal.Rpc.ExtensionList.Parser, new[]{ "Extension" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::DotNetBrowser.Extensions.Internal.Rpc.InstallExtensionRequest), global::DotNetBrowser.Extensions.Internal.Rpc.InstallExtensionRequest.Parser, new[]{ "ProfileId", "File" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::DotNetBrowser.Extensions.Internal.Rpc.InstallExtensionResponse), global::DotNetBrowser.Extensions.Internal.Rpc.InstallExtensionResponse.Parser, new[]{ "ExtensionId", "Error" }, new[]{ "Result" }, null, null, null),
