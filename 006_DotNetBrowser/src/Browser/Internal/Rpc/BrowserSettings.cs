@@ -49,7 +49,7 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int ValueFieldNumber = 1;
-    private global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy value_ = global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.DefaultPolicy;
+    private global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy value_ = global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy Value {
       get { return value_; }
@@ -78,7 +78,7 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
     public override int GetHashCode() {
       int hash = 1;
       // The default is skipped here just as it is in Equals, so equal messages always hash alike.
-      if (Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.DefaultPolicy) hash ^= Value.GetHashCode();
+      if (Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.Unspecified) hash ^= Value.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -99,7 +99,7 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       // A value equal to DefaultPolicy is never written, so an unset field and a field set to the
       // default look the same on the wire. Both parse back as DefaultPolicy.
-      if (Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.DefaultPolicy) {
+      if (Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.Unspecified) {
         // The tag is (field number << 3) | wire type. Field 1 with wire type 0 (varint) gives 8,
         // which is why the parser matches case 8.
         output.WriteRawTag(8);
@@ -113,7 +113,7 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public int CalculateSize() {
       int size = 0;
-      if (Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.DefaultPolicy) {
+      if (Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.Unspecified) {
         // The tag takes 1 byte because field numbers below 16 fit in one varint byte. The enum
         // takes 1 byte for values 0 to 127, so a value of 3 costs 2 bytes in all. A negative value
         // is sign-extended and costs 10. This must stay in step with InternalWriteTo.
@@ -132,7 +132,7 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
       }
       // Only a non-default value overwrites the target. A source holding DefaultPolicy cannot
       // reset a target that holds another policy.
-      if (other.Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.DefaultPolicy) {
+      if (other.Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.Unspecified) {
         Value = other.Value;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -228,7 +228,7 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int ValueFieldNumber = 2;
-    private global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy value_ = global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.DefaultPolicy;
+    private global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy value_ = global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy Value {
       get { return value_; }
@@ -260,7 +260,7 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
     public override int GetHashCode() {
       int hash = 1;
       if (browserId_ != null) hash ^= BrowserId.GetHashCode();
-      if (Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.DefaultPolicy) hash ^= Value.GetHashCode();
+      if (Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.Unspecified) hash ^= Value.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -284,7 +284,7 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
         output.WriteRawTag(10);
         output.WriteMessage(BrowserId);
       }
-      if (Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.DefaultPolicy) {
+      if (Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.Unspecified) {
         // Field 2 with wire type 0 gives (2 << 3) | 0 = 16.
         output.WriteRawTag(16);
         output.WriteEnum((int) Value);
@@ -302,7 +302,7 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
         // 1 = 2 bytes.
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(BrowserId);
       }
-      if (Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.DefaultPolicy) {
+      if (Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Value);
       }
       if (_unknownFields != null) {
@@ -324,7 +324,7 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
         }
         BrowserId.MergeFrom(other.BrowserId);
       }
-      if (other.Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.DefaultPolicy) {
+      if (other.Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.Unspecified) {
         Value = other.Value;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -88,7 +88,7 @@ namespace DotNetBrowser.Cast.Internal.Rpc {
     /// Uninitialized is the default. It is never written, so a reader cannot tell "not sent" from
     /// "sent as Uninitialized".
     /// </summary>
-    private global::DotNetBrowser.Cast.Rpc.ResultCode code_ = global::DotNetBrowser.Cast.Rpc.ResultCode.Uninitialized;
+    private global::DotNetBrowser.Cast.Rpc.ResultCode code_ = global::DotNetBrowser.Cast.Rpc.ResultCode.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -130,7 +130,7 @@ namespace DotNetBrowser.Cast.Internal.Rpc {
       // Default values are left out of the hash, matching the wire form, where they are also
       // absent.
       if (ErrorMessage.Length != 0) hash ^= ErrorMessage.GetHashCode();
-      if (Code != global::DotNetBrowser.Cast.Rpc.ResultCode.Uninitialized) hash ^= Code.GetHashCode();
+      if (Code != global::DotNetBrowser.Cast.Rpc.ResultCode.Unspecified) hash ^= Code.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -159,7 +159,7 @@ namespace DotNetBrowser.Cast.Internal.Rpc {
         output.WriteRawTag(42);
         output.WriteString(ErrorMessage);
       }
-      if (Code != global::DotNetBrowser.Cast.Rpc.ResultCode.Uninitialized) {
+      if (Code != global::DotNetBrowser.Cast.Rpc.ResultCode.Unspecified) {
         // Tag 48 is field 6 as a varint: 6 * 8 + 0 = 48.
         output.WriteRawTag(48);
         output.WriteEnum((int) Code);
@@ -177,7 +177,7 @@ namespace DotNetBrowser.Cast.Internal.Rpc {
       if (ErrorMessage.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(ErrorMessage);
       }
-      if (Code != global::DotNetBrowser.Cast.Rpc.ResultCode.Uninitialized) {
+      if (Code != global::DotNetBrowser.Cast.Rpc.ResultCode.Unspecified) {
         // ComputeEnumSize sizes the int value as a varint, so negative codes take ten bytes.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Code);
       }
@@ -199,7 +199,7 @@ namespace DotNetBrowser.Cast.Internal.Rpc {
       if (other.ErrorMessage.Length != 0) {
         ErrorMessage = other.ErrorMessage;
       }
-      if (other.Code != global::DotNetBrowser.Cast.Rpc.ResultCode.Uninitialized) {
+      if (other.Code != global::DotNetBrowser.Cast.Rpc.ResultCode.Unspecified) {
         Code = other.Code;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

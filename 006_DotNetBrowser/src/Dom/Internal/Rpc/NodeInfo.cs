@@ -141,7 +141,7 @@ namespace DotNetBrowser.Dom.Internal.Rpc {
       if (nodeId_ != null) hash ^= NodeId.GetHashCode();
       // Defaults are left out of the hash just as they are left off the wire, so messages that
       // compare equal also hash the same.
-      if (NodeType != global::DotNetBrowser.Dom.Internal.Rpc.NodeType.Unknown) hash ^= NodeType.GetHashCode();
+      if (NodeType != global::DotNetBrowser.Dom.Internal.Rpc.NodeType.Unspecified) hash ^= NodeType.GetHashCode();
       if (TagName.Length != 0) hash ^= TagName.GetHashCode();
       if (jsObjectId_ != null) hash ^= JsObjectId.GetHashCode();
       if (_unknownFields != null) {
@@ -168,7 +168,7 @@ namespace DotNetBrowser.Dom.Internal.Rpc {
         output.WriteRawTag(10);
         output.WriteMessage(NodeId);
       }
-      if (NodeType != global::DotNetBrowser.Dom.Internal.Rpc.NodeType.Unknown) {
+      if (NodeType != global::DotNetBrowser.Dom.Internal.Rpc.NodeType.Unspecified) {
         // Tag 16 is field 2 with wire type 0 (2 << 3 | 0): the enum goes as a varint of its
         // number.
         output.WriteRawTag(16);
@@ -197,7 +197,7 @@ namespace DotNetBrowser.Dom.Internal.Rpc {
       if (nodeId_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(NodeId);
       }
-      if (NodeType != global::DotNetBrowser.Dom.Internal.Rpc.NodeType.Unknown) {
+      if (NodeType != global::DotNetBrowser.Dom.Internal.Rpc.NodeType.Unspecified) {
         // An enum value of 1 costs 1 + 1 = 2 bytes; a negative value is sign-extended and takes a
         // 10-byte varint.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) NodeType);
@@ -229,7 +229,7 @@ namespace DotNetBrowser.Dom.Internal.Rpc {
       }
       // Merging cannot reset a field to its default: an Unknown type or an empty name in other
       // leaves this value as it is.
-      if (other.NodeType != global::DotNetBrowser.Dom.Internal.Rpc.NodeType.Unknown) {
+      if (other.NodeType != global::DotNetBrowser.Dom.Internal.Rpc.NodeType.Unspecified) {
         NodeType = other.NodeType;
       }
       if (other.TagName.Length != 0) {

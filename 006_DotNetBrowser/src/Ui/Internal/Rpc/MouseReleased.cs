@@ -241,7 +241,7 @@ namespace DotNetBrowser.Ui.Internal.Rpc
 		public override int GetHashCode()
 		{
 			int hash = 1;
-			if (Button != MouseButton.Unknown)
+			if (Button != MouseButton.Unspecified)
 			{
 				hash ^= Button.GetHashCode();
 			}
@@ -294,7 +294,7 @@ namespace DotNetBrowser.Ui.Internal.Rpc
 			// is field 1 as a varint, 18, 26, 34 and 42 are fields 2 to 5 length-delimited, and 48
 			// is field 6 as a varint. The conditions here must match CalculateSize, or the length
 			// prefix written by an enclosing message is wrong.
-			if (Button != MouseButton.Unknown)
+			if (Button != MouseButton.Unspecified)
 			{
 				output.WriteRawTag(8);
 				output.WriteEnum((int)Button);
@@ -337,7 +337,7 @@ namespace DotNetBrowser.Ui.Internal.Rpc
 		public int CalculateSize()
 		{
 			int size = 0;
-			if (Button != MouseButton.Unknown)
+			if (Button != MouseButton.Unspecified)
 			{
 				// A single tag byte is enough because every field number here is below 16.
 				// Example: a Button of value 1 costs 1 + 1 = 2 bytes, while a negative enum or
@@ -382,7 +382,7 @@ namespace DotNetBrowser.Ui.Internal.Rpc
 			}
 			// Scalars are overwritten only when the source holds a non-default value, so a merge
 			// can never reset Button to Unknown or ClickCount to zero.
-			if (other.Button != MouseButton.Unknown)
+			if (other.Button != MouseButton.Unspecified)
 			{
 				Button = other.Button;
 			}
