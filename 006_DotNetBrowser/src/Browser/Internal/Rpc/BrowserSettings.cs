@@ -97,8 +97,8 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      // A value equal to DefaultPolicy is never written, so an unset field and a field set to the
-      // default look the same on the wire. Both parse back as DefaultPolicy.
+      // A value equal to Unspecified is never written, so an unset field and a field set to the
+      // default look the same on the wire. Both parse back as Unspecified.
       if (Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.Unspecified) {
         // The tag is (field number << 3) | wire type. Field 1 with wire type 0 (varint) gives 8,
         // which is why the parser matches case 8.
@@ -130,7 +130,7 @@ namespace DotNetBrowser.Browser.Internal.Rpc {
       if (other == null) {
         return;
       }
-      // Only a non-default value overwrites the target. A source holding DefaultPolicy cannot
+      // Only a non-default value overwrites the target. A source holding Unspecified cannot
       // reset a target that holds another policy.
       if (other.Value != global::DotNetBrowser.Browser.Internal.Rpc.WebRtcIpHandlingPolicy.Unspecified) {
         Value = other.Value;

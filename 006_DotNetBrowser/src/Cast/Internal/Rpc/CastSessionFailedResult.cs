@@ -85,8 +85,8 @@ namespace DotNetBrowser.Cast.Internal.Rpc {
     /// <summary>Field number for the "code" field.</summary>
     public const int CodeFieldNumber = 6;
     /// <summary>
-    /// Uninitialized is the default. It is never written, so a reader cannot tell "not sent" from
-    /// "sent as Uninitialized".
+    /// Unspecified is the default. It is never written, so a reader cannot tell "not sent" from
+    /// "sent as Unspecified".
     /// </summary>
     private global::DotNetBrowser.Cast.Rpc.ResultCode code_ = global::DotNetBrowser.Cast.Rpc.ResultCode.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -194,7 +194,7 @@ namespace DotNetBrowser.Cast.Internal.Rpc {
       if (other == null) {
         return;
       }
-      // An empty message or an Uninitialized code in other leaves the current value in place.
+      // An empty message or an Unspecified code in other leaves the current value in place.
       // Merging can set these fields but never clear them.
       if (other.ErrorMessage.Length != 0) {
         ErrorMessage = other.ErrorMessage;

@@ -5,7 +5,7 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace DotNetBrowser.Dom.Internal.Rpc {
   /// <summary>
   /// Describes one element by id, kind, tag name and script object. Scalars at their defaults
-  /// (Unknown, empty string) are never written, so a receiver cannot tell them from unset.
+  /// (Unspecified, empty string) are never written, so a receiver cannot tell them from unset.
   /// </summary>
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   internal sealed class NodeInfo : pb::IMessage<NodeInfo>
@@ -227,7 +227,7 @@ namespace DotNetBrowser.Dom.Internal.Rpc {
         }
         NodeId.MergeFrom(other.NodeId);
       }
-      // Merging cannot reset a field to its default: an Unknown type or an empty name in other
+      // Merging cannot reset a field to its default: an Unspecified type or an empty name in other
       // leaves this value as it is.
       if (other.NodeType != global::DotNetBrowser.Dom.Internal.Rpc.NodeType.Unspecified) {
         NodeType = other.NodeType;

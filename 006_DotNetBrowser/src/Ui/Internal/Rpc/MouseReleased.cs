@@ -9,7 +9,7 @@ using reflection = Google.Protobuf.Reflection;
 namespace DotNetBrowser.Ui.Internal.Rpc
 {
 	/// <summary>
-	/// Wire message for a mouse button release. Fields holding their default (Unknown button, zero
+	/// Wire message for a mouse button release. Fields holding their default (Unspecified button, zero
 	/// click count, null sub-message) are never written, so the receiver cannot tell them apart
 	/// from absent ones.
 	/// </summary>
@@ -381,7 +381,7 @@ namespace DotNetBrowser.Ui.Internal.Rpc
 				return;
 			}
 			// Scalars are overwritten only when the source holds a non-default value, so a merge
-			// can never reset Button to Unknown or ClickCount to zero.
+			// can never reset Button to Unspecified or ClickCount to zero.
 			if (other.Button != MouseButton.Unspecified)
 			{
 				Button = other.Button;
