@@ -43,7 +43,7 @@ namespace DotNetBrowser.Browser
         /// True only while the browser is alive and still bound to this exact view. It lets view
         /// code ignore events from a browser that moved elsewhere.
         /// </summary>
-        internal static bool IsDisplayedIn(object sender, IBrowserViewImpl view)
+        internal static bool IsDisplayedIn(this object sender, IBrowserViewImpl view)
         {
             return sender is IWidgetsProvider widgetsProvider && !widgetsProvider.IsDisposed &&
                    widgetsProvider.BrowserView == view;

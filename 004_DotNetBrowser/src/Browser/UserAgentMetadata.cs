@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DotNetBrowser.Utils;
 using DotNetBrowser.Validation;
 
 namespace DotNetBrowser.Browser

@@ -4,6 +4,7 @@ using DotNetBrowser.Ui;
 using System.Collections.Generic;
 using DotNetBrowser.Handlers;
 using DotNetBrowser.Net.Handlers;
+using DotNetBrowser.SpellCheck;
 using DotNetBrowser.Validation;
 
 namespace DotNetBrowser.Engine

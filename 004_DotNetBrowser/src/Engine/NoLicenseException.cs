@@ -7,7 +7,7 @@ namespace DotNetBrowser.Engine
     public class NoLicenseException : LicenseException
     {
         /// <summary>
-        /// This fixed message is always used, because the constructor takes no details.
+        /// The message used when the constructor is given no details.
         /// </summary>
         private const string ExceptionMessage = "Unable to find a valid DotNetBrowser License. Please make sure"
                                                 + " you have set up your license correctly. To do so, follow the"
@@ -17,6 +17,14 @@ namespace DotNetBrowser.Engine
         /// Creates a new instance of <see cref="NoLicenseException"/>.
         /// </summary>
         public NoLicenseException() : base(ExceptionMessage)
+        {
+        }
+
+        /// <summary>
+        /// Creates a new instance of <see cref="NoLicenseException"/> with the specified <paramref name="message"/>.
+        /// </summary>
+        /// <param name="message">The description of the error.</param>
+        public NoLicenseException(string message) : base(message)
         {
         }
     }

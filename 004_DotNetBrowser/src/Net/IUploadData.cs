@@ -1,6 +1,13 @@
 namespace DotNetBrowser.Net
 {
     /// <summary>
+    /// Represents upload data of any type.
+    /// </summary>
+    public interface IUploadData
+    {
+    }
+
+    /// <summary>
     /// Represents upload data.
     /// </summary>
     /// <typeparam name="T">The data type.</typeparam>

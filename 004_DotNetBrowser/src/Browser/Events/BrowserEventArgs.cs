@@ -1,5 +1,4 @@
 using System;
-using DotNetBrowser.Utils;
 
 namespace DotNetBrowser.Browser.Events
 {

@@ -41,7 +41,7 @@ namespace DotNetBrowser.Browser.Widgets
 
         ITouch Touch { get; }
 
-        event EventHandler<CursorChangedEventArgs> CursorChanged;
+        event EventHandler<DotNetBrowser.Browser.Events.CursorChangedEventArgs> CursorChanged;
 
         event EventHandler<DragCursorUpdatedEventArgs> DragCursorUpdated;
 

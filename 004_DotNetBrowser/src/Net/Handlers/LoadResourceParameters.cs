@@ -1,5 +1,3 @@
-using DotNetBrowser.WebCore;
-
 namespace DotNetBrowser.Net.Handlers
 {
     /// <summary>

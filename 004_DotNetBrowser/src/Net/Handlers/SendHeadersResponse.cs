@@ -1,5 +1,3 @@
-using DotNetBrowser.WebCore;
-
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using DotNetBrowser.WebCore;
-
 namespace DotNetBrowser.Net.Handlers
 {
     /// <summary>

@@ -1,0 +1,9 @@
+namespace DotNetBrowser.Input.Keyboard.Events
+{
+    /// <summary>
+    /// Key pressed event parameters.
+    /// </summary>
+    public interface IKeyPressedEventArgs : IKeyCharEventArgs
+    {
+    }
+}
