@@ -391,7 +391,7 @@ namespace DotNetBrowser.AvaloniaUi
             Widget?.Keyboard?.KeyPressed.Raise(keyPressed);
             // Return has no printable character from GetChar, so a newline is typed for it
             // explicitly; this is why Return is excluded from shouldSynthesizeTyping below.
-            if (synthesizeText && lastVirtualKey == KeyCode.VkReturn)
+            if (synthesizeText && lastVirtualKey == KeyCode.Return)
             {
                 var keyTyped = new KeyTypedEventArgs
                 {
@@ -412,7 +412,7 @@ namespace DotNetBrowser.AvaloniaUi
             // We ignore Return because we already emit Environment.NewLine above when needed.
             // We ignore ModifierKeys because they are not an actual key typed by the User.
             var shouldSynthesizeTyping = synthesizeText &&
-                                         lastVirtualKey != KeyCode.VkReturn &&
+                                         lastVirtualKey != KeyCode.Return &&
                                          textInput != '\0' &&
                                          !e.Key.IsModifierKey() &&
                                          (lastVirtualKey.IsTyped(textInput) ||
@@ -892,10 +892,10 @@ namespace DotNetBrowser.AvaloniaUi
                     return DotNetBrowser.Input.Mouse.Events.MouseButton.Right;
 
                 case Avalonia.Input.MouseButton.XButton1:
-                    return DotNetBrowser.Input.Mouse.Events.MouseButton.XButton1;
+                    return DotNetBrowser.Input.Mouse.Events.MouseButton.Back;
 
                 case Avalonia.Input.MouseButton.XButton2:
-                    return DotNetBrowser.Input.Mouse.Events.MouseButton.XButton2;
+                    return DotNetBrowser.Input.Mouse.Events.MouseButton.Forward;
 
                 default:
                     return DotNetBrowser.Input.Mouse.Events.MouseButton.None;
@@ -1021,7 +1021,7 @@ namespace DotNetBrowser.AvaloniaUi
                 Location = p.GetLocation(),
                 DeltaX = (float)(e.Delta.X * ScreenDpi),
                 DeltaY = (float)(e.Delta.Y * ScreenDpi),
-                ScrollType = MouseScrollType.WheelBlock
+                ScrollType = MouseScrollType.BlockScroll
             });
         }
 
@@ -1106,7 +1106,7 @@ namespace DotNetBrowser.AvaloniaUi
             var touchPoints = new List<TouchPoint>(1);
             touchPoints.Add(e
                 .GetCurrentPoint(this)
-                .ToTouchPoint(e.Pointer.Id, TouchState.Released));
+                .ToTouchPoint(e.Pointer.Id, TouchState.Ended));
 
             var touchEnded = new TouchEndedEventArgs(touchPoints)
             {
@@ -1138,7 +1138,7 @@ namespace DotNetBrowser.AvaloniaUi
             var touchPoints = new List<TouchPoint>(1);
             touchPoints.Add(e
                 .GetCurrentPoint(this)
-                .ToTouchPoint(e.Pointer.Id, TouchState.Pressed));
+                .ToTouchPoint(e.Pointer.Id, TouchState.Started));
 
             var touchStarted = new TouchStartedEventArgs(touchPoints)
             {
@@ -1159,15 +1159,15 @@ namespace DotNetBrowser.AvaloniaUi
             {
                 suggestionsMenu.UpdateSuggestions(parameters.Suggestions);
 
-                if (parameters.PopupType == SuggestionsPopupType.Password)
+                if (parameters.PopupType == SuggestionsPopupType.Passwords)
                 {
                     suggestionsMenu.PasswordVisibility = true;
                 }
-                else if (parameters.PopupType == SuggestionsPopupType.Address)
+                else if (parameters.PopupType == SuggestionsPopupType.Addresses)
                 {
                     suggestionsMenu.AddressVisibility = true;
                 }
-                else if (parameters.PopupType == SuggestionsPopupType.Credit_card)
+                else if (parameters.PopupType == SuggestionsPopupType.CreditCards)
                 {
                     suggestionsMenu.CardVisibility = true;
                 }

@@ -10,6 +10,9 @@ namespace DotNetBrowser.Dom
     [Flags]
     public enum DocumentPosition
     {
+        /// No flag is set: the other node is the current node
+        Equivalent = 0,
+
         /// Set when the two nodes are in different documents
         Disconnected = 1,
 

@@ -15,7 +15,7 @@ namespace DotNetBrowser.Wpf.ContextMenu
             this.item = item;
             this.tcs = tcs;
             Header = item.Text;
-            IsCheckable = item.Type == ContextMenuItemType.CheckBox;
+            IsCheckable = item.Type == ContextMenuItemType.CheckableItem;
             IsChecked = item.IsChecked;
             IsEnabled = item.IsEnabled;
             // Sub-items share the same completion source, so picking any nested item completes the

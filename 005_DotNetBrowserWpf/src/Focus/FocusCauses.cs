@@ -23,12 +23,12 @@ namespace DotNetBrowser.Wpf.Focus
                 // Moving backwards or jumping to the last element both count as reverse traversal.
                 case FocusNavigationDirection.Previous:
                 case FocusNavigationDirection.Last:
-                    return FocusCause.ReverseTraversal;
+                    return FocusCause.TraversalBackward;
                 case FocusNavigationDirection.Next:
                 case FocusNavigationDirection.First:
-                    return FocusCause.ForwardTraversal;
+                    return FocusCause.TraversalForward;
                 default:
-                    return FocusCause.Other;
+                    return FocusCause.Unspecified;
             }
         }
 
@@ -42,13 +42,13 @@ namespace DotNetBrowser.Wpf.Focus
 
             if (!isTab)
             {
-                return FocusCause.Other;
+                return FocusCause.Unspecified;
             }
 
             // Shift held while pressing Tab means backwards; otherwise it is forward.
             return (Keyboard.Modifiers & ModifierKeys.Shift) != ModifierKeys.Shift
-                ? FocusCause.ForwardTraversal
-                : FocusCause.ReverseTraversal;
+                ? FocusCause.TraversalForward
+                : FocusCause.TraversalBackward;
         }
     }
 }

@@ -189,8 +189,8 @@ namespace DotNetBrowser.Browser
             userDataProfiles = new UserDataProfiles(this);
             castImpl = new CastImpl(this, Connection);
 
-            // WindowedWidget stays null in every mode other than Windowed.
-            if (RenderingMode == RenderingMode.Windowed)
+            // WindowedWidget stays null in every mode other than HardwareAccelerated.
+            if (RenderingMode == RenderingMode.HardwareAccelerated)
                 WindowedWidget = browserWidget;
             // Only off-screen browsers hand their widget to the GPU as a paintable, keyed by
             // browser Id. PerformDisposing unregisters it by the same Id.
@@ -1332,7 +1332,7 @@ namespace DotNetBrowser.Browser
                 response.ShowPasswordDialog = new Empty();
             }
             else if (action is
-                {PasswordAction: RequestPdfDocumentPasswordResponse.Action.Enter})
+                {PasswordAction: RequestPdfDocumentPasswordResponse.Action.Password})
             {
                 response.Password = action.PasswordString;
             }

@@ -63,7 +63,7 @@ namespace DotNetBrowser.Capture {
     internal StartCaptureSession.Types.Response OnStartCaptureSession(StartCaptureSession.Types.Request request) {
       IFrame frame = browser.Frames.GetById(request.FrameId);
 
-      AudioMode audioMode = AudioMode.Off;
+      AudioMode audioMode = AudioMode.Ignore;
 
       // A missing list at any level becomes an empty list, so the handler never sees null.
       IReadOnlyList<Source> appWindows = request.CaptureSources?.AppWindows?.Item?.ToCaptureSources() ??
@@ -76,7 +76,7 @@ namespace DotNetBrowser.Capture {
                                       Array.Empty<Source>();
 
       if (request.AudioRequested) {
-        audioMode = AudioMode.Loopback;
+        audioMode = AudioMode.Capture;
       }
 
       var sources = new Sources(appWindows, browsers, screens);
@@ -105,7 +105,7 @@ namespace DotNetBrowser.Capture {
           SelectSource = new SelectedCaptureSource {
             BrowserId = ((IRepositoryItem<BrowserId>)(IBrowserImpl)response.Browser).Id,
             CaptureAudio = Convert.ToBoolean(response.AudioMode),
-            HideNotification = response.NotificationVisibility == NotificationVisibility.Hidden
+            HideNotification = response.NotificationVisibility == NotificationVisibility.Hide
           }
         };
       }
@@ -119,7 +119,7 @@ namespace DotNetBrowser.Capture {
           SelectSource = new SelectedCaptureSource {
             Source = captureSource,
             CaptureAudio = Convert.ToBoolean(response.AudioMode),
-            HideNotification = response.NotificationVisibility == NotificationVisibility.Hidden
+            HideNotification = response.NotificationVisibility == NotificationVisibility.Hide
           }
         };
       }

@@ -66,7 +66,7 @@ namespace DotNetBrowser.Card
 
             // A null response or any action other than SAVE counts as a decline, so the card is
             // saved only when the host explicitly asks for it.
-            if (response != null && response.Action == SaveCreditCardResponse.SaveCreditCard.SAVE)
+            if (response != null && response.Action == SaveCreditCardResponse.SaveCreditCard.Save)
             {
                 return new SaveCreditCard.Response() { Save = Empty.DefaultInstance };
             }

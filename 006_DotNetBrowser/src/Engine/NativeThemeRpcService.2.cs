@@ -26,7 +26,7 @@ namespace DotNetBrowser.Engine
                 // theme.
                 if (mode == AppTheme.Unspecified)
                 {
-                    return Theme.Default;
+                    return Theme.System;
                 }
                 return mode.ToPublic();
             }

@@ -70,7 +70,7 @@ namespace DotNetBrowser.UserData
 
             var response = SaveUserDataProfileHandler.Handle(parameters);
 
-            if (response != null && response.Action == SaveUserDataProfileResponse.SaveUserDataProfile.SAVE)
+            if (response != null && response.Action == SaveUserDataProfileResponse.SaveUserDataProfile.Save)
             {
                 return new SaveUserDataProfile.Response() { Save = Empty.DefaultInstance };
             }
@@ -86,7 +86,7 @@ namespace DotNetBrowser.UserData
 
             var response = UpdateUserDataProfileHandler.Handle(parameters);
 
-            if (response != null && response.Action == UpdateUserDataProfileResponse.UpdateUserDataProfile.UPDATE)
+            if (response != null && response.Action == UpdateUserDataProfileResponse.UpdateUserDataProfile.Update)
             {
                 return new UpdateUserDataProfile.Response() { Update = Empty.DefaultInstance };
             }

@@ -20,7 +20,7 @@ namespace DotNetBrowser.AvaloniaUi.ContextMenu
             this.item = item;
             this.tcs = tcs;
             Header = item.Text;
-            IsCheckable = item.Type == ContextMenuItemType.CheckBox;
+            IsCheckable = item.Type == ContextMenuItemType.CheckableItem;
             IsChecked = item.IsChecked;
             IsEnabled = item.IsEnabled;
             var subMenuItems = item.SubItems.Select(i => new CustomMenuItemViewModel(i, tcs));

@@ -37,16 +37,16 @@ namespace DotNetBrowser.AvaloniaUi.ContextMenu
             // Media types other than the four listed add no address entry.
             switch (parameters.MediaType)
             {
-                case MediaType.IMAGE:
+                case MediaType.Image:
                     mediaAction = "Copy image address";
                     break;
-                case MediaType.VIDEO:
+                case MediaType.Video:
                     mediaAction = "Copy video address";
                     break;
-                case MediaType.AUDIO:
+                case MediaType.Audio:
                     mediaAction = "Copy audio address";
                     break;
-                case MediaType.FILE:
+                case MediaType.File:
                     mediaAction = "Copy file address";
                     break;
             }

@@ -49,7 +49,7 @@ namespace DotNetBrowser.AvaloniaUi.Cursors
                 { CursorType.SouthEastResize, new[] { new Cursor(StandardCursorType.BottomRightCorner) } },
                 { CursorType.SouthWestResize, new[] { new Cursor(StandardCursorType.BottomLeftCorner) } },
                 { CursorType.WestResize, new[] { new Cursor(StandardCursorType.RightSide) } },
-                { CursorType.WestEastResize, new[] { new Cursor(StandardCursorType.SizeWestEast) } },
+                { CursorType.EastWestResize, new[] { new Cursor(StandardCursorType.SizeWestEast) } },
                 { CursorType.NorthSouthResize, new[] { new Cursor(StandardCursorType.SizeNorthSouth) } },   
                 { CursorType.NorthWestSouthEastResize, new[] { new Cursor(StandardCursorType.TopLeftCorner) } },
                 { CursorType.NorthEastSouthWestResize, new[] { new Cursor(StandardCursorType.TopRightCorner) } },

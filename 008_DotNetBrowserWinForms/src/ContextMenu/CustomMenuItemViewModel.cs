@@ -16,7 +16,7 @@ namespace DotNetBrowser.WinForms.ContextMenu
             this.tcs = tcs;
 
             Header = item.Text;
-            IsCheckable = item.Type == ContextMenuItemType.ToggleType;
+            IsCheckable = item.Type == ContextMenuItemType.CheckableItem;
             IsChecked = item.IsChecked;
             IsEnabled = item.IsEnabled;
 

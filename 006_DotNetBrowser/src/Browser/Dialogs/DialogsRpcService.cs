@@ -250,11 +250,11 @@ namespace DotNetBrowser.Browser.Dialogs
             // handler is treated as cancel.
             switch (response?.ResponseAction)
             {
-                case SelectColorResponse.Action.Select:
+                case SelectColorResponse.Action.SelectColor:
                     // SelectedColor is read only for the Select action.
                     select.SelectColor = response.SelectedColor.ToColorRpc();
                     break;
-                case SelectColorResponse.Action.ShowNativeDialog:
+                case SelectColorResponse.Action.ShowDialog:
                     // ShowNativeDialog asks the engine to show its own picker instead of returning
                     // a color.
                     select.ShowDialog = new Empty();

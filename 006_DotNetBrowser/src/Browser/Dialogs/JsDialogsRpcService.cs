@@ -88,7 +88,7 @@ namespace DotNetBrowser.Browser.Dialogs
         public BeforeUnload.Types.Response OnBeforeUnload(BeforeUnload.Types.Request request)
         {
             var parameters = new BeforeUnloadParameters(browser, request.Title, request.Message,
-                request.Reload ? BeforeUnloadCause.Reload : BeforeUnloadCause.ExitPage, request.LeaveActionText, request.StayActionText);
+                request.Reload ? BeforeUnloadCause.ReloadCurrentPage : BeforeUnloadCause.LoadOtherPage, request.LeaveActionText, request.StayActionText);
             // The default is to stay on the page. If the handler throws, unload stays false.
             bool unload = false;
             try

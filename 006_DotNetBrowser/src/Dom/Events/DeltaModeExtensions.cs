@@ -28,11 +28,11 @@ namespace DotNetBrowser.Dom.Events
             // integers, throws.
             switch (value)
             {
-                case DeltaMode.DeltaPixel:
+                case DeltaMode.Pixel:
                     return WheelEventParams.Types.DeltaMode.DeltaPixel;
-                case DeltaMode.DeltaLine:
+                case DeltaMode.Line:
                     return WheelEventParams.Types.DeltaMode.DeltaLine;
-                case DeltaMode.DeltaPage:
+                case DeltaMode.Page:
                     return WheelEventParams.Types.DeltaMode.DeltaPage;
                 default:
                     throw new InvalidOperationException(
@@ -48,11 +48,11 @@ namespace DotNetBrowser.Dom.Events
             switch (value)
             {
                 case WheelEventParams.Types.DeltaMode.DeltaPixel:
-                    return DeltaMode.DeltaPixel;
+                    return DeltaMode.Pixel;
                 case WheelEventParams.Types.DeltaMode.DeltaLine:
-                    return DeltaMode.DeltaLine;
+                    return DeltaMode.Line;
                 case WheelEventParams.Types.DeltaMode.DeltaPage:
-                    return DeltaMode.DeltaPage;
+                    return DeltaMode.Page;
                 default:
                     throw new InvalidOperationException(
                         "Unable to convert global::DotNetBrowser.Dom.Event.Internal.Rpc.WheelEventParams.Types.DeltaMode to global::DotNetBrowser.Dom.Events.DeltaMode. Value: " +
@@ -67,11 +67,11 @@ namespace DotNetBrowser.Dom.Events
         {
             switch (value)
             {
-                case DeltaMode.DeltaPixel:
+                case DeltaMode.Pixel:
                     return WheelEventParams.Types.DeltaMode.DeltaPixel;
-                case DeltaMode.DeltaLine:
+                case DeltaMode.Line:
                     return WheelEventParams.Types.DeltaMode.DeltaLine;
-                case DeltaMode.DeltaPage:
+                case DeltaMode.Page:
                     return WheelEventParams.Types.DeltaMode.DeltaPage;
                 default:
                     // Zero is rejected only after the named cases, so it throws only when it
@@ -84,16 +84,16 @@ namespace DotNetBrowser.Dom.Events
                     var deltaModeRpc = WheelEventParams.Types.DeltaMode.DeltaPixel;
                     // Each recognised bit is copied across and then cleared from the working copy,
                     // so anything left afterwards is an unknown bit.
-                    if ((deltaMode & DeltaMode.DeltaLine) == DeltaMode.DeltaLine)
+                    if ((deltaMode & DeltaMode.Line) == DeltaMode.Line)
                     {
                         deltaModeRpc |= WheelEventParams.Types.DeltaMode.DeltaLine;
-                        deltaMode = deltaMode & ~DeltaMode.DeltaLine;
+                        deltaMode = deltaMode & ~DeltaMode.Line;
                     }
 
-                    if ((deltaMode & DeltaMode.DeltaPage) == DeltaMode.DeltaPage)
+                    if ((deltaMode & DeltaMode.Page) == DeltaMode.Page)
                     {
                         deltaModeRpc |= WheelEventParams.Types.DeltaMode.DeltaPage;
-                        deltaMode = deltaMode & ~DeltaMode.DeltaPage;
+                        deltaMode = deltaMode & ~DeltaMode.Page;
                     }
 
                     // A leftover bit means the value held a flag with no RPC counterpart, so the
@@ -111,11 +111,11 @@ namespace DotNetBrowser.Dom.Events
             switch (value)
             {
                 case WheelEventParams.Types.DeltaMode.DeltaPixel:
-                    return DeltaMode.DeltaPixel;
+                    return DeltaMode.Pixel;
                 case WheelEventParams.Types.DeltaMode.DeltaLine:
-                    return DeltaMode.DeltaLine;
+                    return DeltaMode.Line;
                 case WheelEventParams.Types.DeltaMode.DeltaPage:
-                    return DeltaMode.DeltaPage;
+                    return DeltaMode.Page;
                 default:
                     if (value == (WheelEventParams.Types.DeltaMode) 0)
                         throw new InvalidOperationException(
@@ -130,14 +130,14 @@ namespace DotNetBrowser.Dom.Events
                     if ((deltaModeRpc & WheelEventParams.Types.DeltaMode.DeltaLine) ==
                         WheelEventParams.Types.DeltaMode.DeltaLine)
                     {
-                        deltaMode |= DeltaMode.DeltaLine;
+                        deltaMode |= DeltaMode.Line;
                         deltaModeRpc &= ~WheelEventParams.Types.DeltaMode.DeltaLine;
                     }
 
                     if ((deltaModeRpc & WheelEventParams.Types.DeltaMode.DeltaPage) ==
                         WheelEventParams.Types.DeltaMode.DeltaPage)
                     {
-                        deltaMode |= DeltaMode.DeltaPage;
+                        deltaMode |= DeltaMode.Page;
                         deltaModeRpc &= ~WheelEventParams.Types.DeltaMode.DeltaPage;
                     }
 

@@ -13,7 +13,7 @@ namespace DotNetBrowser.Dom.Events
             switch (value)
             {
                 case 0:
-                    return DomMouseButton.Left;
+                    return DomMouseButton.Main;
                 case 1:
                     return DomMouseButton.Middle;
                 case 2:
@@ -32,7 +32,7 @@ namespace DotNetBrowser.Dom.Events
         {
             switch (value)
             {
-                case DomMouseButton.Left:
+                case DomMouseButton.Main:
                     return 0;
                 case DomMouseButton.Middle:
                     return 1;

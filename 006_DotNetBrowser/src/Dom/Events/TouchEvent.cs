@@ -35,23 +35,23 @@ namespace DotNetBrowser.Dom.Events
 
         private void GetTouchPoints(TouchEventParams eventParams, EventType eventType)
         {
-            // Event types other than the four touch types keep PointNew.
-            var touchState = TouchState.PointNew;
+            // Event types other than the four touch types keep Unknown.
+            var touchState = TouchState.Unknown;
             switch (eventType.Value)
             {
                 case "touchstart":
-                    touchState = TouchState.PointDown;
+                    touchState = TouchState.Started;
                     break;
 
                 case "touchmove":
-                    touchState = TouchState.PointMove;
+                    touchState = TouchState.Moved;
                     break;
                 case "touchend":
-                    touchState = TouchState.PointUp;
+                    touchState = TouchState.Ended;
                     break;
 
                 case "touchcancel":
-                    touchState = TouchState.PointCancelled;
+                    touchState = TouchState.Canceled;
                     break;
             }
 

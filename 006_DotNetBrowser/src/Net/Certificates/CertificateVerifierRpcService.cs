@@ -60,9 +60,9 @@ namespace DotNetBrowser.Net.Certificates
                 // A null handler throws here and is caught below, which ends in the default
                 // result.
                 var response = VerifyCertificateHandler.Handle(parameters);
-                // A null response or a UseDefault state falls through the switch to the default
+                // A null response or a Default state falls through the switch to the default
                 // result.
-                switch (response?.State ?? CertificateVerificationState.UseDefault)
+                switch (response?.State ?? CertificateVerificationState.Default)
                 {
                     case CertificateVerificationState.Valid:
                         return new VerifyCertificate.Types.Response
@@ -83,7 +83,7 @@ namespace DotNetBrowser.Net.Certificates
                 LoggerProvider.GetIpcLogger().Severe("Exception was thrown from the callback handler", e);
             }
 
-            // Return `UseDefault` by default
+            // Return `Default` by default
             return new VerifyCertificate.Types.Response {Default = new Google.Protobuf.WellKnownTypes.Empty()};
         }
     }

@@ -84,16 +84,16 @@ namespace DotNetBrowser.Net.Proxy
         {
             switch (value)
             {
-                // The public UseCustomSystemProxy corresponds to the wire value System.
-                case ProxyType.UseCustomSystemProxy:
+                // The public System corresponds to the wire value System.
+                case ProxyType.System:
                     return ProxyConfig.Types.Type.System;
                 case ProxyType.Direct:
                     return ProxyConfig.Types.Type.Direct;
                 case ProxyType.AutoDetect:
                     return ProxyConfig.Types.Type.AutoDetect;
-                case ProxyType.FromPacScript:
+                case ProxyType.Pac:
                     return ProxyConfig.Types.Type.Pac;
-                case ProxyType.FromSettings:
+                case ProxyType.Custom:
                     return ProxyConfig.Types.Type.Custom;
                 default:
                     throw new InvalidOperationException($"Unable to convert global::DotNetBrowser.Net.Proxy.ProxyType to global::DotNetBrowser.Net.Internal.Rpc.ProxyConfig.Types.Type. Value: {value}");
@@ -105,15 +105,15 @@ namespace DotNetBrowser.Net.Proxy
             switch (value)
             {
                 case ProxyConfig.Types.Type.System:
-                    return ProxyType.UseCustomSystemProxy;
+                    return ProxyType.System;
                 case ProxyConfig.Types.Type.Direct:
                     return ProxyType.Direct;
                 case ProxyConfig.Types.Type.AutoDetect:
                     return ProxyType.AutoDetect;
                 case ProxyConfig.Types.Type.Pac:
-                    return ProxyType.FromPacScript;
+                    return ProxyType.Pac;
                 case ProxyConfig.Types.Type.Custom:
-                    return ProxyType.FromSettings;
+                    return ProxyType.Custom;
                 default:
                     throw new InvalidOperationException($"Unable to convert global::DotNetBrowser.Net.Internal.Rpc.ProxyConfig.Types.Type to global::DotNetBrowser.Net.Proxy.ProxyType. Value: {value}");
             }

@@ -35,8 +35,8 @@ namespace DotNetBrowser.AvaloniaUi.Input.DragAndDrop
         public DragAndDropHelper(
             OffScreenView offScreenView,
             DragOperation allowedOperations =
-                DragOperation.NONE | DragOperation.COPY | DragOperation.LINK | DragOperation.GENERIC
-                | DragOperation.PRIVATE | DragOperation.MOVE | DragOperation.DELETE)
+                DragOperation.None | DragOperation.Copy | DragOperation.Link | DragOperation.Generic
+                | DragOperation.Private | DragOperation.Move | DragOperation.Delete)
         {
             this.allowedOperations = allowedOperations;
             view = offScreenView;

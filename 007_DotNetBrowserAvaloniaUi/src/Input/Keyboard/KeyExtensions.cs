@@ -32,403 +32,403 @@ namespace DotNetBrowser.AvaloniaUi.Input.Keyboard
         private static readonly IReadOnlyList<KeyValuePair<Key, KeyCode>> VirtualKeyMapping = new List<KeyValuePair<Key, KeyCode>>
         {
             // VK_NONE
-            { Key.None, KeyCode.None },
+            { Key.None, KeyCode.UnknownValue },
 
             // VK_CANCEL
-            { Key.Cancel, KeyCode.VK_CANCEL },
+            { Key.Cancel, KeyCode.Cancel },
 
             // VK_BACK
-            { Key.Back, KeyCode.VK_BACK },          // Also. 'Backspace'.
+            { Key.Back, KeyCode.Back },          // Also. 'Backspace'.
 
             // VK_TAB
-            { Key.Tab, KeyCode.VK_TAB },
+            { Key.Tab, KeyCode.Tab },
 
             // VK_CLEAR
-            { Key.Clear, KeyCode.VK_CLEAR },
+            { Key.Clear, KeyCode.Clear },
 
             // VK_RETURN
-            { Key.Return, KeyCode.VK_RETURN },
-            { Key.Enter, KeyCode.VK_RETURN },
+            { Key.Return, KeyCode.Return },
+            { Key.Enter, KeyCode.Return },
 
             // VK_PAUSE
-            { Key.Pause, KeyCode.VK_PAUSE },
+            { Key.Pause, KeyCode.Pause },
 
             // VK_CAPITAL
-            { Key.Capital, KeyCode.VK_CAPITAL },
-            { Key.CapsLock, KeyCode.VK_CAPITAL },  // AKA 'CapsLock'.
+            { Key.Capital, KeyCode.Capital },
+            { Key.CapsLock, KeyCode.Capital },  // AKA 'CapsLock'.
 
             // VK_KANA
-            { Key.KanaMode, KeyCode.VK_KANA },
+            { Key.KanaMode, KeyCode.Kana },
 
             // VK_HANGUL
-            { Key.HangulMode, KeyCode.VK_HANGUL },
+            { Key.HangulMode, KeyCode.Kana },
 
             // VK_JUNJA
-            { Key.JunjaMode, KeyCode.VK_JUNJA },
+            { Key.JunjaMode, KeyCode.Junja },
 
             // VK_FINAL
-            { Key.FinalMode, KeyCode.VK_FINAL },
+            { Key.FinalMode, KeyCode.Final },
 
             // VK_HANJA
-            { Key.HanjaMode, KeyCode.VK_HANJA },
+            { Key.HanjaMode, KeyCode.Hanja },
 
             // VK_KANJI
-            { Key.KanjiMode, KeyCode.VK_KANJI },
+            { Key.KanjiMode, KeyCode.Hanja },
 
             // VK_ESCAPE
-            { Key.Escape, KeyCode.VK_ESCAPE },
+            { Key.Escape, KeyCode.Escape },
 
             // VK_CONVERT
-            { Key.ImeConvert, KeyCode.VK_CONVERT },
+            { Key.ImeConvert, KeyCode.Convert },
 
             // VK_NONCONVERT
-            { Key.ImeNonConvert, KeyCode.VK_NONCONVERT },
+            { Key.ImeNonConvert, KeyCode.Nonconvert },
 
             // VK_ACCEPT
-            { Key.ImeAccept, KeyCode.VK_ACCEPT },
+            { Key.ImeAccept, KeyCode.Accept },
 
             // VK_MODECHANGE
-            { Key.ImeModeChange, KeyCode.VK_MODECHANGE },
+            { Key.ImeModeChange, KeyCode.Modechange },
 
             // VK_PROCESSKEY
-            { Key.ImeProcessed, KeyCode.VK_PROCESSKEY },
+            { Key.ImeProcessed, KeyCode.Processkey },
 
             // VK_SPACE
-            { Key.Space, KeyCode.VK_SPACE },
+            { Key.Space, KeyCode.Space },
 
             // VK_PRIOR
-            { Key.Prior, KeyCode.VK_PRIOR },    // AKA 'PageUp', 'PgUp'.
-            { Key.PageUp, KeyCode.VK_PRIOR },
+            { Key.Prior, KeyCode.Prior },    // AKA 'PageUp', 'PgUp'.
+            { Key.PageUp, KeyCode.Prior },
 
             // VK_NEXT
-            { Key.Next, KeyCode.VK_NEXT },      // AKA 'Page Down', 'PgDn'.
-            { Key.PageDown, KeyCode.VK_NEXT },
+            { Key.Next, KeyCode.Next },      // AKA 'Page Down', 'PgDn'.
+            { Key.PageDown, KeyCode.Next },
 
             // VK_END
-            { Key.End, KeyCode.VK_END },
+            { Key.End, KeyCode.End },
 
             // VK_HOME
-            { Key.Home, KeyCode.VK_HOME },
+            { Key.Home, KeyCode.Home },
 
             // VK_LEFT
-            { Key.Left, KeyCode.VK_LEFT },     // AKA 'LeftArrow', 'Left'.
+            { Key.Left, KeyCode.Left },     // AKA 'LeftArrow', 'Left'.
 
             // VK_UP
-            { Key.Up, KeyCode.VK_UP },        // AKA 'UpArrow', 'Up'.
+            { Key.Up, KeyCode.Up },        // AKA 'UpArrow', 'Up'.
 
             // VK_RIGHT
-            { Key.Right, KeyCode.VK_RIGHT },    // AKA 'RightArrow', 'Right'.
+            { Key.Right, KeyCode.Right },    // AKA 'RightArrow', 'Right'.
 
             // VK_DOWN
-            { Key.Down, KeyCode.VK_DOWN },       // AKA 'DownArrow', 'Down'.
+            { Key.Down, KeyCode.Down },       // AKA 'DownArrow', 'Down'.
 
             // VK_SELECT
-            { Key.Select, KeyCode.VK_SELECT },
+            { Key.Select, KeyCode.Select },
 
             // VK_PRINT
-            { Key.Print, KeyCode.VK_PRINT },
+            { Key.Print, KeyCode.Print },
 
             // VK_EXECUTE
-            { Key.Execute, KeyCode.VK_EXECUTE },
+            { Key.Execute, KeyCode.Execute },
 
             // VK_SNAPSHOT
-            { Key.PrintScreen, KeyCode.VK_SNAPSHOT }, // AKA 'Snapshot', 'PrtScn', 'Print Screen'.
+            { Key.PrintScreen, KeyCode.Snapshot }, // AKA 'Snapshot', 'PrtScn', 'Print Screen'.
 
             // VK_INSERT
-            { Key.Insert, KeyCode.VK_INSERT },
+            { Key.Insert, KeyCode.Insert },
 
             // VK_DELETE
-            { Key.Delete, KeyCode.VK_DELETE },
+            { Key.Delete, KeyCode.Delete },
 
             // VK_HELP
-            { Key.Help, KeyCode.VK_HELP },
+            { Key.Help, KeyCode.Help },
 
             // '0' key
-            { Key.D0, KeyCode.VK_0 },
+            { Key.D0, KeyCode._0 },
             // '1' key
-            { Key.D1, KeyCode.VK_1 },
+            { Key.D1, KeyCode._1 },
             // '2' key
-            { Key.D2, KeyCode.VK_2 },
+            { Key.D2, KeyCode._2 },
             // '3' key
-            { Key.D3, KeyCode.VK_3 },
+            { Key.D3, KeyCode._3 },
             // '4' key
-            { Key.D4, KeyCode.VK_4 },
+            { Key.D4, KeyCode._4 },
             // '5' key
-            { Key.D5, KeyCode.VK_5 },
+            { Key.D5, KeyCode._5 },
             // '6' key
-            { Key.D6, KeyCode.VK_6 },
+            { Key.D6, KeyCode._6 },
             // '7' key
-            { Key.D7, KeyCode.VK_7 },
+            { Key.D7, KeyCode._7 },
             // '8' key
-            { Key.D8, KeyCode.VK_8 },
+            { Key.D8, KeyCode._8 },
             // '9' key
-            { Key.D9, KeyCode.VK_9 },
+            { Key.D9, KeyCode._9 },
 
             // 'A' key
-            { Key.A, KeyCode.VK_A },
+            { Key.A, KeyCode.A },
             // 'B' key
-            { Key.B, KeyCode.VK_B },
+            { Key.B, KeyCode.B },
             // 'C' key
-            { Key.C, KeyCode.VK_C },
+            { Key.C, KeyCode.C },
             // 'D' key
-            { Key.D, KeyCode.VK_D },
+            { Key.D, KeyCode.D },
             // 'E' key
-            { Key.E, KeyCode.VK_E },
+            { Key.E, KeyCode.E },
             // 'F' key
-            { Key.F, KeyCode.VK_F },
+            { Key.F, KeyCode.F },
             // 'G' key
-            { Key.G, KeyCode.VK_G },
+            { Key.G, KeyCode.G },
             // 'H' key
-            { Key.H, KeyCode.VK_H },
+            { Key.H, KeyCode.H },
             // 'I' key
-            { Key.I, KeyCode.VK_I },
+            { Key.I, KeyCode.I },
             // 'J' key
-            { Key.J, KeyCode.VK_J },
+            { Key.J, KeyCode.J },
             // 'K' key
-            { Key.K, KeyCode.VK_K },
+            { Key.K, KeyCode.K },
             // 'L' key
-            { Key.L, KeyCode.VK_L },
+            { Key.L, KeyCode.L },
             // 'M' key
-            { Key.M, KeyCode.VK_M },
+            { Key.M, KeyCode.M },
             // 'N' key
-            { Key.N, KeyCode.VK_N },
+            { Key.N, KeyCode.N },
             // 'O' key
-            { Key.O, KeyCode.VK_O },
+            { Key.O, KeyCode.O },
             // 'P' key
-            { Key.P, KeyCode.VK_P },
+            { Key.P, KeyCode.P },
             // 'Q' key
-            { Key.Q, KeyCode.VK_Q },
+            { Key.Q, KeyCode.Q },
             // 'R' key
-            { Key.R, KeyCode.VK_R },
+            { Key.R, KeyCode.R },
             // 'S' key
-            { Key.S, KeyCode.VK_S },
+            { Key.S, KeyCode.S },
             // 'T' key
-            { Key.T, KeyCode.VK_T },
+            { Key.T, KeyCode.T },
             // 'U' key
-            { Key.U, KeyCode.VK_U },
+            { Key.U, KeyCode.U },
             // 'V' key
-            { Key.V, KeyCode.VK_V },
+            { Key.V, KeyCode.V },
             // 'W' key
-            { Key.W, KeyCode.VK_W },
+            { Key.W, KeyCode.W },
             // 'X' key
-            { Key.X, KeyCode.VK_X },
+            { Key.X, KeyCode.X },
             // 'Y' key
-            { Key.Y, KeyCode.VK_Y },
+            { Key.Y, KeyCode.Y },
             // 'Z' key
-            { Key.Z, KeyCode.VK_Z },
+            { Key.Z, KeyCode.Z },
 
             // Left Windows key (Natural keyboard)
-            { Key.LWin, KeyCode.VK_LWIN },
+            { Key.LWin, KeyCode.LeftWin },
             // Right Windows key (Natural keyboard)
-            { Key.RWin, KeyCode.VK_RWIN },
+            { Key.RWin, KeyCode.RightWin },
 
             // Applications key (Natural keyboard)
-            { Key.Apps, KeyCode.VK_APPS },
+            { Key.Apps, KeyCode.Apps },
 
             // Computer Sleep key
-            { Key.Sleep, KeyCode.VK_SLEEP },
+            { Key.Sleep, KeyCode.Sleep },
 
             // Numeric keypad '0' key
-            { Key.NumPad0, KeyCode.VK_NUMPAD0 },
+            { Key.NumPad0, KeyCode.Numpad0 },
             // Numeric keypad '1' key
-            { Key.NumPad1, KeyCode.VK_NUMPAD1 },
+            { Key.NumPad1, KeyCode.Numpad1 },
             // Numeric keypad '2' key
-            { Key.NumPad2, KeyCode.VK_NUMPAD2 },
+            { Key.NumPad2, KeyCode.Numpad2 },
             // Numeric keypad '3' key
-            { Key.NumPad3, KeyCode.VK_NUMPAD3 },
+            { Key.NumPad3, KeyCode.Numpad3 },
             // Numeric keypad '4' key
-            { Key.NumPad4, KeyCode.VK_NUMPAD4 },
+            { Key.NumPad4, KeyCode.Numpad4 },
             // Numeric keypad '5' key
-            { Key.NumPad5, KeyCode.VK_NUMPAD5 },
+            { Key.NumPad5, KeyCode.Numpad5 },
             // Numeric keypad '6' key
-            { Key.NumPad6, KeyCode.VK_NUMPAD6 },
+            { Key.NumPad6, KeyCode.Numpad6 },
             // Numeric keypad '7' key
-            { Key.NumPad7, KeyCode.VK_NUMPAD7 },
+            { Key.NumPad7, KeyCode.Numpad7 },
             // Numeric keypad '8' key
-            { Key.NumPad8, KeyCode.VK_NUMPAD8 },
+            { Key.NumPad8, KeyCode.Numpad8 },
             // Numeric keypad '9' key
-            { Key.NumPad9, KeyCode.VK_NUMPAD9 },
+            { Key.NumPad9, KeyCode.Numpad9 },
 
             // Multiply key
-            { Key.Multiply, KeyCode.VK_MULTIPLY },
+            { Key.Multiply, KeyCode.Multiply },
 
             // Add key
-            { Key.Add, KeyCode.VK_ADD },
+            { Key.Add, KeyCode.Add },
 
             // Separator key
-            { Key.Separator, KeyCode.VK_SEPARATOR },
+            { Key.Separator, KeyCode.Separator },
 
             // Subtract key
-            { Key.Subtract, KeyCode.VK_SUBTRACT },
+            { Key.Subtract, KeyCode.Subtract },
 
             // Decimal key
-            { Key.Decimal, KeyCode.VK_DECIMAL },
+            { Key.Decimal, KeyCode.Decimal },
 
             // Divide key
-            { Key.Divide, KeyCode.VK_DIVIDE },
+            { Key.Divide, KeyCode.Divide },
 
             // F1 key
-            { Key.F1, KeyCode.VK_F1 },
+            { Key.F1, KeyCode.F1 },
             // F2 key
-            { Key.F2, KeyCode.VK_F2 },
+            { Key.F2, KeyCode.F2 },
             // F3 key
-            { Key.F3, KeyCode.VK_F3 },
+            { Key.F3, KeyCode.F3 },
             // F4 key
-            { Key.F4, KeyCode.VK_F4 },
+            { Key.F4, KeyCode.F4 },
             // F5 key
-            { Key.F5, KeyCode.VK_F5 },
+            { Key.F5, KeyCode.F5 },
             // F6 key
-            { Key.F6, KeyCode.VK_F6 },
+            { Key.F6, KeyCode.F6 },
             // F7 key
-            { Key.F7, KeyCode.VK_F7 },
+            { Key.F7, KeyCode.F7 },
             // F8 key
-            { Key.F8, KeyCode.VK_F8 },
+            { Key.F8, KeyCode.F8 },
             // F9 key
-            { Key.F9, KeyCode.VK_F9 },
+            { Key.F9, KeyCode.F9 },
             // F10 key
-            { Key.F10, KeyCode.VK_F10 },
+            { Key.F10, KeyCode.F10 },
             // F11 key
-            { Key.F11, KeyCode.VK_F11 },
+            { Key.F11, KeyCode.F11 },
             // F12 key
-            { Key.F12, KeyCode.VK_F12 },
+            { Key.F12, KeyCode.F12 },
             // F13 key
-            { Key.F13, KeyCode.VK_F13 },
+            { Key.F13, KeyCode.F13 },
             // F14 key
-            { Key.F14, KeyCode.VK_F14 },
+            { Key.F14, KeyCode.F14 },
             // F15 key
-            { Key.F15, KeyCode.VK_F15 },
+            { Key.F15, KeyCode.F15 },
             // F16 key
-            { Key.F16, KeyCode.VK_F16 },
+            { Key.F16, KeyCode.F16 },
             // F17 key
-            { Key.F17, KeyCode.VK_F17 },
+            { Key.F17, KeyCode.F17 },
             // F18 key
-            { Key.F18, KeyCode.VK_F18 },
+            { Key.F18, KeyCode.F18 },
             // F19 key
-            { Key.F19, KeyCode.VK_F19 },
+            { Key.F19, KeyCode.F19 },
             // F20 key
-            { Key.F20, KeyCode.VK_F20 },
+            { Key.F20, KeyCode.F20 },
             // F21 key
-            { Key.F21, KeyCode.VK_F21 },
+            { Key.F21, KeyCode.F21 },
             // F22 key
-            { Key.F22, KeyCode.VK_F22 },
+            { Key.F22, KeyCode.F22 },
             // F23 key
-            { Key.F23, KeyCode.VK_F23 },
+            { Key.F23, KeyCode.F23 },
             // F24 key
-            { Key.F24, KeyCode.VK_F24 },
+            { Key.F24, KeyCode.F24 },
 
             // Num Lock key
-            { Key.NumLock, KeyCode.VK_NUMLOCK },
+            { Key.NumLock, KeyCode.NumLock },
 
             // Scroll Lock key
-            { Key.Scroll, KeyCode.VK_SCROLL },
+            { Key.Scroll, KeyCode.Scroll },
 
             // VK_LSHIFT, VK_RSHIFT
-            { Key.LeftShift, KeyCode.VK_LSHIFT },
-            { Key.RightShift, KeyCode.VK_RSHIFT },
+            { Key.LeftShift, KeyCode.LeftShift },
+            { Key.RightShift, KeyCode.RightShift },
 
             // VK_LCONTROL, VK_RCONTROL
-            { Key.LeftCtrl, KeyCode.VK_LCONTROL },
-            { Key.RightCtrl, KeyCode.VK_RCONTROL },
+            { Key.LeftCtrl, KeyCode.LeftControl },
+            { Key.RightCtrl, KeyCode.RightControl },
 
             // VK_LMENU, VK_RMENU
-            { Key.LeftAlt, KeyCode.VK_LMENU },
-            { Key.RightAlt, KeyCode.VK_RMENU },
+            { Key.LeftAlt, KeyCode.LeftMenu },
+            { Key.RightAlt, KeyCode.RightMenu },
 
             // Browser Back key
-            { Key.BrowserBack, KeyCode.VK_BROWSER_BACK },
+            { Key.BrowserBack, KeyCode.BrowserBack },
             // Browser Forward key
-            { Key.BrowserForward, KeyCode.VK_BROWSER_FORWARD },
+            { Key.BrowserForward, KeyCode.BrowserForward },
             // Browser Refresh key
-            { Key.BrowserRefresh, KeyCode.VK_BROWSER_REFRESH },
+            { Key.BrowserRefresh, KeyCode.BrowserRefresh },
             // Browser Stop key
-            { Key.BrowserStop, KeyCode.VK_BROWSER_STOP },
+            { Key.BrowserStop, KeyCode.BrowserStop },
             // Browser Search key
-            { Key.BrowserSearch, KeyCode.VK_BROWSER_SEARCH },
+            { Key.BrowserSearch, KeyCode.BrowserSearch },
             // Browser Favorites key
-            { Key.BrowserFavorites, KeyCode.VK_BROWSER_FAVORITES },
+            { Key.BrowserFavorites, KeyCode.BrowserFavorites },
             // Browser Start and Home key
-            { Key.BrowserHome, KeyCode.VK_BROWSER_HOME },
+            { Key.BrowserHome, KeyCode.BrowserHome },
 
             // Volume Mute key
-            { Key.VolumeMute, KeyCode.VK_VOLUME_MUTE },
+            { Key.VolumeMute, KeyCode.VolumeMute },
             // Volume Down key
-            { Key.VolumeDown, KeyCode.VK_VOLUME_DOWN },
+            { Key.VolumeDown, KeyCode.VolumeDown },
             // Volume Up key
-            { Key.VolumeUp, KeyCode.VK_VOLUME_UP },
+            { Key.VolumeUp, KeyCode.VolumeUp },
 
             // Next Track key
-            { Key.MediaNextTrack, KeyCode.VK_MEDIA_NEXT_TRACK },   // AKA 'MediaTrackNext'.
+            { Key.MediaNextTrack, KeyCode.MediaNextTrack },   // AKA 'MediaTrackNext'.
 
             // Previous Track key
-            { Key.MediaPreviousTrack, KeyCode.VK_MEDIA_PREV_TRACK }, // AKA 'MediaTrackPrevious'.
+            { Key.MediaPreviousTrack, KeyCode.MediaPrevTrack }, // AKA 'MediaTrackPrevious'.
 
             // Stop Media key
-            { Key.MediaStop, KeyCode.VK_MEDIA_STOP },
+            { Key.MediaStop, KeyCode.MediaStop },
 
             // Play/Pause Media key
-            { Key.MediaPlayPause, KeyCode.VK_MEDIA_PLAY_PAUSE },
+            { Key.MediaPlayPause, KeyCode.MediaPlayPause },
 
             // Start Mail key
-            { Key.LaunchMail, KeyCode.VK_MEDIA_LAUNCH_MAIL },
+            { Key.LaunchMail, KeyCode.LaunchMail },
             // Select Media key
-            { Key.SelectMedia, KeyCode.VK_MEDIA_LAUNCH_MEDIA_SELECT }, // AKA 'LaunchMediaSelect'.
+            { Key.SelectMedia, KeyCode.LaunchMediaSelect }, // AKA 'LaunchMediaSelect'.
 
             // Start Application 1 key
-            { Key.LaunchApplication1, KeyCode.VK_MEDIA_LAUNCH_APP1 },
+            { Key.LaunchApplication1, KeyCode.LaunchApp1 },
             // Start Application 2 key
-            { Key.LaunchApplication2, KeyCode.VK_MEDIA_LAUNCH_APP2 },
+            { Key.LaunchApplication2, KeyCode.LaunchApp2 },
 
             // US ';:' key
-            { Key.OemSemicolon, KeyCode.VK_OEM_1 }, // AKA 'US "standard" layout', 'Semicolon', ';', ':'
+            { Key.OemSemicolon, KeyCode.Oem1 }, // AKA 'US "standard" layout', 'Semicolon', ';', ':'
             // Any region '+' key
-            { Key.OemPlus, KeyCode.VK_OEM_PLUS },   // AKA 'Equals', '=', '+'.
+            { Key.OemPlus, KeyCode.OemPlus },   // AKA 'Equals', '=', '+'.
             // Any region ',' key
-            { Key.OemComma, KeyCode.VK_OEM_COMMA },  // AKA 'Comma', ',', '<'.
+            { Key.OemComma, KeyCode.OemComma },  // AKA 'Comma', ',', '<'.
             // Any region '-' key
-            { Key.OemMinus, KeyCode.VK_OEM_MINUS },  // AKA '-', '_'.
+            { Key.OemMinus, KeyCode.OemMinus },  // AKA '-', '_'.
             // Any region '.' key
-            { Key.OemPeriod, KeyCode.VK_OEM_PERIOD }, // AKA '.', '>'.
+            { Key.OemPeriod, KeyCode.OemPeriod }, // AKA '.', '>'.
 
             // US '/?' key
-            { Key.OemQuestion, KeyCode.VK_OEM_2 },   // AKA 'US "standard" layout', '?', '/'.
+            { Key.OemQuestion, KeyCode.Oem2 },   // AKA 'US "standard" layout', '?', '/'.
 
             // US '`~' key
-            { Key.OemTilde, KeyCode.VK_OEM_3 },      // AKA 'US "standard" layout', '~', '`'.
+            { Key.OemTilde, KeyCode.Oem3 },      // AKA 'US "standard" layout', '~', '`'.
 
             // US '[{' key
-            { Key.OemOpenBrackets, KeyCode.VK_OEM_4 },
+            { Key.OemOpenBrackets, KeyCode.Oem4 },
             // US '\|' key
-            { Key.OemPipe, KeyCode.VK_OEM_5 },
+            { Key.OemPipe, KeyCode.Oem5 },
             // US ']}' key
-            { Key.OemCloseBrackets, KeyCode.VK_OEM_6 },
+            { Key.OemCloseBrackets, KeyCode.Oem6 },
             // US ''"' key
-            { Key.OemQuotes, KeyCode.VK_OEM_7 },
+            { Key.OemQuotes, KeyCode.Oem7 },
             // Miscellaneous OEM key
-            { Key.Oem8, KeyCode.VK_OEM_8 },
+            { Key.Oem8, KeyCode.Oem8 },
             // Angle bracket or backslash key on the RT 102-key keyboard
-            { Key.OemBackslash, KeyCode.VK_OEM_102 },
+            { Key.OemBackslash, KeyCode.Oem102 },
 
             // OEM Attn key
-            { Key.OemAttn, KeyCode.VK_OEM_ATTN },
+            { Key.OemAttn, KeyCode.DbeAlphanumeric },
 
             // Attn key
-            { Key.Attn, KeyCode.VK_ATTN },
+            { Key.Attn, KeyCode.Attn },
             // CrSel key
-            { Key.CrSel, KeyCode.VK_CRSEL },
+            { Key.CrSel, KeyCode.Crsel },
             // ExSel key
-            { Key.ExSel, KeyCode.VK_EXSEL },
+            { Key.ExSel, KeyCode.Exsel },
             // Erase EOF key
-            { Key.EraseEof, KeyCode.VK_EREOF },
+            { Key.EraseEof, KeyCode.Ereof },
             // Play key
-            { Key.Play, KeyCode.VK_PLAY },
+            { Key.Play, KeyCode.Play },
             // Zoom key
-            { Key.Zoom, KeyCode.VK_ZOOM },
+            { Key.Zoom, KeyCode.Zoom },
             // Reserved key
-            { Key.NoName, KeyCode.VK_NONAME },
+            { Key.NoName, KeyCode.Noname },
             // PA1 key
-            { Key.Pa1, KeyCode.VK_PA1 },
+            { Key.Pa1, KeyCode.Pa1 },
             // Clear key
-            { Key.OemClear, KeyCode.VK_OEM_CLEAR }
+            { Key.OemClear, KeyCode.OemClear }
         };
 
         /// <summary>
@@ -469,7 +469,7 @@ namespace DotNetBrowser.AvaloniaUi.Input.Keyboard
             var virtualKey = key.ToVirtualKey();
 
             // Keys missing from VirtualKeyMapping get no character.
-            if (virtualKey == KeyCode.None)
+            if (virtualKey == KeyCode.UnknownValue)
             {
                 return '\0';
             }
@@ -511,27 +511,27 @@ namespace DotNetBrowser.AvaloniaUi.Input.Keyboard
             {
                 return e.PhysicalKey switch
                 {
-                    PhysicalKey.NumPad0 => KeyLocation.Numpad,
-                    PhysicalKey.NumPad1 => KeyLocation.Numpad,
-                    PhysicalKey.NumPad2 => KeyLocation.Numpad,
-                    PhysicalKey.NumPad3 => KeyLocation.Numpad,
-                    PhysicalKey.NumPad4 => KeyLocation.Numpad,
-                    PhysicalKey.NumPad5 => KeyLocation.Numpad,
-                    PhysicalKey.NumPad6 => KeyLocation.Numpad,
-                    PhysicalKey.NumPad7 => KeyLocation.Numpad,
-                    PhysicalKey.NumPad8 => KeyLocation.Numpad,
-                    PhysicalKey.NumPad9 => KeyLocation.Numpad,
-                    PhysicalKey.NumPadAdd => KeyLocation.Numpad,
-                    PhysicalKey.NumPadClear => KeyLocation.Numpad,
-                    PhysicalKey.NumPadComma => KeyLocation.Numpad,
-                    PhysicalKey.NumPadDecimal => KeyLocation.Numpad,
-                    PhysicalKey.NumPadDivide => KeyLocation.Numpad,
-                    PhysicalKey.NumPadEnter => KeyLocation.Numpad,
-                    PhysicalKey.NumPadEqual => KeyLocation.Numpad,
-                    PhysicalKey.NumPadMultiply => KeyLocation.Numpad,
-                    PhysicalKey.NumPadParenLeft => KeyLocation.Numpad,
-                    PhysicalKey.NumPadParenRight => KeyLocation.Numpad,
-                    PhysicalKey.NumPadSubtract => KeyLocation.Numpad,
+                    PhysicalKey.NumPad0 => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPad1 => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPad2 => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPad3 => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPad4 => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPad5 => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPad6 => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPad7 => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPad8 => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPad9 => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPadAdd => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPadClear => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPadComma => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPadDecimal => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPadDivide => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPadEnter => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPadEqual => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPadMultiply => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPadParenLeft => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPadParenRight => KeyLocation.NumericKeypad,
+                    PhysicalKey.NumPadSubtract => KeyLocation.NumericKeypad,
 
                     _ => null
                 };
@@ -624,8 +624,8 @@ namespace DotNetBrowser.AvaloniaUi.Input.Keyboard
                    char.IsNumber(keyChar) ||
                    char.IsPunctuation(keyChar) ||
                    char.IsWhiteSpace(keyChar) ||
-                   key == KeyCode.VK_SPACE ||
-                   key == KeyCode.VK_RETURN;
+                   key == KeyCode.Space ||
+                   key == KeyCode.Return;
         }
 
         /// <summary>
@@ -666,7 +666,7 @@ namespace DotNetBrowser.AvaloniaUi.Input.Keyboard
         /// </summary>
         private static bool IsAlphabeticKey(KeyCode keyCode)
         {
-            return keyCode >= KeyCode.VK_A && keyCode <= KeyCode.VK_Z;
+            return keyCode >= KeyCode.A && keyCode <= KeyCode.Z;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace DotNetBrowser.Input.Touch.Events
         {
             switch (value)
             {
-                case TouchState.Undefined:
+                case TouchState.Unknown:
                     return TouchPoint.Types.State.Undefined;
                 case TouchState.Started:
                     return TouchPoint.Types.State.Started;
@@ -30,7 +30,7 @@ namespace DotNetBrowser.Input.Touch.Events
                     return TouchPoint.Types.State.Moved;
                 case TouchState.Stationary:
                     return TouchPoint.Types.State.Stationary;
-                case TouchState.Cancelled:
+                case TouchState.Canceled:
                     return TouchPoint.Types.State.Cancelled;
             }
 
@@ -49,7 +49,7 @@ namespace DotNetBrowser.Input.Touch.Events
             switch (value)
             {
                 case TouchPoint.Types.State.Undefined:
-                    return TouchState.Undefined;
+                    return TouchState.Unknown;
                 case TouchPoint.Types.State.Started:
                     return TouchState.Started;
                 case TouchPoint.Types.State.Ended:
@@ -59,7 +59,7 @@ namespace DotNetBrowser.Input.Touch.Events
                 case TouchPoint.Types.State.Stationary:
                     return TouchState.Stationary;
                 case TouchPoint.Types.State.Cancelled:
-                    return TouchState.Cancelled;
+                    return TouchState.Canceled;
             }
 
             throw new InvalidOperationException(
