@@ -19,7 +19,7 @@ namespace DotNetBrowser.Logging
 
     private bool disposed;
 
-    private readonly object syncLock = new object();
+    private static readonly object syncLock = new object();
 
     public Logger(string name)
     {

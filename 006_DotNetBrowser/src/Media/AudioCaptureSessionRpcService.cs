@@ -7,7 +7,6 @@ using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
-using DotNetBrowser.Internals.Logging;
 using DotNetBrowser.Logging;
 using DotNetBrowser.Media.Events;
 using DotNetBrowser.Media.Internal.Rpc;

@@ -30,7 +30,7 @@ namespace DotNetBrowser.Internals.Ipc.Chromium
                 // enables it again.
                 if (!string.IsNullOrWhiteSpace(customChromiumExecutable))
                 {
-                    VerificationLevel = BinariesVerificationLevel.Disabled;
+                    VerificationLevel = BinariesVerificationLevel.Off;
                 }
             }
         }
@@ -46,7 +46,7 @@ namespace DotNetBrowser.Internals.Ipc.Chromium
             }
 
             // With no level given, files are checked for presence and size.
-            VerificationLevel = verificationLevel ?? BinariesVerificationLevel.Size;
+            VerificationLevel = verificationLevel ?? BinariesVerificationLevel.Normal;
             files = metadata.Files;
         }
 
@@ -62,7 +62,7 @@ namespace DotNetBrowser.Internals.Ipc.Chromium
                 throw new ArgumentException("Value cannot be null or whitespace.", nameof(binariesDirectory));
             }
 
-            if (VerificationLevel == BinariesVerificationLevel.Disabled)
+            if (VerificationLevel == BinariesVerificationLevel.Off)
             {
                 // Disabled skips even the directory check, so a missing directory still passes.
                 return true;
@@ -87,13 +87,13 @@ namespace DotNetBrowser.Internals.Ipc.Chromium
                     {
                         // Symlinks are only checked for existence; their size or hash is never
                         // compared.
-                        if (VerificationLevel != BinariesVerificationLevel.FileExists &&
+                        if (VerificationLevel != BinariesVerificationLevel.Minimal &&
                             !file.IsSymlink)
                         {
                             var fileInfo = new FileInfo(filePath);
 
-                            if (VerificationLevel == BinariesVerificationLevel.Size &&
-                                fileInfo.Length != file.Length)
+                            if (VerificationLevel == BinariesVerificationLevel.Normal &&
+                                (ulong) fileInfo.Length != file.Length)
                             {
                                 // Size and hash are exclusive levels: Hash does not also compare
                                 // length.
@@ -101,7 +101,7 @@ namespace DotNetBrowser.Internals.Ipc.Chromium
                                 invalidFiles.Add(file);
                             }
 
-                            if (VerificationLevel == BinariesVerificationLevel.Hash)
+                            if (VerificationLevel == BinariesVerificationLevel.Strong)
                             {
                                 var fileHash = FileHash.Compute(filePath);
                                 if (!Equals(fileHash, file.Hash))
