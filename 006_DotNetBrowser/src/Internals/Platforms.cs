@@ -45,7 +45,7 @@ namespace DotNetBrowser.Internals
                         else
                         {
                             // A 32-bit process on 64-bit Windows gets Win32.
-                            currentPlatform = Environment.Is64BitProcess ? Platform.Win64 : Platform.Win32;
+                            currentPlatform = Environment.Is64BitProcess ? Platform.WindowsX64 : Platform.WindowsX86;
                         }
                     }
                 }
@@ -56,14 +56,14 @@ namespace DotNetBrowser.Internals
                 {
                     currentPlatform = RuntimeInformation.OSArchitecture == Architecture.Arm64
                         ? Platform.LinuxArm64
-                        : Platform.Linux64;
+                        : Platform.LinuxX64;
                 }
 
                 if (RuntimeInformation.IsOSPlatform(OSPlatform.OSX))
                 {
                     currentPlatform = RuntimeInformation.OSArchitecture == Architecture.Arm64
                         ? Platform.MacArm64
-                        : Platform.Mac64;
+                        : Platform.MacX64;
                 }
 
                 if (currentPlatform == Platform.Unknown)
@@ -80,7 +80,7 @@ namespace DotNetBrowser.Internals
                         {
                             currentPlatform = RuntimeInformation.OSArchitecture == Architecture.Arm64
                                 ? Platform.MacArm64
-                                : Platform.Mac64;
+                                : Platform.MacX64;
                         }
                     }
                 }

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using DotNetBrowser.Chromium;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Engine.Internal.Rpc;
-using DotNetBrowser.Engine.Internal.Rpc.Library;
 using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals.Ipc.Chromium;
 using DotNetBrowser.Internals.Ipc.Connections;
@@ -14,6 +13,7 @@ using DotNetBrowser.Internals.Ipc.Libraries;
 using DotNetBrowser.Logging;
 using DotNetBrowser.Os;
 using DotNetBrowser.Util;
+using EngineOptions = DotNetBrowser.Engine.EngineOptions;
 
 namespace DotNetBrowser.Internals.Ipc
 {

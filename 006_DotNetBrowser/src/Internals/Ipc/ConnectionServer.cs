@@ -13,7 +13,7 @@ using DotNetBrowser.Logging;
 using DotNetBrowser.Util;
 using Google.Protobuf;
 using ConnectionType = DotNetBrowser.Internal.Rpc.Rpc.ConnectionType;
-using static DotNetBrowser.Internal.Rpc.Rpc;
+using DotNetBrowser.Internal.Rpc.Rpc;
 
 namespace DotNetBrowser.Internals.Ipc
 {
@@ -59,7 +59,8 @@ namespace DotNetBrowser.Internals.Ipc
                                                int timeout = 500,
                                                int attempts = 3)
         {
-            while (!TryGetConnection(id, out var result))
+            IConnection result;
+            while (!TryGetConnection(id, out result))
             {
                 if (--attempts == 0)
                 {

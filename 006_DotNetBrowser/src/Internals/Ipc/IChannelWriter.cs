@@ -5,7 +5,7 @@ namespace DotNetBrowser.Internals.Ipc
 {
     /// <summary>
     /// One outgoing channel. The reply to each request is delivered to replyReceived instead of
-    /// being returned.
+    /// being returned; a reply with the failed status goes to failed instead.
     /// </summary>
     internal interface IChannelWriter : IDisposable
     {
@@ -13,6 +13,6 @@ namespace DotNetBrowser.Internals.Ipc
 
         string Id { get; }
 
-        void Send(RpcRequest request, Action<RpcResponse> replyReceived);
+        void Send(RpcRequest request, Action<RpcResponse> replyReceived, Action<Exception> failed);
     }
 }

@@ -1,5 +1,5 @@
 using System.Threading;
-using DotNetBrowser.Internal.Rpc;
+using Rpc = DotNetBrowser.Internal.Rpc.Rpc;
 
 namespace DotNetBrowser.Internals.Ipc
 {

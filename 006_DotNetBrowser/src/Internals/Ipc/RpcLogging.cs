@@ -1,5 +1,5 @@
 using System.Diagnostics;
-using DotNetBrowser.Internal.Rpc;
+using Rpc = DotNetBrowser.Internal.Rpc.Rpc;
 using DotNetBrowser.Logging;
 
 namespace DotNetBrowser.Internals.Ipc

@@ -1,7 +1,7 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using DotNetBrowser.Internal.Rpc;
+using Rpc = DotNetBrowser.Internal.Rpc.Rpc;
 using DotNetBrowser.Logging;
 using DotNetBrowser.Util;
 
@@ -45,6 +45,16 @@ namespace DotNetBrowser.Internals.Ipc
                 EnvironmentVariables.RpcTimeout.Value,
                 timeoutMessage)
         {
+        }
+
+        /// <summary>
+        /// A null timeout falls back to the RpcTimeout environment variable. The request is logged
+        /// when the call times out.
+        /// </summary>
+        public RpcTaskCompletionSource(Rpc.RpcRequest request, TimeSpan? timeout)
+                : this(timeout ?? EnvironmentVariables.RpcTimeout.Value)
+        {
+            this.request = request;
         }
 
         private string FormatTimeoutMessage()

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using DotNetBrowser.Engine;
-using DotNetBrowser.Internals.Logging;
 using DotNetBrowser.Logging;
 using DotNetBrowser.Os;
 using static DotNetBrowser.Os.PlatformExtensions;
@@ -49,8 +48,8 @@ namespace DotNetBrowser.Internals.Ipc.Chromium
 
                 // First throws if no entry overlaps the current platform flags. On Windows this
                 // yields "chromium.exe", on macOS "Chromium.app/Contents/MacOS/Chromium".
-                string name = DefaultExecutableNames.First(entry => (entry.Key & platform) != Platform.None).Value;
-                string nameFormat = ExecutableNameFormats.First(entry => (entry.Key & platform) != Platform.None)
+                string name = DefaultExecutableNames.First(entry => (entry.Key & platform) != Platform.Unknown).Value;
+                string nameFormat = ExecutableNameFormats.First(entry => (entry.Key & platform) != Platform.Unknown)
                     .Value;
 
                 return string.Format(nameFormat, name);
@@ -66,7 +65,7 @@ namespace DotNetBrowser.Internals.Ipc.Chromium
             {
                 {Platform.Windows, "{0}.exe"},
                 {Platform.Linux, "{0}"},
-                {Platform.MacOSAnyArchOrUniversal, "{0}.app/Contents/MacOS/{0}"}
+                {Platform.Mac, "{0}.app/Contents/MacOS/{0}"}
             };
 
         private static readonly IReadOnlyDictionary<Platform, string> DefaultExecutableNames =
@@ -74,7 +73,7 @@ namespace DotNetBrowser.Internals.Ipc.Chromium
             {
                 {Platform.Windows, "chromium"},
                 {Platform.Linux, "chromium"},
-                {Platform.MacOSAnyArchOrUniversal, "Chromium"}
+                {Platform.Mac, "Chromium"}
             };
 
         /// <summary>
@@ -107,12 +106,12 @@ namespace DotNetBrowser.Internals.Ipc.Chromium
             // as a missing marker.
             if (string.IsNullOrWhiteSpace(name))
             {
-                name = DefaultExecutableNames.First(entry => (entry.Key & platform) != Platform.None).Value;
+                name = DefaultExecutableNames.First(entry => (entry.Key & platform) != Platform.Unknown).Value;
 
                 default_ = true;
             }
 
-            string nameFormat = ExecutableNameFormats.First(entry => (entry.Key & platform) != Platform.None).Value;
+            string nameFormat = ExecutableNameFormats.First(entry => (entry.Key & platform) != Platform.Unknown).Value;
 
             options.ChromiumProcessName = string.Format(nameFormat, name);
 

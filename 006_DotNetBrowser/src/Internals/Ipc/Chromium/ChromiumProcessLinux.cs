@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Threading;
 using DotNetBrowser.Engine;
-using DotNetBrowser.Internals.Logging;
 using DotNetBrowser.Logging;
 using DotNetBrowser.Util;
 

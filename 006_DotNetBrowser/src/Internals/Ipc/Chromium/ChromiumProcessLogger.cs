@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using DotNetBrowser.Internals.Logging;
 using DotNetBrowser.Logging;
 
 namespace DotNetBrowser.Internals.Ipc.Chromium

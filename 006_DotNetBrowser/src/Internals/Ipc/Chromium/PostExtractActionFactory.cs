@@ -2,6 +2,7 @@ namespace DotNetBrowser.Internals.Ipc.Chromium
 {
     using DotNetBrowser.Chromium;
     using DotNetBrowser.Engine;
+    using DotNetBrowser.Os;
 
     /// <summary>
     /// Factory for <see cref="PostExtractAction"/>.
@@ -20,10 +21,10 @@ namespace DotNetBrowser.Internals.Ipc.Chromium
             PostExtractAction action;
             switch (Platforms.Current)
             {
-                case Platform.Linux:
+                case Platform linux when linux.IsLinux():
                     action = new PostExtractActionLinux(options);
                     break;
-                case Platform.Mac:
+                case Platform mac when mac.IsMac():
                     action = new PostExtractActionMac(options);
                     break;
                 // Windows and any unrecognised platform fall through to the base action, whose

@@ -1,6 +1,6 @@
 namespace DotNetBrowser.Internals.Ipc.Chromium
 {
-    using DotNetBrowser.Chromium;
+    using DotNetBrowser.Chromium.Generated;
     using DotNetBrowser.Engine;
     using System.IO;
 
@@ -15,7 +15,7 @@ namespace DotNetBrowser.Internals.Ipc.Chromium
         /// The Helpers path includes the Chromium build number, so it must match the extracted
         /// bundle layout exactly or every helper is silently skipped.
         /// </summary>
-        private static readonly string Helpers = $"Chromium.app/Contents/Frameworks/Chromium Framework.framework/Versions/{ChromiumInfo.Build}/Helpers/";
+        private static readonly string Helpers = $"Chromium.app/Contents/Frameworks/Chromium Framework.framework/Versions/{ChromiumVersion.Build}/Helpers/";
         /// <summary>
         /// Each helper is an app bundle, and the runnable binary sits in its Contents/MacOS folder.
         /// </summary>

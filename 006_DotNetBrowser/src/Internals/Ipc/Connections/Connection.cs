@@ -76,8 +76,8 @@ namespace DotNetBrowser.Internals.Ipc.Connections
                 }
 
                 // After disposal the writer is null and the request is silently dropped, with no
-                // response or failure callback.
-                channelWriter?.Send(rpcRequest, responseHandler);
+                // response or failure callback. A failed reply reaches failed.
+                channelWriter?.Send(rpcRequest, responseHandler, failed);
             }
             catch (Exception e)
             {

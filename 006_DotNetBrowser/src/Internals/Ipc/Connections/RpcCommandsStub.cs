@@ -1,7 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using DotNetBrowser.Engine;
-using DotNetBrowser.Internal.Rpc;
+using Rpc = DotNetBrowser.Internal.Rpc.Rpc;
 using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Logging;
 using Google.Protobuf;

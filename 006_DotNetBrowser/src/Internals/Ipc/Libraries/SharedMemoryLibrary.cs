@@ -8,10 +8,10 @@ namespace DotNetBrowser.Internals.Ipc.Libraries
     /// <summary>
     /// One file name per platform. Only the entry matching the running platform is used.
     /// </summary>
-    [NativeLibrary(Platform = Platform.Windows32, Name = "ipc32.dll")]
-    [NativeLibrary(Platform = Platform.Windows64, Name = "ipc64.dll")]
+    [NativeLibrary(Platform = Platform.WindowsX86, Name = "ipc32.dll")]
+    [NativeLibrary(Platform = Platform.WindowsX64, Name = "ipc64.dll")]
     [NativeLibrary(Platform = Platform.WindowsArm64, Name = "ipc_arm64.dll")]
-    [NativeLibrary(Platform = Platform.MacOs, Name = "libipc.dylib")]
+    [NativeLibrary(Platform = Platform.Mac, Name = "libipc.dylib")]
     [NativeLibrary(Platform = Platform.Linux, Name = "libipc.so")]
     internal class SharedMemoryLibrary : NativeLibraryBase
     {
@@ -21,49 +21,49 @@ namespace DotNetBrowser.Internals.Ipc.Libraries
         private static readonly ConcurrentDictionary<string, SharedMemoryLibrary> Instances =
             new ConcurrentDictionary<string, SharedMemoryLibrary>();
 
-        [NativeFunction(EntryPoint = "open_connection", Platform = Platform.Windows32)]
-        [NativeFunction(EntryPoint = "open_connection", Platform = Platform.Windows64)]
+        [NativeFunction(EntryPoint = "open_connection", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "open_connection", Platform = Platform.WindowsX64)]
         [NativeFunction(EntryPoint = "open_connection", Platform = Platform.WindowsArm64)]
-        [NativeFunction(EntryPoint = "open_connection", Platform = Platform.Linux64)]
+        [NativeFunction(EntryPoint = "open_connection", Platform = Platform.LinuxX64)]
         [NativeFunction(EntryPoint = "open_connection", Platform = Platform.LinuxArm64)]
-        [NativeFunction(EntryPoint = "open_connection", Platform = Platform.MacOs64)]
-        [NativeFunction(EntryPoint = "open_connection", Platform = Platform.MacOsArm64)]
+        [NativeFunction(EntryPoint = "open_connection", Platform = Platform.MacX64)]
+        [NativeFunction(EntryPoint = "open_connection", Platform = Platform.MacArm64)]
         private readonly OpenConnectionDelegate openConnectionFunction;
 
-        [NativeFunction(EntryPoint = "close_connection", Platform = Platform.Windows32)]
-        [NativeFunction(EntryPoint = "close_connection", Platform = Platform.Windows64)]
+        [NativeFunction(EntryPoint = "close_connection", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "close_connection", Platform = Platform.WindowsX64)]
         [NativeFunction(EntryPoint = "close_connection", Platform = Platform.WindowsArm64)]
-        [NativeFunction(EntryPoint = "close_connection", Platform = Platform.Linux64)]
+        [NativeFunction(EntryPoint = "close_connection", Platform = Platform.LinuxX64)]
         [NativeFunction(EntryPoint = "close_connection", Platform = Platform.LinuxArm64)]
-        [NativeFunction(EntryPoint = "close_connection", Platform = Platform.MacOs64)]
-        [NativeFunction(EntryPoint = "close_connection", Platform = Platform.MacOsArm64)]
+        [NativeFunction(EntryPoint = "close_connection", Platform = Platform.MacX64)]
+        [NativeFunction(EntryPoint = "close_connection", Platform = Platform.MacArm64)]
         private readonly CloseConnectionDelegate closeConnectionFunction;
 
-        [NativeFunction(EntryPoint = "get_connection_type", Platform = Platform.Windows32)]
-        [NativeFunction(EntryPoint = "get_connection_type", Platform = Platform.Windows64)]
+        [NativeFunction(EntryPoint = "get_connection_type", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "get_connection_type", Platform = Platform.WindowsX64)]
         [NativeFunction(EntryPoint = "get_connection_type", Platform = Platform.WindowsArm64)]
-        [NativeFunction(EntryPoint = "get_connection_type", Platform = Platform.Linux64)]
+        [NativeFunction(EntryPoint = "get_connection_type", Platform = Platform.LinuxX64)]
         [NativeFunction(EntryPoint = "get_connection_type", Platform = Platform.LinuxArm64)]
-        [NativeFunction(EntryPoint = "get_connection_type", Platform = Platform.MacOs64)]
-        [NativeFunction(EntryPoint = "get_connection_type", Platform = Platform.MacOsArm64)]
+        [NativeFunction(EntryPoint = "get_connection_type", Platform = Platform.MacX64)]
+        [NativeFunction(EntryPoint = "get_connection_type", Platform = Platform.MacArm64)]
         private readonly GetConnectionTypeDelegate getConnectionTypeFunction;
 
-        [NativeFunction(EntryPoint = "send_data", Platform = Platform.Windows32)]
-        [NativeFunction(EntryPoint = "send_data", Platform = Platform.Windows64)]
+        [NativeFunction(EntryPoint = "send_data", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "send_data", Platform = Platform.WindowsX64)]
         [NativeFunction(EntryPoint = "send_data", Platform = Platform.WindowsArm64)]
-        [NativeFunction(EntryPoint = "send_data", Platform = Platform.Linux64)]
+        [NativeFunction(EntryPoint = "send_data", Platform = Platform.LinuxX64)]
         [NativeFunction(EntryPoint = "send_data", Platform = Platform.LinuxArm64)]
-        [NativeFunction(EntryPoint = "send_data", Platform = Platform.MacOs64)]
-        [NativeFunction(EntryPoint = "send_data", Platform = Platform.MacOsArm64)]
+        [NativeFunction(EntryPoint = "send_data", Platform = Platform.MacX64)]
+        [NativeFunction(EntryPoint = "send_data", Platform = Platform.MacArm64)]
         private readonly SendDataDelegate sendDataFunction;
 
-        [NativeFunction(EntryPoint = "free_string", Platform = Platform.Windows32)]
-        [NativeFunction(EntryPoint = "free_string", Platform = Platform.Windows64)]
+        [NativeFunction(EntryPoint = "free_string", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "free_string", Platform = Platform.WindowsX64)]
         [NativeFunction(EntryPoint = "free_string", Platform = Platform.WindowsArm64)]
-        [NativeFunction(EntryPoint = "free_string", Platform = Platform.Linux64)]
+        [NativeFunction(EntryPoint = "free_string", Platform = Platform.LinuxX64)]
         [NativeFunction(EntryPoint = "free_string", Platform = Platform.LinuxArm64)]
-        [NativeFunction(EntryPoint = "free_string", Platform = Platform.MacOs64)]
-        [NativeFunction(EntryPoint = "free_string", Platform = Platform.MacOsArm64)]
+        [NativeFunction(EntryPoint = "free_string", Platform = Platform.MacX64)]
+        [NativeFunction(EntryPoint = "free_string", Platform = Platform.MacArm64)]
         private readonly NativeStrings.FreeAnsiStringDelegate freeStringFunction;
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace DotNetBrowser.Internals.Ipc.Libraries
 
             // Every call takes one AddRef on the returned instance, whether it was already cached
             // or just created.
-            SharedMemoryLibrary library = Instances.GetOrAdd(path, new SharedMemoryLibrary(path));
+            SharedMemoryLibrary library = Instances.GetOrAdd(path, p => new SharedMemoryLibrary(p));
             library.AddRef();
             return library;
         }

@@ -12,11 +12,11 @@ namespace DotNetBrowser.Internals.Ipc.Libraries
     /// The library file name is chosen per platform. The macOS and Linux entries combine their x64
     /// and Arm64 flags under a single file name.
     /// </summary>
-    [NativeLibrary(Platform = Platform.Win32,    Name = "toolkit32.dll")]
-    [NativeLibrary(Platform = Platform.Win64,    Name = "toolkit64.dll")]
-    [NativeLibrary(Platform = Platform.WinArm64, Name = "toolkit_arm64.dll")]
-    [NativeLibrary(Platform = Platform.Mac64 | Platform.MacArm64,     Name = "libtoolkit.dylib")]
-    [NativeLibrary(Platform = Platform.Linux64 | Platform.LinuxArm64, Name = "libtoolkit.so")]
+    [NativeLibrary(Platform = Platform.WindowsX86,    Name = "toolkit32.dll")]
+    [NativeLibrary(Platform = Platform.WindowsX64,    Name = "toolkit64.dll")]
+    [NativeLibrary(Platform = Platform.WindowsArm64, Name = "toolkit_arm64.dll")]
+    [NativeLibrary(Platform = Platform.MacX64 | Platform.MacArm64,     Name = "libtoolkit.dylib")]
+    [NativeLibrary(Platform = Platform.LinuxX64 | Platform.LinuxArm64, Name = "libtoolkit.so")]
     internal class ToolkitLibrary : NativeLibraryBase
     {
         /// <summary>
@@ -50,137 +50,137 @@ namespace DotNetBrowser.Internals.Ipc.Libraries
         /// The display and DPI entry points exist only on Windows. Their public wrappers check
         /// platform.IsWindows() before calling them and return fixed defaults elsewhere.
         /// </summary>
-        [NativeFunction(EntryPoint = "get_process_dpi_awareness", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "get_process_dpi_awareness", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "get_process_dpi_awareness", Platform = Platform.WinArm64)]
+        [NativeFunction(EntryPoint = "get_process_dpi_awareness", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "get_process_dpi_awareness", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "get_process_dpi_awareness", Platform = Platform.WindowsArm64)]
         private readonly GetProcessDpiAwarenessDelegate getProcessDpiAwarenessFunction;
 
-        [NativeFunction(EntryPoint = "get_primary_display_id", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "get_primary_display_id", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "get_primary_display_id", Platform = Platform.WinArm64)]
+        [NativeFunction(EntryPoint = "get_primary_display_id", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "get_primary_display_id", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "get_primary_display_id", Platform = Platform.WindowsArm64)]
         private readonly GetPrimaryDisplayIdDelegate getPrimaryDisplayIdFunction;
 
-        [NativeFunction(EntryPoint = "get_display_id_for_window", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "get_display_id_for_window", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "get_display_id_for_window", Platform = Platform.WinArm64)]
+        [NativeFunction(EntryPoint = "get_display_id_for_window", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "get_display_id_for_window", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "get_display_id_for_window", Platform = Platform.WindowsArm64)]
         private readonly GetDisplayIdForWindowDelegate getDisplayIdForWindowFunction;
 
-        [NativeFunction(EntryPoint = "get_device_scale_factor_for_display", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "get_device_scale_factor_for_display", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "get_device_scale_factor_for_display", Platform = Platform.WinArm64)]
+        [NativeFunction(EntryPoint = "get_device_scale_factor_for_display", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "get_device_scale_factor_for_display", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "get_device_scale_factor_for_display", Platform = Platform.WindowsArm64)]
         private readonly GetDeviceScaleFactorForDisplayDelegate getDeviceScaleFactorForDisplayFunction;
 
         /// <summary>
         /// The shared-memory pixel functions are bound on every supported platform, unlike the
         /// display, view and keyboard functions.
         /// </summary>
-        [NativeFunction(EntryPoint = "update_pixels", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "update_pixels", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "update_pixels", Platform = Platform.WinArm64)]
-        [NativeFunction(EntryPoint = "update_pixels", Platform = Platform.Linux64)]
+        [NativeFunction(EntryPoint = "update_pixels", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "update_pixels", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "update_pixels", Platform = Platform.WindowsArm64)]
+        [NativeFunction(EntryPoint = "update_pixels", Platform = Platform.LinuxX64)]
         [NativeFunction(EntryPoint = "update_pixels", Platform = Platform.LinuxArm64)]
-        [NativeFunction(EntryPoint = "update_pixels", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "update_pixels", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "update_pixels", Platform = Platform.MacArm64)]
         private readonly UpdatePixelsDelegate updatePixelsFunction;
 
-        [NativeFunction(EntryPoint = "open_memory", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "open_memory", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "open_memory", Platform = Platform.WinArm64)]
-        [NativeFunction(EntryPoint = "open_memory", Platform = Platform.Linux64)]
+        [NativeFunction(EntryPoint = "open_memory", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "open_memory", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "open_memory", Platform = Platform.WindowsArm64)]
+        [NativeFunction(EntryPoint = "open_memory", Platform = Platform.LinuxX64)]
         [NativeFunction(EntryPoint = "open_memory", Platform = Platform.LinuxArm64)]
-        [NativeFunction(EntryPoint = "open_memory", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "open_memory", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "open_memory", Platform = Platform.MacArm64)]
         private readonly OpenMemoryDelegate openMemoryFunction;
 
-        [NativeFunction(EntryPoint = "close_memory", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "close_memory", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "close_memory", Platform = Platform.WinArm64)]
-        [NativeFunction(EntryPoint = "close_memory", Platform = Platform.Linux64)]
+        [NativeFunction(EntryPoint = "close_memory", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "close_memory", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "close_memory", Platform = Platform.WindowsArm64)]
+        [NativeFunction(EntryPoint = "close_memory", Platform = Platform.LinuxX64)]
         [NativeFunction(EntryPoint = "close_memory", Platform = Platform.LinuxArm64)]
-        [NativeFunction(EntryPoint = "close_memory", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "close_memory", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "close_memory", Platform = Platform.MacArm64)]
         private readonly CloseMemoryDelegate closeMemoryFunction;
 
-        [NativeFunction(EntryPoint = "find_window_owner", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "find_window_owner", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "find_window_owner", Platform = Platform.WinArm64)]
-        [NativeFunction(EntryPoint = "find_window_owner", Platform = Platform.Linux64)]
+        [NativeFunction(EntryPoint = "find_window_owner", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "find_window_owner", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "find_window_owner", Platform = Platform.WindowsArm64)]
+        [NativeFunction(EntryPoint = "find_window_owner", Platform = Platform.LinuxX64)]
         [NativeFunction(EntryPoint = "find_window_owner", Platform = Platform.LinuxArm64)]
-        [NativeFunction(EntryPoint = "find_window_owner", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "find_window_owner", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "find_window_owner", Platform = Platform.MacArm64)]
         private readonly FindWindowOwnerDelegate findWindowOwner;
 
-        [NativeFunction(EntryPoint = "free_wstring", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "free_wstring", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "free_wstring", Platform = Platform.WinArm64)]
+        [NativeFunction(EntryPoint = "free_wstring", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "free_wstring", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "free_wstring", Platform = Platform.WindowsArm64)]
         private readonly NativeStrings.FreeWideStringDelegate freeWideStringFunction;
 
         /// <summary>
         /// The IOSurface service and NSView functions are bound only on macOS. Their wrappers other
         /// than the IOSurface ones call them without a null check, so they must be used only there.
         /// </summary>
-        [NativeFunction(EntryPoint = "create_io_surface_service", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "create_io_surface_service", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "create_io_surface_service", Platform = Platform.MacArm64)]
         private readonly IoSurfaceServiceDelegate createIoSurfaceServiceFunction;
 
-        [NativeFunction(EntryPoint = "delete_io_surface_service", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "delete_io_surface_service", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "delete_io_surface_service", Platform = Platform.MacArm64)]
         private readonly IoSurfaceServiceDelegate deleteIoSurfaceServiceFunction;
 
-        [NativeFunction(EntryPoint = "create_ns_view", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "create_ns_view", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "create_ns_view", Platform = Platform.MacArm64)]
         private readonly CreateNsViewDelegate createNsViewFunction;
 
-        [NativeFunction(EntryPoint = "delete_ns_view", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "delete_ns_view", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "delete_ns_view", Platform = Platform.MacArm64)]
         private readonly DeleteNsViewDelegate deleteNsViewFunction;
 
-        [NativeFunction(EntryPoint = "show_ns_view", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "show_ns_view", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "show_ns_view", Platform = Platform.MacArm64)]
         private readonly ShowNsViewDelegate showNsViewFunction;
 
-        [NativeFunction(EntryPoint = "hide_ns_view", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "hide_ns_view", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "hide_ns_view", Platform = Platform.MacArm64)]
         private readonly HideNsViewDelegate hideNsViewFunction;
 
-        [NativeFunction(EntryPoint = "set_ns_view_bounds", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "set_ns_view_bounds", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "set_ns_view_bounds", Platform = Platform.MacArm64)]
         private readonly SetNsViewBoundsDelegate setNsViewBoundsFunction;
 
-        [NativeFunction(EntryPoint = "set_ns_view_layer", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "set_ns_view_layer", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "set_ns_view_layer", Platform = Platform.MacArm64)]
         private readonly SetNsViewLayerDelegate setNsViewLayerFunction;
 
-        [NativeFunction(EntryPoint = "set_ns_view_surface", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "set_ns_view_surface", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "set_ns_view_surface", Platform = Platform.MacArm64)]
         private readonly SetNsViewSurfaceDelegate setNsViewSurfaceFunction;
 
 
-        [NativeFunction(EntryPoint = "update_surface", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "update_surface", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "update_surface", Platform = Platform.MacArm64)]
         private readonly UpdateSurfaceDelegate updateSurfaceFunction;
 
         /// <summary>
         /// The on-screen keyboard functions are bound only on Windows.
         /// </summary>
-        [NativeFunction(EntryPoint = "show_onscreen_keyboard", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "show_onscreen_keyboard", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "show_onscreen_keyboard", Platform = Platform.WinArm64)]
+        [NativeFunction(EntryPoint = "show_onscreen_keyboard", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "show_onscreen_keyboard", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "show_onscreen_keyboard", Platform = Platform.WindowsArm64)]
         private readonly ShowOnScreenKeyboardDelegate showOnScreenKeyboardFunction;
 
-        [NativeFunction(EntryPoint = "hide_onscreen_keyboard", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "hide_onscreen_keyboard", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "hide_onscreen_keyboard", Platform = Platform.WinArm64)]
+        [NativeFunction(EntryPoint = "hide_onscreen_keyboard", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "hide_onscreen_keyboard", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "hide_onscreen_keyboard", Platform = Platform.WindowsArm64)]
         private readonly HideOnScreenKeyboardDelegate hideOnScreenKeyboardFunction;
 
-        [NativeFunction(EntryPoint = "register_onscreen_keyboard_listener", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "register_onscreen_keyboard_listener", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "register_onscreen_keyboard_listener", Platform = Platform.WinArm64)]
+        [NativeFunction(EntryPoint = "register_onscreen_keyboard_listener", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "register_onscreen_keyboard_listener", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "register_onscreen_keyboard_listener", Platform = Platform.WindowsArm64)]
         private readonly RegisterOskEventHandlerDelegate registerOskEventHandlerFunction;
 
-        [NativeFunction(EntryPoint = "unregister_onscreen_keyboard_listener", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "unregister_onscreen_keyboard_listener", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "unregister_onscreen_keyboard_listener", Platform = Platform.WinArm64)]
+        [NativeFunction(EntryPoint = "unregister_onscreen_keyboard_listener", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "unregister_onscreen_keyboard_listener", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "unregister_onscreen_keyboard_listener", Platform = Platform.WindowsArm64)]
         private readonly UnregisterOskEventHandlerDelegate unregisterOskEventHandlerFunction;
 
         /// <summary>
@@ -188,25 +188,25 @@ namespace DotNetBrowser.Internals.Ipc.Libraries
         /// signatures. Only the field whose platform matches the running OS is bound, and the
         /// caller must pick the matching Add method.
         /// </summary>
-        [NativeFunction(EntryPoint = "add_event_listener", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "add_event_listener", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "add_event_listener", Platform = Platform.MacArm64)]
         private readonly AddKeyboardMacListenerDelegate addKeyboardMacListenerFunction;
 
-        [NativeFunction(EntryPoint = "add_event_listener", Platform = Platform.Linux64)]
+        [NativeFunction(EntryPoint = "add_event_listener", Platform = Platform.LinuxX64)]
         [NativeFunction(EntryPoint = "add_event_listener", Platform = Platform.LinuxArm64)]
         private readonly AddKeyboardLinuxListenerDelegate addKeyboardLinuxListenerFunction;
 
-        [NativeFunction(EntryPoint = "add_event_listener", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "add_event_listener", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "add_event_listener", Platform = Platform.WinArm64)]
+        [NativeFunction(EntryPoint = "add_event_listener", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "add_event_listener", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "add_event_listener", Platform = Platform.WindowsArm64)]
         private readonly AddKeyboardWinListenerDelegate addKeyboardWinListenerFunction;
 
-        [NativeFunction(EntryPoint = "remove_event_listener", Platform = Platform.Win32)]
-        [NativeFunction(EntryPoint = "remove_event_listener", Platform = Platform.Win64)]
-        [NativeFunction(EntryPoint = "remove_event_listener", Platform = Platform.WinArm64)]
-        [NativeFunction(EntryPoint = "remove_event_listener", Platform = Platform.Linux64)]
+        [NativeFunction(EntryPoint = "remove_event_listener", Platform = Platform.WindowsX86)]
+        [NativeFunction(EntryPoint = "remove_event_listener", Platform = Platform.WindowsX64)]
+        [NativeFunction(EntryPoint = "remove_event_listener", Platform = Platform.WindowsArm64)]
+        [NativeFunction(EntryPoint = "remove_event_listener", Platform = Platform.LinuxX64)]
         [NativeFunction(EntryPoint = "remove_event_listener", Platform = Platform.LinuxArm64)]
-        [NativeFunction(EntryPoint = "remove_event_listener", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "remove_event_listener", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "remove_event_listener", Platform = Platform.MacArm64)]
         private readonly RemoveKeyboardListenerDelegate removeKeyboardListenerFunction;
 
@@ -215,27 +215,27 @@ namespace DotNetBrowser.Internals.Ipc.Libraries
         /// The accessibility functions are bound only on macOS. Their wrappers check disposal first
         /// but not the platform.
         /// </summary>
-        [NativeFunction(EntryPoint = "add_accessibility_node", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "add_accessibility_node", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "add_accessibility_node", Platform = Platform.MacArm64)]
         private readonly AddAccessibilityNodeDelegate addAccessibilityNodeFunction;
 
-        [NativeFunction(EntryPoint = "remove_accessibility_node", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "remove_accessibility_node", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "remove_accessibility_node", Platform = Platform.MacArm64)]
         private readonly RemoveAccessibilityNodeDelegate removeAccessibilityNodeFunction;
 
-        [NativeFunction(EntryPoint = "get_accessibility_node", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "get_accessibility_node", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "get_accessibility_node", Platform = Platform.MacArm64)]
         private readonly GetAccessibilityNodeDelegate getAccessibilityNodeFunction;
 
-        [NativeFunction(EntryPoint = "activate_accessibility_node", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "activate_accessibility_node", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "activate_accessibility_node", Platform = Platform.MacArm64)]
         private readonly ActivateAccessibilityNodeDelegate activateAccessibilityNodeFunction;
 
-        [NativeFunction(EntryPoint = "deactivate_accessibility_node", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "deactivate_accessibility_node", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "deactivate_accessibility_node", Platform = Platform.MacArm64)]
         private readonly DeactivateAccessibilityNodeDelegate deactivateAccessibilityNodeFunction;
 
-        [NativeFunction(EntryPoint = "post_accessibility_announcement", Platform = Platform.Mac64)]
+        [NativeFunction(EntryPoint = "post_accessibility_announcement", Platform = Platform.MacX64)]
         [NativeFunction(EntryPoint = "post_accessibility_announcement", Platform = Platform.MacArm64)]
         private readonly PostAccessibilityAnnouncementDelegate postAccessibilityAnnouncementFunction;
 
@@ -427,7 +427,7 @@ namespace DotNetBrowser.Internals.Ipc.Libraries
             // The reference is taken whether the instance was just added or already cached. The
             // first caller therefore also holds one reference, and every caller is expected to
             // release its own.
-            var instance = Instances.GetOrAdd(path, new ToolkitLibrary(path));
+            var instance = Instances.GetOrAdd(path, p => new ToolkitLibrary(p));
             instance.AddRef();
             return instance;
         }
