@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using DotNetBrowser.Util;
 using DotNetBrowser.Validation;
 
@@ -31,6 +32,15 @@ namespace DotNetBrowser.Net
         /// Gets a value indicating whether the scheme can be intercepted.
         /// </summary>
         public bool IsInterceptable { get; }
+
+        /// <summary>
+        /// The non-interceptable schemes register themselves when their holder class initializes;
+        /// this runs it once the registry exists, so a cast of their strings returns them.
+        /// </summary>
+        static Scheme()
+        {
+            RuntimeHelpers.RunClassConstructor(typeof(NonInterceptableSchemes).TypeHandle);
+        }
 
         /// <summary>
         /// Same as the explicit cast, so a registered value always returns the existing instance.
