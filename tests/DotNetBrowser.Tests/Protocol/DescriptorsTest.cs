@@ -3,6 +3,8 @@ using System.Linq;
 using System.Reflection;
 using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internal.Rpc.Rpc;
+using DotNetBrowser.Internals.Ipc;
+using DotNetBrowser.Logging;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
 using Xunit;
@@ -14,13 +16,10 @@ namespace DotNetBrowser.Tests.Protocol
         [Fact]
         public void EveryDescriptorInitialisesAndLinksItsFieldsToClrTypes()
         {
-            var reflections = typeof(BrowserId).Assembly.GetTypes()
-                .Where(t => t.Name.EndsWith("Reflection") && t.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static)?.PropertyType == typeof(FileDescriptor))
-                .ToList();
+            var files = AllFiles();
             var unlinked = new List<string>();
-            foreach (var reflection in reflections)
+            foreach (var file in files)
             {
-                var file = (FileDescriptor)reflection.GetProperty("Descriptor").GetValue(null);
                 foreach (var message in All(file.MessageTypes).Where(m => !m.IsMapEntry))
                 {
                     if (message.ClrType == null || message.Parser == null) unlinked.Add(message.FullName);
@@ -34,8 +33,24 @@ namespace DotNetBrowser.Tests.Protocol
                 }
                 unlinked.AddRange(file.EnumTypes.Where(e => e.ClrType == null).Select(e => e.FullName));
             }
-            Assert.True(reflections.Count >= 172, $"{reflections.Count} Reflection classes");
+            Assert.True(files.Count >= 174, $"{files.Count} descriptors");
             Assert.Empty(unlinked);
+        }
+
+        [Fact]
+        public void CallbackEnvelopesAndSensitiveMessagesCarryTheirInterfaces()
+        {
+            var options = MessageOptions.Parser.WithExtensionRegistry(new ExtensionRegistry { ProtoBuf.Generator.Options.OptionsExtensions.SensitiveMessage });
+            var wrong = new List<string>();
+            foreach (var message in AllFiles().SelectMany(f => All(f.MessageTypes)).Where(m => !m.IsMapEntry))
+            {
+                var stage = message.Oneofs.FirstOrDefault(o => o.Name == "stage")?.Fields.Select(f => f.Name);
+                var envelope = message.FindFieldByName("target") != null && stage != null && stage.SequenceEqual(new[] { "subscribe", "request", "response" });
+                var callback = message.ClrType.GetInterfaces().Any(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IRpcCallbackMessage<,,>));
+                var sensitive = options.ParseFrom(message.GetOptions()?.ToByteString() ?? ByteString.Empty).GetExtension(ProtoBuf.Generator.Options.OptionsExtensions.SensitiveMessage);
+                if (envelope != callback || sensitive != typeof(ISensitiveMessage).IsAssignableFrom(message.ClrType)) wrong.Add(message.FullName);
+            }
+            Assert.Empty(wrong);
         }
 
         [Fact]
@@ -56,6 +71,15 @@ namespace DotNetBrowser.Tests.Protocol
             Assert.Equal(RpcRequest.DataOneofCase.RequestData, parsed.DataCase);
             Assert.Equal(browserId, BrowserId.Parser.ParseFrom(parsed.RequestData.SerializedMessage));
         }
+
+        // touches every Reflection class of the assembly
+        private static List<FileDescriptor> AllFiles() =>
+            typeof(BrowserId).Assembly.GetTypes()
+                .Where(t => t.Name.EndsWith("Reflection"))
+                .Select(t => t.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static))
+                .Where(p => p?.PropertyType == typeof(FileDescriptor))
+                .Select(p => (FileDescriptor)p.GetValue(null))
+                .ToList();
 
         private static IEnumerable<MessageDescriptor> All(IEnumerable<MessageDescriptor> messages) =>
             messages.SelectMany(m => new[] { m }.Concat(All(m.NestedTypes)));
