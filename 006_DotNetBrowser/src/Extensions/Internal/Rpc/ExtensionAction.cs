@@ -253,9 +253,9 @@ namespace DotNetBrowser.Extensions.Internal.Rpc {
 
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
-    private global::DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType type_ = 0;
+    private global::DotNetBrowser.Extensions.Internal.ExtensionActionType type_ = 0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType Type {
+    public global::DotNetBrowser.Extensions.Internal.ExtensionActionType Type {
       get { return type_; }
       set {
         type_ = value;
@@ -359,7 +359,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc {
           case 8: {
             // The raw number is cast without a range check, so a value this enum does not declare
             // is kept as an undefined enum value rather than rejected.
-            Type = (global::DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType) input.ReadEnum();
+            Type = (global::DotNetBrowser.Extensions.Internal.ExtensionActionType) input.ReadEnum();
             break;
           }
         }

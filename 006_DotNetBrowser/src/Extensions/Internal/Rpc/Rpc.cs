@@ -261,10 +261,10 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
 
 		/// <summary>Field number for the "type" field.</summary>
 		public const int TypeFieldNumber = 1;
-		private DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType type_ = default(DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType);
+		private DotNetBrowser.Extensions.Internal.ExtensionActionType type_ = default(DotNetBrowser.Extensions.Internal.ExtensionActionType);
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-		public DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType Type {
+		public DotNetBrowser.Extensions.Internal.ExtensionActionType Type {
 			get { return type_; }
 			set {
 				type_ = value;
@@ -293,7 +293,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
 		public override int GetHashCode() {
 			int hash = 1;
 			// The default enum value is treated as unset and leaves the hash at 1.
-			if (Type != default(DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType)) hash ^= Type.GetHashCode();
+			if (Type != default(DotNetBrowser.Extensions.Internal.ExtensionActionType)) hash ^= Type.GetHashCode();
 			if (_unknownFields != null) {
 				hash ^= _unknownFields.GetHashCode();
 			}
@@ -314,7 +314,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
 		void grpc::IBufferMessage.InternalWriteTo(ref grpc::WriteContext output) {
 			// The default value is never written, so a message holding only it serialises to zero
 			// bytes.
-			if (Type != default(DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType)) {
+			if (Type != default(DotNetBrowser.Extensions.Internal.ExtensionActionType)) {
 				// Tag 8 is field 1 with wire type 0, varint: (1 << 3) | 0.
 				output.WriteRawTag(8);
 				output.WriteEnum((int) Type);
@@ -327,7 +327,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
 		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 		public int CalculateSize() {
 			int size = 0;
-			if (Type != default(DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType)) {
+			if (Type != default(DotNetBrowser.Extensions.Internal.ExtensionActionType)) {
 				size += 1 + grpc::CodedOutputStream.ComputeEnumSize((int) Type);
 			}
 			if (_unknownFields != null) {
@@ -343,7 +343,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
 			}
 			// Because the default value is skipped, merging cannot reset a set Type back to the
 			// default.
-			if (other.Type != default(DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType)) {
+			if (other.Type != default(DotNetBrowser.Extensions.Internal.ExtensionActionType)) {
 				Type = other.Type;
 			}
 			_unknownFields = grpc::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -372,7 +372,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
 						// not name are kept as plain numbers. Unlike
 						// MergeFrom(ExtensionActionTypeResponse), a zero read here does overwrite
 						// the field.
-						type_ = (DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType) input.ReadEnum();
+						type_ = (DotNetBrowser.Extensions.Internal.ExtensionActionType) input.ReadEnum();
 						break;
 					}
 				}
