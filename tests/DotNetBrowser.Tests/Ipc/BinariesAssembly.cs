@@ -57,6 +57,8 @@ namespace DotNetBrowser.Tests.Ipc
                       {"chromium.xml", xml.ToArray()},
                       {"chromium.gz", File.ReadAllBytes(archive)}
                   });
+            Directory.Delete(input, true);
+            File.Delete(archive);
             return folder;
         }
 

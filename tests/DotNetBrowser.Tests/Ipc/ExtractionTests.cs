@@ -13,9 +13,14 @@ namespace DotNetBrowser.Tests.Ipc
     /// <summary>
     /// The engine files come from a binaries assembly into the Chromium directory.
     /// </summary>
-    public class ExtractionTests
+    public class ExtractionTests : IDisposable
     {
         private readonly string chromiumDirectory = StandIn.TemporaryDirectory();
+
+        public void Dispose()
+        {
+            Directory.Delete(chromiumDirectory, true);
+        }
 
         [Fact]
         public async Task EngineIsExtractedVerifiedAndStarted()
