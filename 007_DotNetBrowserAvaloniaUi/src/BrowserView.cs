@@ -24,7 +24,6 @@ using DotNetBrowser.Browser.Dialogs.Handlers;
 using DotNetBrowser.Browser.Events;
 using DotNetBrowser.Browser.Handlers;
 using DotNetBrowser.Browser.Widgets;
-using DotNetBrowser.Browser.Widgets.Display;
 using DotNetBrowser.Browser.Widgets.Mac;
 using DotNetBrowser.Card.Handlers;
 using DotNetBrowser.ContextMenu;

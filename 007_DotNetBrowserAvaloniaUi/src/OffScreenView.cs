@@ -902,7 +902,7 @@ namespace DotNetBrowser.AvaloniaUi
             }
         }
 
-        private void OnCursorChanged(object sender, CursorChangedEventArgs e)
+        private void OnCursorChanged(object sender, DotNetBrowser.Browser.Events.CursorChangedEventArgs e)
         {
             // Cursor images are scaled by ScaleFactor except on macOS, or when no widget exists;
             // in those cases the scale is 1.

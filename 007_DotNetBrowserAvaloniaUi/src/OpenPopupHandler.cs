@@ -10,6 +10,7 @@ using Browser.Widgets;
 using Extensions;
 using Geometry;
 using Handlers;
+using JetBrains.Annotations;
 using Size = Avalonia.Size;
 
 /// <summary>

@@ -14,6 +14,7 @@ using Browser.Widgets.Handlers;
 using Dropdown;
 using Focus;
 using Geometry;
+using JetBrains.Annotations;
 using DotNetBrowser.Input.Mouse.Events;
 using Render;
 using Bitmap = DotNetBrowser.Ui.Bitmap;

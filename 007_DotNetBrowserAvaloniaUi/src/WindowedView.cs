@@ -14,6 +14,7 @@ using Browser.Widgets.Handlers;
 using Extensions;
 using Focus;
 using Geometry;
+using JetBrains.Annotations;
 using Handlers;
 using DotNetBrowser.Input.Mouse.Events;
 using UiPoint = Avalonia.Point;

@@ -7,7 +7,6 @@ using Avalonia.Interactivity;
 using Avalonia.Layout;
 using Avalonia.Threading;
 using DotNetBrowser.AvaloniaUi.Extensions;
-using DotNetBrowser.AvaloniaUi.Views;
 using DotNetBrowser.Browser.Widgets.Dropdown;
 
 namespace DotNetBrowser.AvaloniaUi.Dropdown

@@ -49,7 +49,7 @@ namespace DotNetBrowser.AvaloniaUi.Linux {
 
             embeddedWindowFocused = false;
             restoreFocusOnMinimize = true;
-            SaveFocusedStateAndClearFocus(isMinimized: false);
+            SaveFocusedStateAndClearFocus(isMinimizedState: false);
         }
 
         public override void OnParentWindowActivated() {
@@ -91,7 +91,7 @@ namespace DotNetBrowser.AvaloniaUi.Linux {
         public override void OnParentWindowMinimized() {
             embeddedWindowFocused = false;
             if (FocusTarget.Focused) {
-                SaveFocusedStateAndClearFocus(isMinimized: true);
+                SaveFocusedStateAndClearFocus(isMinimizedState: true);
             }
 
             // The OR keeps any restoration already requested by SaveFocusedStateAndClearFocus.

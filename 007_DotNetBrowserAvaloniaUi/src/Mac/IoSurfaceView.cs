@@ -4,6 +4,7 @@ using Avalonia.Controls.Primitives;
 using Avalonia.Input;
 using Avalonia.Layout;
 using Avalonia.Media;
+using Avalonia.Rendering.SceneGraph;
 using Avalonia.Threading;
 using DotNetBrowser.AvaloniaUi.Extensions;
 using DotNetBrowser.AvaloniaUi.Focus;

@@ -4,6 +4,7 @@ using System;
 using Input;
 using Input.Ime;
 using Interop.Windows;
+using JetBrains.Annotations;
 using Logging;
 
 /// <summary>

@@ -3,7 +3,6 @@ using Avalonia.Input.TextInput;
 using Avalonia.Media;
 using DotNetBrowser.AvaloniaUi.Extensions;
 using DotNetBrowser.Browser.Widgets;
-using DotNetBrowser.Browser.Widgets.Options;
 using DotNetBrowser.Input.Ime.Events;
 using DotNetBrowser.Os;
 

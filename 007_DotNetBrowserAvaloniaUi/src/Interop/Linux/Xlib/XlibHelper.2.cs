@@ -7,16 +7,9 @@ using DotNetBrowser.Ui;
 
 namespace DotNetBrowser.AvaloniaUi.Interop.Linux.Xlib;
 
-internal static class XlibHelper
+internal static partial class XlibHelper
 {
     private const string ProxyWindowAbsentMessage = "Unable to find focus proxy window. The keyboard focus behavior in DotNetBrowser may be incorrect with the current Avalonia version.";
-
-    private struct XQueryResult
-    {
-        internal IntPtr Root;
-        internal IntPtr Parent;
-        internal IntPtr[] Children;
-    }
 
     /// <summary>
     /// Each call opens and closes its own display connection.
@@ -61,9 +54,7 @@ internal static class XlibHelper
                 
                 foreach (var childWindow in children)
                 {
-                    var hint = default(NativeMethods.XClassHint);
-                    if (NativeMethods.XGetClassHint(display, childWindow, ref hint) != 0 &&
-                        hint.res_class.Equals("FocusProxy"))
+                    if (IsFocusProxy(display, childWindow))
                     {
                         return childWindow;
                     }
@@ -134,31 +125,5 @@ internal static class XlibHelper
             logger.Verbose("XlibHelper.IsFocusWithin: walk up finished, returning false");
             return false;
         }
-    }
-
-    private static XQueryResult XQueryTree(Display display, IntPtr window, bool readChildren = false)
-    {
-        var result = new XQueryResult();
-        var succeeded = NativeMethods.XQueryTree(
-            display,
-            window,
-            out result.Root,
-            out result.Parent,
-            out var handle,
-            out var length
-        ) != 0;
-
-        if (succeeded)
-        {
-            if (readChildren)
-            {
-                // Children are copied into managed memory before XFree releases the native array.
-                result.Children = new IntPtr[length];
-                Marshal.Copy(handle, result.Children, 0, length);
-            }
-            NativeMethods.XFree(handle);
-        }
-
-        return result;
     }
 }

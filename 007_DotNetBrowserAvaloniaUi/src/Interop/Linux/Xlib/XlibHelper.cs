@@ -4,7 +4,7 @@ using static DotNetBrowser.AvaloniaUi.Interop.Linux.Xlib.NativeMethods;
 
 namespace DotNetBrowser.AvaloniaUi.Interop.Linux.Xlib {
 
-    internal static class XlibHelper {
+    internal static partial class XlibHelper {
         private const int PointerRootValue = 1;
         private const int InputOutput = 1;
         private const int IsViewable = 2;

@@ -1,0 +1,6 @@
+namespace DotNetBrowser.AvaloniaUi.Input.Mouse
+{
+    internal static class MouseExtensions
+    {
+    }
+}

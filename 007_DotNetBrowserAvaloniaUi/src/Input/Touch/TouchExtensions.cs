@@ -1,0 +1,6 @@
+namespace DotNetBrowser.AvaloniaUi.Input.Touch
+{
+    internal static class TouchExtensions
+    {
+    }
+}
