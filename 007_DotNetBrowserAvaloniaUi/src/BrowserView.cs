@@ -368,6 +368,36 @@ namespace DotNetBrowser.AvaloniaUi
             cm.Closed += onClosed;
         }
 
+        /// <summary>
+        /// A press on the page while the context menu is open gives focus back to this view, which
+        /// releases the browser widget focus; the press still goes to the browser.
+        /// </summary>
+        private InputEventResponse OnContextMenuMousePressed(IMousePressedEventArgs e)
+        {
+            this.BeginInvoke(() => Focus());
+            return InputEventResponse.Proceed;
+        }
+
+        private InputEventResponse OnContextMenuTouchStarted(ITouchEventArgs e)
+        {
+            this.BeginInvoke(() => Focus());
+            return InputEventResponse.Proceed;
+        }
+
+        /// <summary>
+        /// The browser asking for focus closes the context menu that is still open.
+        /// </summary>
+        private void OnContextMenuFocusRequested(Avalonia.Controls.ContextMenu cm, FocusRequestedEventArgs e)
+        {
+            this.BeginInvoke(() =>
+            {
+                if (cm.IsOpen)
+                {
+                    cm.Close();
+                }
+            });
+        }
+
         private void InitializeComponent()
         {
             AvaloniaXamlLoader.Load(this);

@@ -47,6 +47,7 @@ using KeyEventArgs = Avalonia.Input.KeyEventArgs;
 using KeyModifiers = Avalonia.Input.KeyModifiers;
 using Point = DotNetBrowser.Geometry.Point;
 using Size = DotNetBrowser.Geometry.Size;
+using PopupPositioning = Avalonia.Controls.Primitives.PopupPositioning;
 
 namespace DotNetBrowser.AvaloniaUi
 {
@@ -834,11 +835,11 @@ namespace DotNetBrowser.AvaloniaUi
                 var textInputMethod = TopLevel.GetTopLevel(this)?.PlatformImpl
                     .TryGetFeature(typeof(ITextInputMethodImpl)) as ITextInputMethodImpl;
 
-                var resetMethod = typeof(ITextInputMethodImpl).GetMethod(nameof(ITextInputMethodImpl.Reset));
+                var resetMethod = typeof(ITextInputMethodImpl).GetMethod("Reset");
                 if (resetMethod == null)
                 {
                     logger.Warning(
-                        $"The {nameof(ITextInputMethodImpl)}.{nameof(ITextInputMethodImpl.Reset)}() method is not available. The IME window may not hide properly.");
+                        $"The {nameof(ITextInputMethodImpl)}.Reset() method is not available. The IME window may not hide properly.");
                     return;
                 }
 

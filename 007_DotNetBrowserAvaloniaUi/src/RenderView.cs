@@ -188,16 +188,17 @@ internal class RenderView : OffScreenView
         var newBgra = (byte[]) updatedView.Pixels;
         if (oldBgra.Length == newBgra.Length)
         {
-            var origin                      = dirtyRect.Origin;
-            var offset                      = origin.Y * viewBitmap.Size.Width + origin.X;
-            var rightMarginDirtyRect        = viewBitmap.Size.Width - (int) dirtyRect.Size.Width - dirtyRect.Origin.X;
-            // The copy goes from the dirty rectangle's first pixel to its last pixel, row by row.
-            // Example: width 100, dirty rectangle at (10,5) sized 20x3 gives offset 510 and length
-            // 3*100-10-70 = 220 pixels, so 880 bytes.
-            var lengthNotCoveredByDirtyRect = (int) (dirtyRect.Size.Height) * viewBitmap.Size.Width - dirtyRect.Origin.X - rightMarginDirtyRect;
-            var startIdx                    = offset * 4;
-            var count                       = lengthNotCoveredByDirtyRect * 4;
-            System.Array.Copy(newBgra, startIdx, oldBgra, startIdx, count);
+            var origin    = dirtyRect.Origin;
+            var width     = (int) viewBitmap.Size.Width;
+            var rowLength = (int) dirtyRect.Size.Width * 4;
+            // Each row of the dirty rectangle is copied on its own, so the pixels beside it keep
+            // their old values. Example: width 100, dirty rectangle at (10,5) sized 20x3 copies 80
+            // bytes at byte 2040, 2440 and 2840.
+            for (var y = origin.Y; y < origin.Y + (int) dirtyRect.Size.Height; y++)
+            {
+                var startIdx = (y * width + origin.X) * 4;
+                System.Array.Copy(newBgra, startIdx, oldBgra, startIdx, rowLength);
+            }
         }
     }
 }

@@ -23,7 +23,7 @@ namespace DotNetBrowser.AvaloniaUi.Focus
         
         public override double ScaleFactor => window.RenderScaling;
 
-        public override DotNetBrowser.Browser.ParentWindow.ParentWindowState WindowState => window.WindowState;
+        public override DotNetBrowser.Browser.ParentWindow.ParentWindowState WindowState => (DotNetBrowser.Browser.ParentWindow.ParentWindowState) window.WindowState;
 
         public ParentWindow(Window window, IntPtr handle)
         {

@@ -4,6 +4,7 @@ using Avalonia.Controls;
 using Avalonia.Controls.Presenters;
 using Avalonia.Input;
 using Avalonia.Input.TextInput;
+using Avalonia.Platform;
 using Avalonia.Interactivity;
 using Avalonia.Threading;
 using DotNetBrowser.AvaloniaUi.Input.Ime;

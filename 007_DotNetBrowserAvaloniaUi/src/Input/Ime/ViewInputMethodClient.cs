@@ -18,6 +18,11 @@ namespace DotNetBrowser.AvaloniaUi.Input.Ime
         private Rect                   caretBounds;
         protected        string        LastPreeditText;
 
+        public ViewInputMethodClient(OffScreenView presenter)
+        {
+            this.presenter = presenter;
+        }
+
         public override Rect CursorRectangle => caretBounds;
 
         public virtual bool IsTextCommitted { get; protected set; }
