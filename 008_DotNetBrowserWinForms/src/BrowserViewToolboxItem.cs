@@ -99,9 +99,9 @@ internal class BrowserViewToolboxItem : ToolboxItem, IDisposable
     private static Assembly? GetAssemblyFromExtension(string name)
     {
         // Keeps only the simple name before the first comma and appends ".dll"; a name with no
-        // comma makes IndexOf return -1 and the slice throw, which the caller's catch turns into a
+        // comma makes IndexOf return -1 and Substring throw, which the caller's catch turns into a
         // trace message.
-        name = $"{name[..name.IndexOf(',')]}.dll";
+        name = $"{name.Substring(0, name.IndexOf(','))}.dll";
 
         // Looks beside this item's own file, so the companion libraries must be deployed in the
         // same folder.

@@ -13,6 +13,7 @@ using DotNetBrowser.Ui.Cursors;
 using DotNetBrowser.Windows;
 using Microsoft.Win32.SafeHandles;
 using Bitmap = DotNetBrowser.Ui.Bitmap;
+using CursorType = DotNetBrowser.Ui.Cursors.CursorType;
 using Point = DotNetBrowser.Geometry.Point;
 using NativeMethods = DotNetBrowser.Windows.NativeMethods;
 

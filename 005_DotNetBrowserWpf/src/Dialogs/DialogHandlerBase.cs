@@ -1,16 +1,13 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Text;
 using System.Windows;
+using DotNetBrowser.Windows;
 using DotNetBrowser.Wpf.Extensions;
 
 namespace DotNetBrowser.Wpf.Dialogs
 {
     public class DialogHandlerBase
     {
-        private const string AllFilesFilter = "All files(*.*)|*.*";
-
         public DependencyObject Parent { get; }
 
         /// <summary>
@@ -45,32 +42,8 @@ namespace DotNetBrowser.Wpf.Dialogs
         internal string CreateFilter(
             string filterDescription,
             IEnumerable<string> acceptableExtensions,
-            bool isAllFilesEnabled = false)
-        {
-            var extensions = acceptableExtensions.ToArray();
-
-            // With no extensions the description is dropped and the filter only offers all files,
-            // whatever isAllFilesEnabled says.
-            if (extensions.Length == 0)
-            {
-                return AllFilesFilter;
-            }
-
-            // Builds one "description|*.a;*.b" pair, e.g. "Images" with {"png","jpg"} gives
-            // "Images|*.png;*.jpg".
-            var result = new StringBuilder()
-                    .Append(filterDescription)
-                    .Append('|')
-                    .Append(string.Join(";", extensions.Select(s =>$"*.{s}")));
-
-            // Appending a second pair adds an all-files choice after the given one.
-            if (isAllFilesEnabled)
-            {
-                result.Append('|').Append(AllFilesFilter);
-            }
-
-            return result.ToString();
-        }
+            bool isAllFilesEnabled = false) =>
+            FileDialogFilter.Create(filterDescription, acceptableExtensions, isAllFilesEnabled);
 
         internal Window GetOwnerWindow()
         {
