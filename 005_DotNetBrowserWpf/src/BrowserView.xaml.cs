@@ -374,11 +374,11 @@ namespace DotNetBrowser.Wpf
 
             MenuItems.Clear();
 
-            // Native-view items map to null entries, which are still added to MenuItems.
+            // Separator items map to null entries, which are still added to MenuItems.
             IEnumerable<CustomMenuItemViewModel> nativeMenuItems = parameters
                 .ExtensionMenuItems
                 .Select(
-                    i => i.Type != ContextMenuItemType.NativeView
+                    i => i.Type != ContextMenuItemType.Separator
                         ? new CustomMenuItemViewModel(i, tcs)
                         : null);
 
