@@ -432,6 +432,7 @@ namespace DotNetBrowser.Wpf
             lastVirtualKey = GetVirtualKey(e);
             Widget?.Keyboard.KeyPressed.Raise(new KeyPressedEventArgs
             {
+                KeyChar = string.Empty,
                 VirtualKey = lastVirtualKey,
                 Modifiers = GetKeyModifiers()
             });

@@ -9,6 +9,7 @@ using DotNetBrowser.Browser.Widgets;
 using DotNetBrowser.Card.Handlers;
 using DotNetBrowser.Downloads.Handlers;
 using DotNetBrowser.Handlers;
+using DotNetBrowser.Os;
 using DotNetBrowser.Passwords.Handlers;
 using DotNetBrowser.UserData.Handlers;
 using DotNetBrowser.WinForms.Dialogs;
@@ -93,9 +94,18 @@ namespace DotNetBrowser.WinForms
             });
         }
 
+        /// <summary>
+        /// The windowed view parents a native window through Win32, which only Windows has.
+        /// </summary>
         void IBrowserViewImpl.InitializeHardwareAcceleratedView(IWindowedWidget windowedWidget)
         {
             CheckIfInitialized();
+            if (!windowedWidget.Platform.IsWindows())
+            {
+                throw new NotSupportedException(
+                    "Hardware-accelerated rendering in Windows Forms needs Windows; use RenderingMode.OffScreen.");
+            }
+
             initialized = true;
             this.InvokeInUIThread(() =>
             {

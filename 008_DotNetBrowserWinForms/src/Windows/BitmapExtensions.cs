@@ -32,19 +32,21 @@ namespace DotNetBrowser.Windows
 
         /// <summary>
         /// Copies the given area of the frame, row by row, into the same area of the target. Both
-        /// have the frame's size.
+        /// have the frame's size. The whole target is locked: libgdiplus misplaces the rows of a
+        /// locked part.
         /// </summary>
         public static void CopyPixels(this System.Drawing.Bitmap target, Bitmap bitmap, Rectangle area)
         {
             var pixels = (byte[]) bitmap.Pixels;
             var frameStride = (int) bitmap.Size.Width * 4;
-            var data = target.LockBits(area, ImageLockMode.WriteOnly, target.PixelFormat);
+            var data = target.LockBits(new Rectangle(Point.Empty, target.Size), ImageLockMode.ReadWrite,
+                target.PixelFormat);
             try
             {
-                for (var row = 0; row < area.Height; row++)
+                for (var row = area.Y; row < area.Bottom; row++)
                 {
-                    var offset = (area.Y + row) * frameStride + area.X * 4;
-                    Marshal.Copy(pixels, offset, data.Scan0 + row * data.Stride, area.Width * 4);
+                    Marshal.Copy(pixels, row * frameStride + area.X * 4, data.Scan0 + row * data.Stride + area.X * 4,
+                        area.Width * 4);
                 }
             }
             finally
