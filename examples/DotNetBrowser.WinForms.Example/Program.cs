@@ -30,7 +30,6 @@ namespace DotNetBrowser.WinForms.Example
                     }.Build());
                     var browser = engine.CreateBrowser();
                     view.InitializeFrom(browser);
-                    form.FormClosed += (o, closedArgs) => engine.Dispose();
                     browser.Navigation.LoadUrl("about:blank");
                 }
                 catch (Exception exception)
