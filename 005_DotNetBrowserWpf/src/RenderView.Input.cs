@@ -13,6 +13,7 @@ using DotNetBrowser.Input.Mouse.Events;
 using DotNetBrowser.Input.Touch.Events;
 using DotNetBrowser.Wpf.Extensions;
 using DotNetBrowser.Wpf.Input.Ime;
+using BrowserMouseEventArgs = DotNetBrowser.Input.Mouse.Events.MouseEventArgs;
 using DragEventArgs = System.Windows.DragEventArgs;
 using GeometryPoint = DotNetBrowser.Geometry.Point;
 using KeyEventArgs = System.Windows.Input.KeyEventArgs;
@@ -91,42 +92,33 @@ namespace DotNetBrowser.Wpf
             base.OnMouseDown(e);
             Focus();
             CaptureMouse();
-            var location = e.GetPosition(this);
-            Widget?.Mouse.Pressed.Raise(new MousePressedEventArgs
+            Widget?.Mouse.Pressed.Raise(At(new MousePressedEventArgs
             {
                 Button = GetMouseButton(e.ChangedButton),
                 ClickCount = (uint) e.ClickCount,
                 KeyModifiers = GetKeyModifiers(),
-                MouseModifiers = GetMouseModifiers(e),
-                Location = location.ToGeometryPoint(),
-                LocationOnScreen = PointToScreen(location).ToGeometryPoint()
-            });
+                MouseModifiers = GetMouseModifiers(e)
+            }, e));
         }
 
         protected override void OnMouseEnter(MouseEventArgs e)
         {
             base.OnMouseEnter(e);
-            var location = e.GetPosition(this);
-            Widget?.Mouse.Entered.Raise(new MouseEnteredEventArgs
+            Widget?.Mouse.Entered.Raise(At(new MouseEnteredEventArgs
             {
                 KeyModifiers = GetKeyModifiers(),
-                MouseModifiers = GetMouseModifiers(e),
-                Location = location.ToGeometryPoint(),
-                LocationOnScreen = PointToScreen(location).ToGeometryPoint()
-            });
+                MouseModifiers = GetMouseModifiers(e)
+            }, e));
         }
 
         protected override void OnMouseLeave(MouseEventArgs e)
         {
             base.OnMouseLeave(e);
-            var location = e.GetPosition(this);
-            Widget?.Mouse.Exited.Raise(new MouseExitedEventArgs
+            Widget?.Mouse.Exited.Raise(At(new MouseExitedEventArgs
             {
                 KeyModifiers = GetKeyModifiers(),
-                MouseModifiers = GetMouseModifiers(e),
-                Location = location.ToGeometryPoint(),
-                LocationOnScreen = PointToScreen(location).ToGeometryPoint()
-            });
+                MouseModifiers = GetMouseModifiers(e)
+            }, e));
         }
 
         /// <summary>
@@ -135,31 +127,26 @@ namespace DotNetBrowser.Wpf
         protected override void OnMouseMove(MouseEventArgs e)
         {
             base.OnMouseMove(e);
-            var location = e.GetPosition(this);
             var button = e.LeftButton == MouseButtonState.Pressed ? MouseButton.Left
                 : e.RightButton == MouseButtonState.Pressed ? MouseButton.Right
                 : e.MiddleButton == MouseButtonState.Pressed ? MouseButton.Middle
                 : MouseButton.None;
             if (button == MouseButton.None)
             {
-                Widget?.Mouse.Moved.Raise(new MouseMovedEventArgs
+                Widget?.Mouse.Moved.Raise(At(new MouseMovedEventArgs
                 {
                     KeyModifiers = GetKeyModifiers(),
-                    MouseModifiers = GetMouseModifiers(e),
-                    Location = location.ToGeometryPoint(),
-                    LocationOnScreen = PointToScreen(location).ToGeometryPoint()
-                });
+                    MouseModifiers = GetMouseModifiers(e)
+                }, e));
             }
             else
             {
-                Widget?.Mouse.Dragged.Raise(new MouseDraggedEventArgs
+                Widget?.Mouse.Dragged.Raise(At(new MouseDraggedEventArgs
                 {
                     Button = button,
                     Modifiers = GetKeyModifiers(),
-                    MouseModifiers = GetMouseModifiers(e),
-                    Location = location.ToGeometryPoint(),
-                    LocationOnScreen = PointToScreen(location).ToGeometryPoint()
-                });
+                    MouseModifiers = GetMouseModifiers(e)
+                }, e));
             }
         }
 
@@ -170,16 +157,13 @@ namespace DotNetBrowser.Wpf
         {
             base.OnMouseUp(e);
             ReleaseMouseCapture();
-            var location = e.GetPosition(this);
-            Widget?.Mouse.Released.Raise(new MouseReleasedEventArgs
+            Widget?.Mouse.Released.Raise(At(new MouseReleasedEventArgs
             {
                 Button = GetMouseButton(e.ChangedButton),
                 ClickCount = (uint) e.ClickCount,
                 KeyModifiers = GetKeyModifiers(),
-                MouseModifiers = GetMouseModifiers(e),
-                Location = location.ToGeometryPoint(),
-                LocationOnScreen = PointToScreen(location).ToGeometryPoint()
-            });
+                MouseModifiers = GetMouseModifiers(e)
+            }, e));
         }
 
         /// <summary>
@@ -190,14 +174,11 @@ namespace DotNetBrowser.Wpf
         {
             base.OnMouseWheel(e);
             dropdownView.Hide();
-            var location = e.GetPosition(this);
-            Widget?.Mouse.WheelMoved.Raise(new MouseWheelMovedEventArgs
+            Widget?.Mouse.WheelMoved.Raise(At(new MouseWheelMovedEventArgs
             {
                 DeltaY = e.Delta,
-                Modifiers = GetKeyModifiers(),
-                Location = location.ToGeometryPoint(),
-                LocationOnScreen = PointToScreen(location).ToGeometryPoint()
-            });
+                Modifiers = GetKeyModifiers()
+            }, e));
             e.Handled = true;
         }
 
@@ -349,6 +330,17 @@ namespace DotNetBrowser.Wpf
         /// </summary>
         private static KeyCode GetVirtualKey(KeyEventArgs e) =>
             (KeyCode) KeyInterop.VirtualKeyFromKey(e.Key == Key.System ? e.SystemKey : e.Key);
+
+        /// <summary>
+        /// Sets where the mouse is, in the view and on the screen.
+        /// </summary>
+        private T At<T>(T args, MouseEventArgs e) where T : BrowserMouseEventArgs
+        {
+            var location = e.GetPosition(this);
+            args.Location = location.ToGeometryPoint();
+            args.LocationOnScreen = PointToScreen(location).ToGeometryPoint();
+            return args;
+        }
 
         private T FillDragEvent<T>(T args, DragEventArgs e) where T : DragDropEventArgs
         {

@@ -55,8 +55,8 @@ namespace DotNetBrowser.Wpf
             KeyDown += OnKeyDownEvent;
             Loaded += OnLoaded;
             Unloaded += OnUnloaded;
+            renderWidget.IsDpiAware = true;
             Widget = renderWidget;
-            Widget.IsDpiAware = true;
             UpdateSize((uint) width, (uint) height);
         }
 
