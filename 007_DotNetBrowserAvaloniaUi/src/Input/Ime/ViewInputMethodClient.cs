@@ -3,7 +3,6 @@ using Avalonia.Input.TextInput;
 using Avalonia.Media;
 using DotNetBrowser.AvaloniaUi.Extensions;
 using DotNetBrowser.Browser.Widgets;
-using DotNetBrowser.Browser.Widgets.Options;
 using DotNetBrowser.Input.Ime.Events;
 using DotNetBrowser.Os;
 
@@ -18,6 +17,11 @@ namespace DotNetBrowser.AvaloniaUi.Input.Ime
         private readonly OffScreenView presenter;
         private Rect                   caretBounds;
         protected        string        LastPreeditText;
+
+        public ViewInputMethodClient(OffScreenView presenter)
+        {
+            this.presenter = presenter;
+        }
 
         public override Rect CursorRectangle => caretBounds;
 
