@@ -1,0 +1,135 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+namespace DotNetBrowser.Media.Internal.Rpc {
+
+  /// <summary>Interface exposed by the server.</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc-gen-dotnetbrowser", "4.5.1.8962")]
+  internal class AudioCommands : global::DotNetBrowser.Media.Internal.Rpc.IAudioCommands, global::DotNetBrowser.Internals.Ipc.IRpcService, global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub, global::System.IDisposable {
+    /// <summary>
+    /// The service registration name to be used to register the service to the common service registry.
+    /// </summary>
+    public const string ServiceName = "rpc.Audio";
+
+    private readonly bool dispose;
+    private readonly global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub dispatch;
+
+    /// <summary>
+    /// Gets the name of the service.
+    /// </summary>
+    string global::DotNetBrowser.Internals.Ipc.IRpcService.Name => ServiceName;
+
+    public global::Google.Protobuf.IMessage DefaultTargetId { get; }
+
+    protected global::DotNetBrowser.Internals.Ipc.Streams.RpcEvent<global::DotNetBrowser.Media.Internal.Rpc.AudioStartedPlaying> _whenAudioStartedPlaying;
+    protected global::DotNetBrowser.Internals.Ipc.Streams.RpcEvent<global::DotNetBrowser.Media.Internal.Rpc.AudioStoppedPlaying> _whenAudioStoppedPlaying;
+    protected global::DotNetBrowser.Internals.Ipc.Streams.RpcEvent<global::DotNetBrowser.Media.Internal.Rpc.AudioDataCaptured> _whenAudioDataCaptured;
+    protected global::DotNetBrowser.Internals.Ipc.Streams.RpcEvent<global::DotNetBrowser.Media.Internal.Rpc.AudioCaptureFailed> _whenAudioCaptureFailed;
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="dispatch">Object responsible for remote call dispatch</param>
+    public AudioCommands(global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub dispatch)
+      : this(dispatch, true)
+    {
+    }
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="dispatch">Object responsible for remote call dispatch</param>
+    /// <param name="dispose">Dispose passed dispatch if object disposed</param>
+    public AudioCommands(global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub dispatch, bool dispose)
+    {
+      if (dispatch is null)
+        throw new global::System.ArgumentNullException(nameof(dispatch));
+
+      this.dispatch = dispatch;
+      this.dispose = dispose && dispatch != null;
+    }
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    public AudioCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
+      => DefaultTargetId = defaultTargetId;
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="connection">Connection the calls go through</param>
+    /// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+    /// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
+    public AudioCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
+      : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
+      => DefaultTargetId = defaultTargetId;
+
+    /// <summary>
+    /// This method should be used only in subclasses that have referenced interface methods.
+    /// </summary>
+    /// <typeparam name="TMessage">Expected return type</typeparam>
+    /// <param name="method">Target method</param>
+    /// <param name="request">Serialized arguments</param>
+    global::System.Threading.Tasks.Task<TMessage> global::DotNetBrowser.Internals.Ipc.IRpcCommandsStub.CallMethod<TMessage>(string serviceName, string method, global::Google.Protobuf.IMessage request)
+      => dispatch.CallMethod<TMessage>(serviceName, method, request);
+
+    /// <summary>
+    /// This method should be used only in subclasses that have referenced interface methods.
+    /// </summary>
+    public global::DotNetBrowser.Internals.Ipc.Streams.RpcEvent<TMessage> CreateEventStub<TMessage>(string serviceName, string method, global::Google.Protobuf.IMessage defaultSubscriptionId)
+        where TMessage : class, global::Google.Protobuf.IMessage, global::Google.Protobuf.IMessage<TMessage>, new()
+      => dispatch.CreateEventStub<TMessage>(serviceName, method, defaultSubscriptionId);
+
+    /// <summary>
+    /// This method should be used only in subclasses that have referenced interface methods.
+    /// </summary>
+    public global::DotNetBrowser.Internals.Ipc.Streams.RpcCallback<TId, TReq, TResp> CreateCallbackStub<TId, TReq, TResp>(string serviceName, string method, global::Google.Protobuf.MessageParser callbackMessageParser)
+        where TId : class, global::Google.Protobuf.IMessage
+        where TReq : class, global::Google.Protobuf.IMessage, new()
+        where TResp : class, global::Google.Protobuf.IMessage, new()
+      => dispatch.CreateCallbackStub<TId, TReq, TResp>(serviceName, method, callbackMessageParser);
+
+    public virtual global::System.Threading.Tasks.Task<global::Google.Protobuf.WellKnownTypes.Empty> Mute(global::DotNetBrowser.Internal.Rpc.BrowserId browserid)
+        => dispatch.CallMethod<global::Google.Protobuf.WellKnownTypes.Empty>(ServiceName, "Mute", browserid);
+    public virtual global::System.Threading.Tasks.Task<global::Google.Protobuf.WellKnownTypes.Empty> Unmute(global::DotNetBrowser.Internal.Rpc.BrowserId browserid)
+        => dispatch.CallMethod<global::Google.Protobuf.WellKnownTypes.Empty>(ServiceName, "Unmute", browserid);
+    public virtual global::System.Threading.Tasks.Task<global::Google.Protobuf.WellKnownTypes.BoolValue> IsMuted(global::DotNetBrowser.Internal.Rpc.BrowserId browserid)
+        => dispatch.CallMethod<global::Google.Protobuf.WellKnownTypes.BoolValue>(ServiceName, "IsMuted", browserid);
+    public virtual global::System.Threading.Tasks.Task<global::Google.Protobuf.WellKnownTypes.BoolValue> IsPlaying(global::DotNetBrowser.Internal.Rpc.BrowserId browserid)
+        => dispatch.CallMethod<global::Google.Protobuf.WellKnownTypes.BoolValue>(ServiceName, "IsPlaying", browserid);
+    public virtual global::System.Threading.Tasks.Task<global::DotNetBrowser.Media.Internal.Rpc.StartCaptureResponse> StartCapture(global::DotNetBrowser.Media.Internal.Rpc.StartCaptureRequest startcapturerequest)
+        => dispatch.CallMethod<global::DotNetBrowser.Media.Internal.Rpc.StartCaptureResponse>(ServiceName, "StartCapture", startcapturerequest);
+    public virtual global::System.Threading.Tasks.Task<global::Google.Protobuf.WellKnownTypes.Empty> StopCapture(global::DotNetBrowser.Media.Internal.Rpc.AudioCaptureSessionId audiocapturesessionid)
+        => dispatch.CallMethod<global::Google.Protobuf.WellKnownTypes.Empty>(ServiceName, "StopCapture", audiocapturesessionid);
+    public virtual global::System.Threading.Tasks.Task<global::Google.Protobuf.WellKnownTypes.BoolValue> IsCaptureActive(global::DotNetBrowser.Media.Internal.Rpc.AudioCaptureSessionId audiocapturesessionid)
+        => dispatch.CallMethod<global::Google.Protobuf.WellKnownTypes.BoolValue>(ServiceName, "IsCaptureActive", audiocapturesessionid);
+    public virtual global::DotNetBrowser.Internals.Ipc.Streams.IRpcEvent<global::DotNetBrowser.Media.Internal.Rpc.AudioStartedPlaying> WhenAudioStartedPlaying => _whenAudioStartedPlaying ?? (_whenAudioStartedPlaying = CreateEventStub<global::DotNetBrowser.Media.Internal.Rpc.AudioStartedPlaying>(ServiceName, "WhenAudioStartedPlaying", DefaultTargetId));
+    public virtual global::DotNetBrowser.Internals.Ipc.Streams.IRpcEvent<global::DotNetBrowser.Media.Internal.Rpc.AudioStoppedPlaying> WhenAudioStoppedPlaying => _whenAudioStoppedPlaying ?? (_whenAudioStoppedPlaying = CreateEventStub<global::DotNetBrowser.Media.Internal.Rpc.AudioStoppedPlaying>(ServiceName, "WhenAudioStoppedPlaying", DefaultTargetId));
+    public virtual global::DotNetBrowser.Internals.Ipc.Streams.IRpcEvent<global::DotNetBrowser.Media.Internal.Rpc.AudioDataCaptured> WhenAudioDataCaptured => _whenAudioDataCaptured ?? (_whenAudioDataCaptured = CreateEventStub<global::DotNetBrowser.Media.Internal.Rpc.AudioDataCaptured>(ServiceName, "WhenAudioDataCaptured", DefaultTargetId));
+    public virtual global::DotNetBrowser.Internals.Ipc.Streams.IRpcEvent<global::DotNetBrowser.Media.Internal.Rpc.AudioCaptureFailed> WhenAudioCaptureFailed => _whenAudioCaptureFailed ?? (_whenAudioCaptureFailed = CreateEventStub<global::DotNetBrowser.Media.Internal.Rpc.AudioCaptureFailed>(ServiceName, "WhenAudioCaptureFailed", DefaultTargetId));
+
+    public void Dispose()
+    {
+      if (dispose)
+      {
+        _whenAudioStartedPlaying?.Dispose();
+        _whenAudioStartedPlaying = null;
+        _whenAudioStoppedPlaying?.Dispose();
+        _whenAudioStoppedPlaying = null;
+        _whenAudioDataCaptured?.Dispose();
+        _whenAudioDataCaptured = null;
+        _whenAudioCaptureFailed?.Dispose();
+        _whenAudioCaptureFailed = null;
+        dispatch.Dispose();
+      }
+    }
+  }
+
+}
+
+#endregion Designer generated code
