@@ -1,8 +1,6 @@
 using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Logging;
-using DotNetBrowser.Serialization;
-using DotNetBrowser.Serialization.Impl;
 #pragma warning disable 612
 #pragma warning disable 1591
 
