@@ -155,8 +155,9 @@ namespace StubGenerator
             string group = null;
             foreach (var line in File.ReadLines(Path.Combine(Core, "DotNetBrowser.csproj")))
             {
-                var comment = Regex.Match(line, @"<!--\s*(.*?)\s*-->");
-                if (comment.Success && !line.Contains("<Compile"))
+                // A group's heading is a comment beside its ItemGroup; the comments inside a group explain lines.
+                var comment = Regex.Match(line, @"^  <!--\s*(.*?)\s*-->");
+                if (comment.Success)
                 {
                     group = comment.Groups[1].Value;
                     continue;
