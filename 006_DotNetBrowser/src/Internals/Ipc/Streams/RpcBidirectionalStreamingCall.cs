@@ -56,7 +56,8 @@ namespace DotNetBrowser.Internals.Ipc.Streams
                 {
                     RpcRequest request = CreateRequest(new StreamData {CloseStream = new Empty()});
                     RpcLogging.LogCloseStreamRequest(request);
-                    closing = Send(request);
+                    closing = new RpcTaskCompletionSource<bool>(request, null);
+                    Send(request, closing);
                 }
 
                 return closing.Task;
@@ -70,8 +71,8 @@ namespace DotNetBrowser.Internals.Ipc.Streams
         {
             RpcRequest request = CreateRequest(new StreamData {OpenStream = new Empty()});
             RpcLogging.LogOpenStreamRequest(request);
-            opening = Send(request);
-            return opening.Task;
+            opening = new RpcTaskCompletionSource<bool>(request, null);
+            return Send(request, opening).Task;
         }
 
         public bool OnResponseReceived(RpcResponse response)
@@ -152,7 +153,8 @@ namespace DotNetBrowser.Internals.Ipc.Streams
             // Queued and sent under one lock, so the queue keeps the order of the replies.
             lock (subscriptions)
             {
-                TaskCompletionSource<bool> subscription = Send(request);
+                TaskCompletionSource<bool> subscription =
+                        Send(request, new RpcTaskCompletionSource<bool>(request, null));
                 subscriptions.Enqueue(subscription);
                 return subscription.Task;
             }
@@ -176,9 +178,12 @@ namespace DotNetBrowser.Internals.Ipc.Streams
             StreamData = data
         };
 
-        private TaskCompletionSource<bool> Send(RpcRequest request)
+        /// <summary>
+        /// The stage's task is stored before the request is sent, because the reply may arrive on
+        /// the reader thread before Send returns.
+        /// </summary>
+        private TaskCompletionSource<bool> Send(RpcRequest request, TaskCompletionSource<bool> tcs)
         {
-            var tcs = new RpcTaskCompletionSource<bool>(request, null);
             connection.Send(request, response => OnResponseReceived(response), e => tcs.TrySetException(e));
             return tcs;
         }
