@@ -47,6 +47,7 @@ using KeyEventArgs = Avalonia.Input.KeyEventArgs;
 using KeyModifiers = Avalonia.Input.KeyModifiers;
 using Point = DotNetBrowser.Geometry.Point;
 using Size = DotNetBrowser.Geometry.Size;
+using PopupPositioning = Avalonia.Controls.Primitives.PopupPositioning;
 
 namespace DotNetBrowser.AvaloniaUi
 {
@@ -391,7 +392,7 @@ namespace DotNetBrowser.AvaloniaUi
             Widget?.Keyboard?.KeyPressed.Raise(keyPressed);
             // Return has no printable character from GetChar, so a newline is typed for it
             // explicitly; this is why Return is excluded from shouldSynthesizeTyping below.
-            if (synthesizeText && lastVirtualKey == KeyCode.VkReturn)
+            if (synthesizeText && lastVirtualKey == KeyCode.Return)
             {
                 var keyTyped = new KeyTypedEventArgs
                 {
@@ -412,7 +413,7 @@ namespace DotNetBrowser.AvaloniaUi
             // We ignore Return because we already emit Environment.NewLine above when needed.
             // We ignore ModifierKeys because they are not an actual key typed by the User.
             var shouldSynthesizeTyping = synthesizeText &&
-                                         lastVirtualKey != KeyCode.VkReturn &&
+                                         lastVirtualKey != KeyCode.Return &&
                                          textInput != '\0' &&
                                          !e.Key.IsModifierKey() &&
                                          (lastVirtualKey.IsTyped(textInput) ||
@@ -834,11 +835,11 @@ namespace DotNetBrowser.AvaloniaUi
                 var textInputMethod = TopLevel.GetTopLevel(this)?.PlatformImpl
                     .TryGetFeature(typeof(ITextInputMethodImpl)) as ITextInputMethodImpl;
 
-                var resetMethod = typeof(ITextInputMethodImpl).GetMethod(nameof(ITextInputMethodImpl.Reset));
+                var resetMethod = typeof(ITextInputMethodImpl).GetMethod("Reset");
                 if (resetMethod == null)
                 {
                     logger.Warning(
-                        $"The {nameof(ITextInputMethodImpl)}.{nameof(ITextInputMethodImpl.Reset)}() method is not available. The IME window may not hide properly.");
+                        $"The {nameof(ITextInputMethodImpl)}.Reset() method is not available. The IME window may not hide properly.");
                     return;
                 }
 
@@ -892,17 +893,17 @@ namespace DotNetBrowser.AvaloniaUi
                     return DotNetBrowser.Input.Mouse.Events.MouseButton.Right;
 
                 case Avalonia.Input.MouseButton.XButton1:
-                    return DotNetBrowser.Input.Mouse.Events.MouseButton.XButton1;
+                    return DotNetBrowser.Input.Mouse.Events.MouseButton.Back;
 
                 case Avalonia.Input.MouseButton.XButton2:
-                    return DotNetBrowser.Input.Mouse.Events.MouseButton.XButton2;
+                    return DotNetBrowser.Input.Mouse.Events.MouseButton.Forward;
 
                 default:
                     return DotNetBrowser.Input.Mouse.Events.MouseButton.None;
             }
         }
 
-        private void OnCursorChanged(object sender, CursorChangedEventArgs e)
+        private void OnCursorChanged(object sender, DotNetBrowser.Browser.Events.CursorChangedEventArgs e)
         {
             // Cursor images are scaled by ScaleFactor except on macOS, or when no widget exists;
             // in those cases the scale is 1.
@@ -1021,7 +1022,7 @@ namespace DotNetBrowser.AvaloniaUi
                 Location = p.GetLocation(),
                 DeltaX = (float)(e.Delta.X * ScreenDpi),
                 DeltaY = (float)(e.Delta.Y * ScreenDpi),
-                ScrollType = MouseScrollType.WheelBlock
+                ScrollType = MouseScrollType.BlockScroll
             });
         }
 
@@ -1106,7 +1107,7 @@ namespace DotNetBrowser.AvaloniaUi
             var touchPoints = new List<TouchPoint>(1);
             touchPoints.Add(e
                 .GetCurrentPoint(this)
-                .ToTouchPoint(e.Pointer.Id, TouchState.Released));
+                .ToTouchPoint(e.Pointer.Id, TouchState.Ended));
 
             var touchEnded = new TouchEndedEventArgs(touchPoints)
             {
@@ -1138,7 +1139,7 @@ namespace DotNetBrowser.AvaloniaUi
             var touchPoints = new List<TouchPoint>(1);
             touchPoints.Add(e
                 .GetCurrentPoint(this)
-                .ToTouchPoint(e.Pointer.Id, TouchState.Pressed));
+                .ToTouchPoint(e.Pointer.Id, TouchState.Started));
 
             var touchStarted = new TouchStartedEventArgs(touchPoints)
             {
@@ -1159,15 +1160,15 @@ namespace DotNetBrowser.AvaloniaUi
             {
                 suggestionsMenu.UpdateSuggestions(parameters.Suggestions);
 
-                if (parameters.PopupType == SuggestionsPopupType.Password)
+                if (parameters.PopupType == SuggestionsPopupType.Passwords)
                 {
                     suggestionsMenu.PasswordVisibility = true;
                 }
-                else if (parameters.PopupType == SuggestionsPopupType.Address)
+                else if (parameters.PopupType == SuggestionsPopupType.Addresses)
                 {
                     suggestionsMenu.AddressVisibility = true;
                 }
-                else if (parameters.PopupType == SuggestionsPopupType.Credit_card)
+                else if (parameters.PopupType == SuggestionsPopupType.CreditCards)
                 {
                     suggestionsMenu.CardVisibility = true;
                 }

@@ -261,10 +261,10 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
 
 		/// <summary>Field number for the "type" field.</summary>
 		public const int TypeFieldNumber = 1;
-		private DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType type_ = default(DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType);
+		private DotNetBrowser.Extensions.Internal.ExtensionActionType type_ = default(DotNetBrowser.Extensions.Internal.ExtensionActionType);
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-		public DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType Type {
+		public DotNetBrowser.Extensions.Internal.ExtensionActionType Type {
 			get { return type_; }
 			set {
 				type_ = value;
@@ -293,7 +293,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
 		public override int GetHashCode() {
 			int hash = 1;
 			// The default enum value is treated as unset and leaves the hash at 1.
-			if (Type != default(DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType)) hash ^= Type.GetHashCode();
+			if (Type != default(DotNetBrowser.Extensions.Internal.ExtensionActionType)) hash ^= Type.GetHashCode();
 			if (_unknownFields != null) {
 				hash ^= _unknownFields.GetHashCode();
 			}
@@ -314,7 +314,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
 		void grpc::IBufferMessage.InternalWriteTo(ref grpc::WriteContext output) {
 			// The default value is never written, so a message holding only it serialises to zero
 			// bytes.
-			if (Type != default(DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType)) {
+			if (Type != default(DotNetBrowser.Extensions.Internal.ExtensionActionType)) {
 				// Tag 8 is field 1 with wire type 0, varint: (1 << 3) | 0.
 				output.WriteRawTag(8);
 				output.WriteEnum((int) Type);
@@ -327,7 +327,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
 		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 		public int CalculateSize() {
 			int size = 0;
-			if (Type != default(DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType)) {
+			if (Type != default(DotNetBrowser.Extensions.Internal.ExtensionActionType)) {
 				size += 1 + grpc::CodedOutputStream.ComputeEnumSize((int) Type);
 			}
 			if (_unknownFields != null) {
@@ -343,7 +343,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
 			}
 			// Because the default value is skipped, merging cannot reset a set Type back to the
 			// default.
-			if (other.Type != default(DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType)) {
+			if (other.Type != default(DotNetBrowser.Extensions.Internal.ExtensionActionType)) {
 				Type = other.Type;
 			}
 			_unknownFields = grpc::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -372,7 +372,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
 						// not name are kept as plain numbers. Unlike
 						// MergeFrom(ExtensionActionTypeResponse), a zero read here does overwrite
 						// the field.
-						type_ = (DotNetBrowser.Extensions.Internal.Rpc.ExtensionActionType) input.ReadEnum();
+						type_ = (DotNetBrowser.Extensions.Internal.ExtensionActionType) input.ReadEnum();
 						break;
 					}
 				}
@@ -407,6 +407,25 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
             this.dispose = dispose && dispatch != null;
 		}
 
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		/// <param name="connection">Connection the calls go through</param>
+		/// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+		public ExtensionActionCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId)
+		  : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection), true)
+		  => DefaultTargetId = defaultTargetId;
+
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		/// <param name="connection">Connection the calls go through</param>
+		/// <param name="defaultTargetId">Id the events and callbacks are bound to</param>
+		/// <param name="parameters">Parameters of the dispatch stub; null for the defaults</param>
+		public ExtensionActionCommands(global::DotNetBrowser.Internals.Ipc.Connections.IConnection connection, global::Google.Protobuf.IMessage defaultTargetId, global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters parameters)
+		  : this(new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub(ServiceName, connection, parameters ?? new global::DotNetBrowser.Internals.Ipc.Connections.RpcCommandsStub.Parameters()), true)
+		  => DefaultTargetId = defaultTargetId;
+
         /// <summary>
         /// This name and the method strings below must match what the other side of the channel
         /// registers, or calls will not reach it.
@@ -427,7 +446,7 @@ namespace DotNetBrowser.Extensions.Internal.Rpc
 
 		public grpcstreams::RpcEvent<TMessage> CreateEventStub<TMessage>(string serviceName, string method,
             IMessage defaultSubscriptionId)
-            where TMessage : class, IMessage<TMessage>, new() {
+            where TMessage : class, IMessage, IMessage<TMessage>, new() {
             return dispatch.CreateEventStub<TMessage>(serviceName, method, defaultSubscriptionId);
         }
 
