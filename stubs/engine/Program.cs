@@ -55,6 +55,9 @@ namespace DotNetBrowser.Stubs.Engine
             var dispatcher = new Dispatcher();
             new EngineFactoryService(dispatcher);
             new TestService(dispatcher);
+            new EngineService(dispatcher);
+            new ProfileService(dispatcher, switches);
+            new BrowserService(dispatcher, new Pages(dispatcher, int.Parse(port)));
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);

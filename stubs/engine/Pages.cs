@@ -1,0 +1,603 @@
+// Stand-in for the engine process (see Program.cs): the page model of its browsers.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+using AngleSharp;
+using AngleSharp.Dom;
+using AngleSharp.Html.Dom;
+using DotNetBrowser.Browser.Internal.Rpc;
+using DotNetBrowser.Frame.Internal.Rpc;
+using DotNetBrowser.Internal.Rpc;
+using DotNetBrowser.Internal.Rpc.Rpc;
+using DotNetBrowser.Js.Internal.Rpc;
+using DotNetBrowser.Navigation.Internal.Rpc;
+using DotNetBrowser.Net.Internal.Rpc;
+using Google.Protobuf.WellKnownTypes;
+using Jint;
+using Jint.Native;
+using Jint.Runtime;
+using Jint.Runtime.Interop;
+using JsValue = Jint.Native.JsValue;
+
+namespace DotNetBrowser.Stubs.Engine
+{
+    /// <summary>
+    /// The browsers of the engine: per browser its size, URL, title and history, and its main frame
+    /// with the page's AngleSharp document and the Jint engine that runs the page's scripts. A load
+    /// fires the navigation and load events in the engine's order and calls back into the library
+    /// for navigation, JavaScript dialogs, popups and console messages.
+    /// </summary>
+    internal sealed class Pages
+    {
+        private const string Navigation = "rpc.Navigation";
+        private static readonly HttpClient Http = new HttpClient();
+
+        private readonly object sync = new object();
+        private readonly Dictionary<BrowserId, BrowserState> browsers = new Dictionary<BrowserId, BrowserState>();
+        private readonly int port;
+        private readonly Dispatcher dispatcher;
+        private int lastRenderProcessId;
+
+        public Pages(Dispatcher dispatcher, int port)
+        {
+            this.dispatcher = dispatcher;
+            this.port = port;
+        }
+
+        public Streams Streams => dispatcher.Streams;
+
+        public BrowserState Create(ProfileId profile)
+        {
+            var browser = new BrowserState(new BrowserId { Uuid = Guid.NewGuid().ToString() }, profile);
+            lock (sync)
+            {
+                browsers.Add(browser.Id, browser);
+            }
+
+            return browser;
+        }
+
+        /// <summary>
+        /// An unknown id fails the call.
+        /// </summary>
+        public BrowserState Find(BrowserId id)
+        {
+            lock (sync)
+            {
+                return browsers[id];
+            }
+        }
+
+        public FrameState FindFrame(FrameId id)
+        {
+            lock (sync)
+            {
+                return browsers.Values.Select(browser => browser.MainFrame).First(frame => frame?.Id.Equals(id) == true);
+            }
+        }
+
+        /// <summary>
+        /// Closes a browser: its beforeunload handler may keep it open when <paramref name="fireBeforeUnload"/>.
+        /// </summary>
+        public bool Close(BrowserState browser, bool fireBeforeUnload)
+        {
+            lock (browser)
+            {
+                if (fireBeforeUnload && !ConfirmUnload(browser, false))
+                {
+                    return false;
+                }
+
+                lock (sync)
+                {
+                    browsers.Remove(browser.Id);
+                }
+            }
+
+            Streams.Push("rpc.Browser", "WhenBrowserClosed", browser.Id, new BrowserClosed { BrowserId = browser.Id });
+            return true;
+        }
+
+        /// <summary>
+        /// Loads a URL into the browser as a new history entry (or in place of the current one).
+        /// </summary>
+        public LoadResponse Load(BrowserState browser, string url, bool replace = false)
+        {
+            lock (browser)
+            {
+                return Navigate(browser, url, replace ? browser.Index : browser.Index + 1, true, false);
+            }
+        }
+
+        public LoadResponse Reload(BrowserState browser)
+        {
+            lock (browser)
+            {
+                return browser.Index < 0
+                    ? new LoadResponse { Error = NetError.Aborted }
+                    : Navigate(browser, browser.History[browser.Index].Url, browser.Index, false, true);
+            }
+        }
+
+        /// <summary>
+        /// Goes to a history entry, which keeps the entries after it.
+        /// </summary>
+        public LoadResponse GoTo(BrowserState browser, int index)
+        {
+            lock (browser)
+            {
+                return index < 0 || index >= browser.History.Count
+                    ? new LoadResponse { Error = NetError.Aborted }
+                    : Navigate(browser, browser.History[index].Url, index, false, false);
+            }
+        }
+
+        private LoadResponse Navigate(BrowserState browser, string url, int index, bool newEntry, bool reload)
+        {
+            EnsureMainFrame(browser);
+            if (browser.Index >= 0 && !ConfirmUnload(browser, reload))
+            {
+                Push(browser, "WhenNavigationStopped", new NavigationStopped { BrowserId = browser.Id });
+                return new LoadResponse { Error = NetError.Aborted };
+            }
+
+            FrameState frame = browser.MainFrame;
+            Push(browser, "WhenNavigationStarted", new NavigationStarted { BrowserId = browser.Id, Url = url, IsMainFrame = true });
+            StartNavigation answer = Streams.Call(Navigation, "OnStartNavigation", new StartNavigation
+            {
+                Target = browser.Id,
+                Request = new StartNavigation.Types.Request { Url = url, IsMainFrame = true }
+            });
+            if (answer?.Response?.Ignore == true)
+            {
+                Push(browser, "WhenNavigationFinished", new NavigationFinished
+                {
+                    BrowserId = browser.Id, FrameId = frame.Id, Url = url, Error = NetError.Aborted, IsMainFrame = true
+                });
+                return new LoadResponse { Error = NetError.Aborted };
+            }
+
+            browser.IsLoading = true;
+            Push(browser, "WhenLoadStarted", new LoadStarted { BrowserId = browser.Id });
+            Content content = Fetch(url);
+            string html = content.Html;
+            if (content.Error != NetError.Ok)
+            {
+                ShowNetErrorPage page = Streams.Call(Navigation, "OnShowNetErrorPage", new ShowNetErrorPage
+                {
+                    Target = browser.Id,
+                    Request = new ShowNetErrorPage.Types.Request { Url = url, Error = content.Error }
+                });
+                html = page?.Response?.ErrorHtml ?? string.Empty;
+            }
+
+            var entry = new HistoryEntry(url, content.Error == NetError.Ok ? PageType.Normal : PageType.Error,
+                content.Status);
+            if (newEntry)
+            {
+                browser.History.RemoveRange(index, browser.History.Count - index);
+                browser.History.Add(entry);
+            }
+            else
+            {
+                browser.History[index] = entry;
+            }
+
+            browser.Index = index;
+            Commit(frame, url, html);
+            Push(browser, "WhenNavigationFinished", new NavigationFinished
+            {
+                BrowserId = browser.Id, FrameId = frame.Id, Url = url, Committed = true, IsMainFrame = true,
+                ErrorPage = content.Error != NetError.Ok, Error = content.Error, HttpStatus = content.Status
+            });
+            RunScripts(frame);
+            entry.Title = browser.Title;
+            Push(browser, "WhenFrameDocumentLoadFinished",
+                new FrameDocumentLoadFinished { BrowserId = browser.Id, FrameId = frame.Id });
+            if (content.Error == NetError.Ok)
+            {
+                var finished = new FrameLoadFinished { BrowserId = browser.Id, FrameId = frame.Id, Url = url };
+                Streams.Call("rpc.Frame", "OnFinishFrameLoad", new FinishFrameLoad
+                {
+                    Target = frame.Id,
+                    Request = new FinishFrameLoad.Types.Request { Event = finished }
+                });
+                Push(browser, "WhenFrameLoadFinished", finished);
+            }
+            else
+            {
+                Push(browser, "WhenFrameLoadFailed", new FrameLoadFailed
+                {
+                    BrowserId = browser.Id, FrameId = frame.Id, Url = url, Error = content.Error
+                });
+            }
+
+            browser.IsLoading = false;
+            Push(browser, "WhenLoadFinished", new LoadFinished { BrowserId = browser.Id });
+            return content.Error == NetError.Ok
+                ? new LoadResponse { Success = new Empty() }
+                : new LoadResponse { Error = content.Error };
+        }
+
+        /// <summary>
+        /// The first load starts the browser's render process and creates its main frame.
+        /// </summary>
+        private void EnsureMainFrame(BrowserState browser)
+        {
+            if (browser.MainFrame != null)
+            {
+                return;
+            }
+
+            Channel channel = Channel.Connect(port, ConnectionType.Render, dispatcher);
+            var process = new RenderProcessId();
+            lock (sync)
+            {
+                process.Value = ++lastRenderProcessId;
+            }
+
+            Streams.Call("rpc.RenderProcesses", "OnStartRenderProcess", new StartRenderProcess
+            {
+                Target = browser.Id,
+                Request = new StartRenderProcess.Types.Request
+                {
+                    Event = new RenderProcessStarted
+                    {
+                        BrowserId = browser.Id,
+                        ConnectionId = new ConnectionId { Uuid = channel.Id },
+                        RenderProcessId = process,
+                        RenderProcessPid = new ProcessId { Value = Environment.ProcessId }
+                    }
+                }
+            });
+            var frame = new FrameState(new FrameId { Uuid = Guid.NewGuid().ToString() }, browser, process);
+            lock (sync)
+            {
+                browser.MainFrame = frame;
+            }
+
+            Streams.Call("rpc.Frames", "OnCreateFrame", new CreateFrame
+            {
+                Target = browser.Id,
+                Request = new CreateFrame.Types.Request
+                {
+                    Event = new FrameCreated
+                    {
+                        BrowserId = browser.Id, FrameId = frame.Id, RenderProcessId = process, IsMainFrame = true,
+                        PageContextId = frame.PageContextId
+                    }
+                }
+            });
+        }
+
+        /// <summary>
+        /// Replaces the frame's document and script engine with those of the new page.
+        /// </summary>
+        private void Commit(FrameState frame, string url, string html)
+        {
+            bool first = frame.Document == null;
+            PageContextId old = frame.PageContextId;
+            frame.Url = url;
+            frame.Document = BrowsingContext.New(Configuration.Default).OpenAsync(response => response
+                .Content(html).Address(url.StartsWith("data:") ? "about:blank" : url)).Result;
+            frame.Js = CreateScriptEngine(frame);
+            SetTitle(frame.Browser, frame.Document.Title ?? string.Empty);
+            if (!first)
+            {
+                frame.PageContextId = new PageContextId { Uuid = Guid.NewGuid().ToString() };
+                Streams.Call("rpc.Frame", "OnSwitchPageContexts", new SwitchPageContexts
+                {
+                    Target = frame.Id,
+                    Request = new SwitchPageContexts.Types.Request { OldContextId = old, NewContextId = frame.PageContextId }
+                });
+            }
+        }
+
+        private void SetTitle(BrowserState browser, string title)
+        {
+            if (browser.Title == title)
+            {
+                return;
+            }
+
+            browser.Title = title;
+            Streams.Push("rpc.Browser", "WhenTitleChanged", browser.Id,
+                new TitleChanged { BrowserId = browser.Id, NewTitle = title });
+        }
+
+        /// <summary>
+        /// Runs the page's inline scripts in document order. An uncaught error goes to the console.
+        /// </summary>
+        private void RunScripts(FrameState frame)
+        {
+            foreach (IHtmlScriptElement script in frame.Document.Scripts.Where(s => string.IsNullOrEmpty(s.Source)))
+            {
+                Execute(frame, script.Text);
+            }
+
+            SetTitle(frame.Browser, frame.Document.Title ?? string.Empty);
+        }
+
+        /// <summary>
+        /// Runs a script in the frame's page; an uncaught error is logged to the page's console and
+        /// rethrown.
+        /// </summary>
+        public JsValue Execute(FrameState frame, string script)
+        {
+            try
+            {
+                return frame.Js.Evaluate(script);
+            }
+            catch (Exception e) when (e is JavaScriptException || e is Acornima.ParseErrorException)
+            {
+                Console(frame, ConsoleMessageLevel.LevelError, "Uncaught " + e.Message);
+                return JsValue.Undefined;
+            }
+        }
+
+        private Jint.Engine CreateScriptEngine(FrameState frame)
+        {
+            var js = new Jint.Engine(options =>
+                options.SetTypeResolver(new TypeResolver { MemberNameComparer = StringComparer.OrdinalIgnoreCase }));
+            BrowserState browser = frame.Browser;
+            js.SetValue("document", frame.Document);
+            js.SetValue("__console", new Action<int, string>((level, message) =>
+                Console(frame, (ConsoleMessageLevel) level, message)));
+            js.SetValue("__alert", new Action<string>(message => Streams.Call("rpc.JsDialogs", "OnShowAlert", new ShowAlert
+            {
+                Target = browser.Id,
+                Request = new ShowAlert.Types.Request { Title = DialogTitle(frame), Message = message, Url = frame.Url }
+            })));
+            js.SetValue("__confirm", new Func<string, bool>(message => Streams.Call("rpc.JsDialogs", "OnShowConfirm",
+                new ShowConfirm
+                {
+                    Target = browser.Id,
+                    Request = new ShowConfirm.Types.Request { Title = DialogTitle(frame), Message = message, Url = frame.Url }
+                })?.Response?.Ok == true));
+            js.SetValue("__prompt", new Func<string, string, string>((message, text) =>
+            {
+                ShowPrompt answer = Streams.Call("rpc.JsDialogs", "OnShowPrompt", new ShowPrompt
+                {
+                    Target = browser.Id,
+                    Request = new ShowPrompt.Types.Request
+                    {
+                        Title = DialogTitle(frame), Message = message, Text = text, Url = frame.Url
+                    }
+                });
+                return answer?.Response?.ActionCase == ShowPrompt.Types.Response.ActionOneofCase.EnterText
+                    ? answer.Response.EnterText
+                    : null;
+            }));
+            js.SetValue("__open", new Action<string, string>((url, name) => OpenPopup(browser, url, name)));
+            js.Execute(@"var window = globalThis, self = globalThis;
+function __text(value) { return value === undefined ? '' : String(value); }
+function __log(level) { return function () { __console(level, Array.prototype.map.call(arguments, String).join(' ')); }; }
+var console = { debug: __log(1), log: __log(2), info: __log(2), warn: __log(3), error: __log(4) };
+function alert(message) { __alert(__text(message)); }
+function confirm(message) { return __confirm(__text(message)); }
+function prompt(message, text) { return __prompt(__text(message), __text(text)); }
+function open(url, name) { __open(__text(url), __text(name)); return null; }");
+            return js;
+        }
+
+        private static string DialogTitle(FrameState frame)
+        {
+            return Uri.TryCreate(frame.Url, UriKind.Absolute, out Uri uri) && uri.Host.Length > 0
+                ? uri.Host + " says"
+                : "This page says";
+        }
+
+        private void Console(FrameState frame, ConsoleMessageLevel level, string message)
+        {
+            Streams.Push("rpc.Browser", "WhenConsoleMessageReceived", frame.Browser.Id, new ConsoleMessageReceived
+            {
+                BrowserId = frame.Browser.Id,
+                ConsoleMessage = new ConsoleMessage { Level = level, Message = message, Source = frame.Url }
+            });
+        }
+
+        /// <summary>
+        /// Asks the library whether to leave the page when it has a beforeunload handler that wants
+        /// to be asked.
+        /// </summary>
+        private bool ConfirmUnload(BrowserState browser, bool reload)
+        {
+            FrameState frame = browser.MainFrame;
+            JsValue handler = frame?.Js?.GetValue("onbeforeunload");
+            if (handler == null || !(handler is Jint.Native.Function.Function))
+            {
+                return true;
+            }
+
+            JsValue unloadEvent = frame.Js.Evaluate("({ type: 'beforeunload', returnValue: '' })");
+            JsValue result = frame.Js.Invoke(handler, unloadEvent);
+            bool ask = (!result.IsUndefined() && !result.IsNull()) ||
+                       unloadEvent.AsObject().Get("returnValue").ToString().Length > 0;
+            if (!ask)
+            {
+                return true;
+            }
+
+            BeforeUnload answer = Streams.Call("rpc.JsDialogs", "OnBeforeUnload", new BeforeUnload
+            {
+                Target = browser.Id,
+                Request = new BeforeUnload.Types.Request
+                {
+                    Title = reload ? "Reload site?" : "Leave site?",
+                    Message = "Changes that you made may not be saved.",
+                    StayActionText = "Cancel",
+                    LeaveActionText = reload ? "Reload" : "Leave",
+                    Reload = reload
+                }
+            });
+            return answer?.Response?.Unload ?? true;
+        }
+
+        /// <summary>
+        /// window.open: the library decides whether to create the popup, then gets its browser, which
+        /// loads the URL.
+        /// </summary>
+        private void OpenPopup(BrowserState opener, string url, string name)
+        {
+            CreatePopup answer = Streams.Call("rpc.PopupCreator", "OnCreatePopup", new CreatePopup
+            {
+                Target = opener.Id,
+                Request = new CreatePopup.Types.Request { TargetUrl = url, TargetName = name }
+            });
+            if (answer?.Response?.ActionCase != CreatePopup.Types.Response.ActionOneofCase.Create)
+            {
+                return;
+            }
+
+            BrowserState popup = Create(opener.Profile);
+            popup.Width = opener.Width;
+            popup.Height = opener.Height;
+            Task.Run(() =>
+            {
+                Streams.Call("rpc.PopupCreator", "OnOpenPopup", new OpenPopup
+                {
+                    Target = opener.Id,
+                    Request = new OpenPopup.Types.Request
+                    {
+                        PopupBrowserId = popup.Id,
+                        InitialBounds = new DotNetBrowser.Ui.Internal.Rpc.Rect
+                        {
+                            Origin = new DotNetBrowser.Ui.Internal.Rpc.Point(),
+                            Size = new DotNetBrowser.Ui.Internal.Rpc.Size { Width = popup.Width, Height = popup.Height }
+                        },
+                        ScaleFactor = 1
+                    }
+                });
+                Load(popup, url.Length == 0 ? "about:blank" : url);
+            });
+        }
+
+        private void Push(BrowserState browser, string method, Google.Protobuf.IMessage message)
+        {
+            Streams.Push(Navigation, method, browser.Id, message);
+        }
+
+        /// <summary>
+        /// Reads a page: about:blank, data:, file: and http: on loopback. Any other host is not
+        /// resolved.
+        /// </summary>
+        private static Content Fetch(string url)
+        {
+            if (url == "about:blank")
+            {
+                return new Content(string.Empty, 0, NetError.Ok);
+            }
+
+            if (!Uri.TryCreate(url, UriKind.Absolute, out Uri uri))
+            {
+                return new Content(null, 0, NetError.InvalidUrl);
+            }
+
+            try
+            {
+                switch (uri.Scheme)
+                {
+                    case "data":
+                        return new Content(ReadData(url), 0, NetError.Ok);
+                    case "file":
+                        return System.IO.File.Exists(uri.LocalPath)
+                            ? new Content(System.IO.File.ReadAllText(uri.LocalPath), 0, NetError.Ok)
+                            : new Content(null, 0, NetError.FileNotFound);
+                    case "http":
+                        if (!uri.IsLoopback)
+                        {
+                            return new Content(null, 0, NetError.NameNotResolved);
+                        }
+
+                        using (HttpResponseMessage response = Http.GetAsync(uri).Result)
+                        {
+                            return new Content(response.Content.ReadAsStringAsync().Result, (int) response.StatusCode,
+                                NetError.Ok);
+                        }
+                    default:
+                        return new Content(null, 0, NetError.UnknownUrlScheme);
+                }
+            }
+            catch (AggregateException e) when (e.InnerException is HttpRequestException)
+            {
+                return new Content(null, 0, NetError.ConnectionRefused);
+            }
+        }
+
+        private static string ReadData(string url)
+        {
+            int comma = url.IndexOf(',');
+            string header = url.Substring(5, Math.Max(comma - 5, 0));
+            string data = comma < 0 ? string.Empty : url.Substring(comma + 1);
+            return header.EndsWith(";base64")
+                ? Encoding.UTF8.GetString(Convert.FromBase64String(WebUtility.UrlDecode(data)))
+                : Uri.UnescapeDataString(data);
+        }
+
+        private sealed record Content(string Html, int Status, NetError Error);
+    }
+
+    internal sealed class BrowserState
+    {
+        public BrowserState(BrowserId id, ProfileId profile)
+        {
+            Id = id;
+            Profile = profile;
+        }
+
+        public BrowserId Id { get; }
+        public ProfileId Profile { get; }
+        public int Width { get; set; }
+        public int Height { get; set; }
+        public string Title { get; set; } = string.Empty;
+        public string Url => Index < 0 ? string.Empty : History[Index].Url;
+        public List<HistoryEntry> History { get; } = new List<HistoryEntry>();
+        public int Index { get; set; } = -1;
+        public bool IsLoading { get; set; }
+        public FrameState MainFrame { get; set; }
+    }
+
+    internal sealed class HistoryEntry
+    {
+        public HistoryEntry(string url, PageType pageType, int httpStatus)
+        {
+            Url = url;
+            PageType = pageType;
+            HttpStatus = httpStatus;
+            Timestamp = DateTimeOffset.UtcNow;
+        }
+
+        public string Url { get; }
+        public PageType PageType { get; }
+        public int HttpStatus { get; }
+        public DateTimeOffset Timestamp { get; }
+        public string Title { get; set; } = string.Empty;
+    }
+
+    /// <summary>
+    /// A frame and its page: the document parsed by AngleSharp and the Jint engine of its scripts.
+    /// Both are replaced on each new document, with a new page context id.
+    /// </summary>
+    internal sealed class FrameState
+    {
+        public FrameState(FrameId id, BrowserState browser, RenderProcessId renderProcess)
+        {
+            Id = id;
+            Browser = browser;
+            RenderProcess = renderProcess;
+        }
+
+        public FrameId Id { get; }
+        public BrowserState Browser { get; }
+        public RenderProcessId RenderProcess { get; }
+        public PageContextId PageContextId { get; set; } = new PageContextId { Uuid = Guid.NewGuid().ToString() };
+        public string Url { get; set; } = string.Empty;
+        public IDocument Document { get; set; }
+        public Jint.Engine Js { get; set; }
+    }
+}
