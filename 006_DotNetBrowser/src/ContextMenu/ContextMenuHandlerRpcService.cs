@@ -1,5 +1,6 @@
 using DotNetBrowser.Browser;
 using DotNetBrowser.Browser.Handlers;
+using DotNetBrowser.Browser.Mappers;
 using DotNetBrowser.Browser.Widgets;
 using DotNetBrowser.ContextMenu.Internal.Rpc;
 using DotNetBrowser.Geometry;

@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.Threading.Tasks;
 using DotNetBrowser.Browser;
+using DotNetBrowser.Browser.Mappers;
 using DotNetBrowser.Frames;
 using DotNetBrowser.Handlers;
 using DotNetBrowser.Internal.Rpc;
