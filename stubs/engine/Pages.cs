@@ -3,8 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Http;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading.Tasks;
 using AngleSharp;
@@ -37,17 +37,28 @@ namespace DotNetBrowser.Stubs.Engine
         private const string Navigation = "rpc.Navigation";
         private static readonly HttpClient Http = new HttpClient();
 
+        private static readonly ConditionalWeakTable<IDocument, FrameState> Documents =
+            new ConditionalWeakTable<IDocument, FrameState>();
+
         private readonly object sync = new object();
         private readonly Dictionary<BrowserId, BrowserState> browsers = new Dictionary<BrowserId, BrowserState>();
         private readonly int port;
         private readonly Dispatcher dispatcher;
         private int lastRenderProcessId;
 
+        private readonly DialogsService dialogs;
+
         public Pages(Dispatcher dispatcher, int port)
         {
             this.dispatcher = dispatcher;
             this.port = port;
+            dialogs = new DialogsService(dispatcher.Streams);
         }
+
+        /// <summary>
+        /// The frame whose page a document is.
+        /// </summary>
+        public static FrameState FrameOf(IDocument document) => Documents.TryGetValue(document, out FrameState frame) ? frame : null;
 
         public Streams Streams => dispatcher.Streams;
 
@@ -255,7 +266,7 @@ namespace DotNetBrowser.Stubs.Engine
                     }
                 }
             });
-            var frame = new FrameState(new FrameId { Uuid = Guid.NewGuid().ToString() }, browser, process);
+            var frame = new FrameState(this, new FrameId { Uuid = Guid.NewGuid().ToString() }, browser, process);
             lock (sync)
             {
                 browser.MainFrame = frame;
@@ -285,6 +296,7 @@ namespace DotNetBrowser.Stubs.Engine
             frame.Url = url;
             frame.Document = BrowsingContext.New(Configuration.Default).OpenAsync(response => response
                 .Content(html).Address(url.StartsWith("data:") ? "about:blank" : url)).Result;
+            Documents.AddOrUpdate(frame.Document, frame);
             frame.Js = CreateScriptEngine(frame);
             SetTitle(frame.Browser, frame.Document.Title ?? string.Empty);
             if (!first)
@@ -342,8 +354,9 @@ namespace DotNetBrowser.Stubs.Engine
 
         private Jint.Engine CreateScriptEngine(FrameState frame)
         {
-            var js = new Jint.Engine(options =>
-                options.SetTypeResolver(new TypeResolver { MemberNameComparer = StringComparer.OrdinalIgnoreCase }));
+            var js = new Jint.Engine(options => options
+                .SetTypeResolver(new TypeResolver { MemberNameComparer = StringComparer.OrdinalIgnoreCase })
+                .AddExtensionMethods(typeof(PageExtensions)));
             BrowserState browser = frame.Browser;
             js.SetValue("document", frame.Document);
             js.SetValue("__console", new Action<int, string>((level, message) =>
@@ -374,6 +387,7 @@ namespace DotNetBrowser.Stubs.Engine
                     : null;
             }));
             js.SetValue("__open", new Action<string, string>((url, name) => OpenPopup(browser, url, name)));
+            js.SetValue("__pick", new Func<string, string, string[]>((kind, name) => dialogs.Pick(browser, kind, name)));
             js.Execute(@"var window = globalThis, self = globalThis;
 function __text(value) { return value === undefined ? '' : String(value); }
 function __log(level) { return function () { __console(level, Array.prototype.map.call(arguments, String).join(' ')); }; }
@@ -381,7 +395,11 @@ var console = { debug: __log(1), log: __log(2), info: __log(2), warn: __log(3), 
 function alert(message) { __alert(__text(message)); }
 function confirm(message) { return __confirm(__text(message)); }
 function prompt(message, text) { return __prompt(__text(message), __text(text)); }
-function open(url, name) { __open(__text(url), __text(name)); return null; }");
+function open(url, name) { __open(__text(url), __text(name)); return null; }
+function __picked(paths) { return paths === null ? Promise.reject(new Error('The user aborted a request.')) : Promise.resolve(paths); }
+function showOpenFilePicker(options) { return __picked(__pick(options && options.multiple ? 'files' : 'file', '')); }
+function showSaveFilePicker(options) { return __picked(__pick('save', options ? __text(options.suggestedName) : '')); }
+function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
             return js;
         }
 
@@ -535,7 +553,7 @@ function open(url, name) { __open(__text(url), __text(name)); return null; }");
             string header = url.Substring(5, Math.Max(comma - 5, 0));
             string data = comma < 0 ? string.Empty : url.Substring(comma + 1);
             return header.EndsWith(";base64")
-                ? Encoding.UTF8.GetString(Convert.FromBase64String(WebUtility.UrlDecode(data)))
+                ? Encoding.UTF8.GetString(Convert.FromBase64String(Uri.UnescapeDataString(data)))
                 : Uri.UnescapeDataString(data);
         }
 
@@ -559,6 +577,8 @@ function open(url, name) { __open(__text(url), __text(name)); return null; }");
         public List<HistoryEntry> History { get; } = new List<HistoryEntry>();
         public int Index { get; set; } = -1;
         public bool IsLoading { get; set; }
+        public bool IsFullScreen { get; set; }
+        public Dictionary<string, Google.Protobuf.IMessage> Settings { get; } = new Dictionary<string, Google.Protobuf.IMessage>();
         public FrameState MainFrame { get; set; }
     }
 
@@ -585,13 +605,15 @@ function open(url, name) { __open(__text(url), __text(name)); return null; }");
     /// </summary>
     internal sealed class FrameState
     {
-        public FrameState(FrameId id, BrowserState browser, RenderProcessId renderProcess)
+        public FrameState(Pages pages, FrameId id, BrowserState browser, RenderProcessId renderProcess)
         {
+            Pages = pages;
             Id = id;
             Browser = browser;
             RenderProcess = renderProcess;
         }
 
+        public Pages Pages { get; }
         public FrameId Id { get; }
         public BrowserState Browser { get; }
         public RenderProcessId RenderProcess { get; }

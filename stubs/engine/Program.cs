@@ -57,7 +57,9 @@ namespace DotNetBrowser.Stubs.Engine
             new TestService(dispatcher);
             new EngineService(dispatcher);
             new ProfileService(dispatcher, switches);
-            new BrowserService(dispatcher, new Pages(dispatcher, int.Parse(port)));
+            var pages = new Pages(dispatcher, int.Parse(port));
+            new BrowserService(dispatcher, pages);
+            new PageServices(dispatcher, pages);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);
