@@ -61,18 +61,14 @@ namespace DotNetBrowser.Browser
 
         public Color DefaultBackgroundColor
         {
-            get
-            {
-                Rpc.Color color = Commands.GetDefaultBackgroundColor(browser.Id).WaitResult();
-                return new Color(color.Red, color.Green, color.Blue, color.Alpha);
-            }
+            get => Commands.GetDefaultBackgroundColor(browser.Id).WaitResult().ToColor();
             set
             {
                 Validations.Object.NotNull(value, nameof(value));
                 Commands.SetDefaultBackgroundColor(new ColorSetting
                 {
                     BrowserId = browser.Id,
-                    Value = new Rpc.Color { Red = value.Red, Green = value.Green, Blue = value.Blue, Alpha = value.Alpha }
+                    Value = value.ToColorRpc()
                 }).WaitResult();
             }
         }

@@ -36,7 +36,7 @@ namespace DotNetBrowser.Browser {
     /// Blocks until the engine replies; the result is the engine's own success flag. The paths are
     /// forwarded as given, without checks here.
     /// </summary>
-    internal bool SaveWebPage(string filePath, string resourcesDir, SavePageType savePageType) {
+    internal bool SaveWebPage(string filePath, string resourcesDir, Internal.Rpc.SavePageType savePageType) {
       return Commands.Save(new SavePage {
         BrowserId = browser.Id,
         Type = savePageType,

@@ -69,7 +69,7 @@ namespace DotNetBrowser.Navigation
 
             foreach (LoadRequest request in completed)
             {
-                LoggerProvider.GetBrowserLogger().Fine("{0} {1}: {2} finished with {3}, set by {4}", owner, ownerId,
+                LoggerProvider.GetBrowserLogger().Verbose("{0} {1}: {2} finished with {3}, set by {4}", owner, ownerId,
                     request.Name, result.LoadResult, cause);
                 request.Result.TrySetResult(result);
             }

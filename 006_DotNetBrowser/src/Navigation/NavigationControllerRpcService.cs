@@ -8,7 +8,6 @@ using DotNetBrowser.Handlers;
 using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc.Connections;
-using DotNetBrowser.Internals.Ipc.Exceptions;
 using DotNetBrowser.Logging;
 using DotNetBrowser.Navigation.Events;
 using DotNetBrowser.Navigation.Handlers;

@@ -1,9 +1,11 @@
 using System;
 using System.Linq;
 using DotNetBrowser.Navigation;
+using DotNetBrowser.Net;
 using DotNetBrowser.Net.Internal.Rpc;
 using DotNetBrowser.Navigation.Internal.Rpc;
 using NetError = DotNetBrowser.Net.NetError;
+using HttpHeader = DotNetBrowser.Net.Internal.Rpc.HttpHeader;
 using PageType = DotNetBrowser.Navigation.PageType;
 
 namespace DotNetBrowser.Browser.Mappers
