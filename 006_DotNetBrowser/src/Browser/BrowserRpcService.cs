@@ -74,7 +74,7 @@ namespace DotNetBrowser.Browser
     /// in PerformDisposing, including the close handshake with the engine.
     /// </summary>
     internal class BrowserRpcService : RpcServiceBase<IBrowserCommands, IBrowserCallbacks>, IBrowserImpl,
-        IBrowserCallbacks
+        IBrowserCallbacks, IWidgetsProvider
     {
         /// <summary>
         /// Upper bound, in milliseconds, for waiting on the close event during disposal: 10 * 1000
