@@ -10,9 +10,9 @@ using Google.Protobuf;
 namespace DotNetBrowser.Navigation
 {
     /// <summary>
-    /// The loads that callers of one browser or frame wait for. A load counts as started when the
-    /// next navigation starts after it was requested, and a result completes the started loads
-    /// requested before the result arrived.
+    /// The loads that callers of one browser or frame wait for. A result completes the loads
+    /// requested before it arrived, unless a navigation started after it arrived: such a result
+    /// belongs to a load that the new navigation replaced.
     /// </summary>
     internal class LoadRequestsQueue
     {
@@ -20,6 +20,7 @@ namespace DotNetBrowser.Navigation
         private readonly List<LoadRequest> requests = new List<LoadRequest>();
         private readonly string owner;
         private readonly IMessage ownerId;
+        private long loadingStarted;
 
         public LoadRequestsQueue(string owner, IMessage ownerId)
         {
@@ -51,11 +52,15 @@ namespace DotNetBrowser.Navigation
             return request.Result.Task;
         }
 
+        /// <summary>
+        /// Called when the navigation starts, on the thread that delivers it, so results that
+        /// arrived earlier and are handled later are told apart by their arrival time.
+        /// </summary>
         public void StartLoading()
         {
             lock (sync)
             {
-                requests.ForEach(request => request.Started = true);
+                loadingStarted = GetTimestamp();
             }
         }
 
@@ -64,7 +69,9 @@ namespace DotNetBrowser.Navigation
             List<LoadRequest> completed;
             lock (sync)
             {
-                completed = requests.Where(request => request.Started && request.Ticks <= ticks).ToList();
+                completed = ticks < loadingStarted
+                    ? new List<LoadRequest>()
+                    : requests.Where(request => request.Ticks <= ticks).ToList();
             }
 
             foreach (LoadRequest request in completed)
@@ -106,7 +113,6 @@ namespace DotNetBrowser.Navigation
             public string Name { get; }
             public long Ticks { get; }
             public TaskCompletionSource<NavigationResult> Result { get; }
-            public bool Started { get; set; }
         }
     }
 }
