@@ -1,0 +1,117 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using DotNetBrowser.Browser;
+using DotNetBrowser.Browser.FullScreen.Events;
+using DotNetBrowser.Browser.Handlers;
+using DotNetBrowser.Geometry;
+using DotNetBrowser.Handlers;
+using DotNetBrowser.Input.Mouse.Events;
+using DotNetBrowser.Search;
+using DotNetBrowser.Ui;
+using DotNetBrowser.Zoom;
+using Xunit;
+
+namespace DotNetBrowser.Tests.Browser
+{
+    /// <summary>
+    /// What the browser does with its page: context menu, zoom, finding text, settings and fonts,
+    /// full screen.
+    /// </summary>
+    public class PageTests : BrowserFixture
+    {
+        [Fact]
+        public async Task ContextMenuHandlerReceivesTheMenu()
+        {
+            var shown = new TaskCompletionSource<ShowContextMenuParameters>();
+            Browser.ShowContextMenuHandler = new Handler<ShowContextMenuParameters, ShowContextMenuResponse>(parameters =>
+            {
+                shown.TrySetResult(parameters);
+                return ShowContextMenuResponse.Close();
+            });
+            string page = Html("<p>menu</p>");
+            await Browser.Navigation.LoadUrl(page);
+
+            Browser.Mouse.Pressed.Raise(new MousePressedEventArgs { Button = MouseButton.Right, Location = new Point(5, 7) });
+
+            ShowContextMenuParameters menu = await shown.Task.WaitAsync(Timeout);
+            Assert.Equal(page, menu.PageUrl);
+            Assert.True(menu.IsMainFrame);
+            Assert.Empty(menu.ExtensionMenuItems);
+        }
+
+        [Fact]
+        public void ZoomsInAndOut()
+        {
+            IZoom zoom = Browser.Zoom;
+
+            zoom.In();
+            Assert.True(Eventually(() => Level.P110.Equals(zoom.Level)));
+            zoom.Out();
+            zoom.Out();
+            Assert.True(Eventually(() => Level.P90.Equals(zoom.Level)));
+        }
+
+        [Fact]
+        public async Task FindTextReportsMatches()
+        {
+            await Browser.Navigation.LoadUrl(Html("<p>Tea for two and two for tea</p>"));
+
+            FindResult result = await Browser.TextFinder.Find("tea").WaitAsync(Timeout);
+            FindResult exact = await Browser.TextFinder.Find("tea", new FindOptions(matchCase: true)).WaitAsync(Timeout);
+
+            Assert.Equal(2, result.NumberOfMatches);
+            Assert.Equal(1, exact.NumberOfMatches);
+        }
+
+        [Fact]
+        public void SettingsAndFontsReadBackWhatWasSet()
+        {
+            IBrowserSettings settings = Browser.Settings;
+            Font sansSerif = settings.DefaultFonts.SansSerif;
+
+            settings.JavaScriptEnabled = false;
+            settings.DefaultFontSize = 20;
+            settings.DefaultBackgroundColor = new Color(0.5f, 0, 0);
+            settings.PreferredColorScheme = PreferredColorScheme.Dark;
+            settings.DefaultFonts.Standard = sansSerif;
+
+            Assert.False(settings.JavaScriptEnabled);
+            Assert.True(settings.ImagesEnabled);
+            Assert.Equal(20, settings.DefaultFontSize.Value);
+            Assert.Equal(new Color(0.5f, 0, 0), settings.DefaultBackgroundColor);
+            Assert.Equal(PreferredColorScheme.Dark, settings.PreferredColorScheme);
+            Assert.Equal(sansSerif, settings.DefaultFonts.Standard);
+            Assert.Contains(sansSerif, settings.DefaultFonts.Available);
+        }
+
+        [Fact]
+        public async Task FullScreenIsEnteredByThePageAndExited()
+        {
+            var entered = new TaskCompletionSource<FullScreenEnteredEventArgs>();
+            var exited = new TaskCompletionSource<FullScreenExitedEventArgs>();
+            Browser.FullScreen.Entered += (sender, args) => entered.TrySetResult(args);
+            Browser.FullScreen.Exited += (sender, args) => exited.TrySetResult(args);
+
+            await Browser.Navigation.LoadUrl(Html("<script>document.documentElement.requestFullscreen();</script>"));
+            await entered.Task.WaitAsync(Timeout);
+            Browser.FullScreen.Exit();
+
+            Assert.Same(Browser, (await exited.Task.WaitAsync(Timeout)).Browser);
+        }
+
+        private static bool Eventually(Func<bool> condition)
+        {
+            for (DateTime end = DateTime.Now + Timeout; DateTime.Now < end; Thread.Sleep(50))
+            {
+                if (condition())
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+    }
+}
