@@ -10,6 +10,7 @@ using DotNetBrowser.Browser.Events;
 using DotNetBrowser.Browser.FullScreen;
 using DotNetBrowser.Browser.Handlers;
 using DotNetBrowser.Browser.Internal.Rpc;
+using DotNetBrowser.Browser.Mappers;
 using DotNetBrowser.Browser.Widgets;
 using DotNetBrowser.Capture;
 using DotNetBrowser.Capture.Internal.Rpc;
@@ -1900,9 +1901,9 @@ namespace DotNetBrowser.Browser
 
         private static Input.Mouse.Events.MouseButton ToPublicMouseButton(Ui.Internal.Rpc.MouseButton button)
         {
-            // The engine's Undefined button maps to None. Every other value goes through the
+            // The engine's unspecified button maps to None. Every other value goes through the
             // shared conversion.
-            return button == Ui.Internal.Rpc.MouseButton.Undefined ? Input.Mouse.Events.MouseButton.None : button.ToPublic();
+            return button == Ui.Internal.Rpc.MouseButton.Unspecified ? Input.Mouse.Events.MouseButton.None : button.ToPublic();
         }
 
         private void OnProfileDisposing(object sender, EventArgs e)

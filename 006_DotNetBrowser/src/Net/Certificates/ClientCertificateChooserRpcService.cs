@@ -7,6 +7,8 @@ using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
 using DotNetBrowser.Net.Internal.Rpc;
+using DotNetBrowser.Util;
+using DotNetBrowser.Validation;
 using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
 
@@ -46,6 +48,23 @@ namespace DotNetBrowser.Net.Certificates
                 handler = value;
                 Commands.OnSelectClientCertificate.SubscriptionEnabled = handler != null;
             }
+        }
+
+        /// <summary>
+        /// Gives the engine the PIN of a private key in a CSP container; true when it was taken.
+        /// </summary>
+        public bool SetPrivateKeyProviderPin(CspParameters parameters)
+        {
+            Validations.Object.NotNull(parameters, nameof(parameters));
+            parameters.Validate();
+            return Commands.SetPinForPrivateKeyProvider(new SetPinForPrivateKeyProviderRequest
+            {
+                BrowserId = browser.Id,
+                KeyContainerName = parameters.KeyContainerName,
+                ProviderName = parameters.ProviderName,
+                ProviderType = parameters.ProviderType,
+                Pin = ByteString.CopyFromUtf8(parameters.Pin)
+            }).WaitResult().Value;
         }
 
         /// <summary>
