@@ -31,6 +31,7 @@ namespace DotNetBrowser.Stubs.Engine
             { 0.25, 1.0 / 3, 0.5, 2.0 / 3, 0.75, 0.8, 0.9, 1, 1.1, 1.25, 1.5, 1.75, 2, 2.5, 3, 4, 5 };
 
         private readonly Pages pages;
+        private readonly Dictionary<ProfileId, double> defaultZoomLevels = new Dictionary<ProfileId, double>();
 
         public PageServices(Dispatcher dispatcher, Pages pages)
         {
@@ -46,11 +47,22 @@ namespace DotNetBrowser.Stubs.Engine
 
             dispatcher.Command<BrowserId>(Zoom, "In", id => SetZoom(id, ZoomFactors.FirstOrDefault(f => f > Level(id) + 1e-9, Level(id))));
             dispatcher.Command<BrowserId>(Zoom, "Out", id => SetZoom(id, ZoomFactors.LastOrDefault(f => f < Level(id) - 1e-9, Level(id))));
-            dispatcher.Command<BrowserId>(Zoom, "Reset", id => SetZoom(id, 1));
+            dispatcher.Command<BrowserId>(Zoom, "Reset", id => SetZoom(id, DefaultZoomLevel(pages.Find(id).Profile)));
             dispatcher.Command<BrowserZoomLevel>(Zoom, "SetLevel", request => SetZoom(request.BrowserId, request.ZoomValue.ZoomLevel));
             dispatcher.Command<BrowserId>(Zoom, "GetLevel", id => new ZoomLevelValue { ZoomLevel = Level(id) });
             dispatcher.Command<BrowserZoomMode>(Zoom, "SetMode", request => Set(request.BrowserId, "ZoomMode", request.ZoomMode));
             dispatcher.Command<BrowserId>(Zoom, "GetMode", id => Get(id, "ZoomMode", new ZoomModeValue { Value = ZoomMode.PerOrigin }));
+            dispatcher.Command<SetDefaultZoomLevelRequest>("rpc.ZoomService", "SetDefaultZoomLevel", request =>
+            {
+                lock (defaultZoomLevels)
+                {
+                    defaultZoomLevels[request.ProfileId] = request.ZoomLevel.ZoomLevel;
+                }
+
+                return new Empty();
+            });
+            dispatcher.Command<ProfileId>("rpc.ZoomService", "GetDefaultZoomLevel",
+                id => new ZoomLevelValue { ZoomLevel = DefaultZoomLevel(id) });
             dispatcher.Command<SetZoomEnabledRequest>(Zoom, "SetEnabled",
                 request => Set(request.BrowserId, "ZoomEnabled", new BoolValue { Value = request.ZoomEnabled }));
             dispatcher.Command<BrowserId>(Zoom, "GetEnabled", id => Get(id, "ZoomEnabled", new BoolValue { Value = true }));
@@ -177,9 +189,38 @@ namespace DotNetBrowser.Stubs.Engine
             });
         }
 
-        private double Level(BrowserId id) => ((ZoomLevelValue) Get(id, "ZoomLevel", new ZoomLevelValue { ZoomLevel = 1 })).ZoomLevel;
+        /// <summary>
+        /// A browser's zoom starts at its profile's default level.
+        /// </summary>
+        private double Level(BrowserId id) => ((ZoomLevelValue) Get(id, "ZoomLevel",
+            new ZoomLevelValue { ZoomLevel = DefaultZoomLevel(pages.Find(id).Profile) })).ZoomLevel;
 
-        private IMessage SetZoom(BrowserId id, double level) => Set(id, "ZoomLevel", new ZoomLevelValue { ZoomLevel = level });
+        private double DefaultZoomLevel(ProfileId profile)
+        {
+            lock (defaultZoomLevels)
+            {
+                return defaultZoomLevels.TryGetValue(profile, out double level) ? level : 1;
+            }
+        }
+
+        /// <summary>
+        /// Tells the profile's listeners the new level of the page's host.
+        /// </summary>
+        private IMessage SetZoom(BrowserId id, double level)
+        {
+            BrowserState browser = pages.Find(id);
+            Set(id, "ZoomLevel", new ZoomLevelValue { ZoomLevel = level });
+            pages.Streams.Push("rpc.ZoomService", "WhenZoomLevelChanged", browser.Profile, new ZoomLevelChanged
+            {
+                ProfileId = browser.Profile,
+                Host = new DotNetBrowser.Net.Internal.Rpc.Host
+                {
+                    Value = Uri.TryCreate(browser.Url, UriKind.Absolute, out Uri uri) ? uri.Host : string.Empty
+                },
+                ZoomLevel = level
+            });
+            return new Empty();
+        }
 
         private IMessage Set(BrowserId id, string name, IMessage value)
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Net;
 using System.Threading;
 using System.Threading.Tasks;
 using DotNetBrowser.Browser;
@@ -11,6 +12,7 @@ using DotNetBrowser.Input.Mouse.Events;
 using DotNetBrowser.Search;
 using DotNetBrowser.Ui;
 using DotNetBrowser.Zoom;
+using DotNetBrowser.Zoom.Events;
 using Xunit;
 
 namespace DotNetBrowser.Tests.Browser
@@ -51,6 +53,27 @@ namespace DotNetBrowser.Tests.Browser
             zoom.Out();
             zoom.Out();
             Assert.True(Eventually(() => Level.P90.Equals(zoom.Level)));
+        }
+
+        [Fact]
+        public async Task ProfileDefaultZoomLevelAppliesAndChangesAreReported()
+        {
+            IZoomLevels levels = Browser.Profile.ZoomLevels;
+            var changed = new TaskCompletionSource<LevelChangedEventArgs>();
+            levels.LevelChanged += (sender, args) => changed.TrySetResult(args);
+            using (HttpListener server = Serve("<p>zoomed</p>", out string url))
+            {
+                await Browser.Navigation.LoadUrl(url);
+            }
+
+            levels.DefaultLevel = Level.P150;
+            Assert.True(Eventually(() => Level.P150.Equals(levels.DefaultLevel)));
+            Browser.Zoom.Reset();
+
+            LevelChangedEventArgs args = await changed.Task.WaitAsync(Timeout);
+            Assert.Equal("127.0.0.1", args.Host);
+            Assert.Equal(Level.P150, args.Level);
+            Assert.Equal(Level.P150, Browser.Zoom.Level);
         }
 
         [Fact]
