@@ -45,8 +45,8 @@ namespace DotNetBrowser.Stubs.Engine
                 return new Empty();
             });
 
-            dispatcher.Command<BrowserId>(Zoom, "In", id => SetZoom(id, ZoomFactors.FirstOrDefault(f => f > Level(id) + 1e-9, Level(id))));
-            dispatcher.Command<BrowserId>(Zoom, "Out", id => SetZoom(id, ZoomFactors.LastOrDefault(f => f < Level(id) - 1e-9, Level(id))));
+            dispatcher.Command<BrowserId>(Zoom, "In", id => StepZoom(id, level => ZoomFactors.FirstOrDefault(f => f > level + 1e-9, level)));
+            dispatcher.Command<BrowserId>(Zoom, "Out", id => StepZoom(id, level => ZoomFactors.LastOrDefault(f => f < level - 1e-9, level)));
             dispatcher.Command<BrowserId>(Zoom, "Reset", id => SetZoom(id, DefaultZoomLevel(pages.Find(id).Profile)));
             dispatcher.Command<BrowserZoomLevel>(Zoom, "SetLevel", request => SetZoom(request.BrowserId, request.ZoomValue.ZoomLevel));
             dispatcher.Command<BrowserId>(Zoom, "GetLevel", id => new ZoomLevelValue { ZoomLevel = Level(id) });
@@ -194,6 +194,18 @@ namespace DotNetBrowser.Stubs.Engine
         /// </summary>
         private double Level(BrowserId id) => ((ZoomLevelValue) Get(id, "ZoomLevel",
             new ZoomLevelValue { ZoomLevel = DefaultZoomLevel(pages.Find(id).Profile) })).ZoomLevel;
+
+        /// <summary>
+        /// Zooming in and out steps from the current level; commands run side by side, so a step
+        /// reads and writes the level under the browser's lock.
+        /// </summary>
+        private IMessage StepZoom(BrowserId id, Func<double, double> step)
+        {
+            lock (pages.Find(id))
+            {
+                return SetZoom(id, step(Level(id)));
+            }
+        }
 
         private double DefaultZoomLevel(ProfileId profile)
         {

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Threading.Tasks;
 using DotNetBrowser.Browser.Dialogs.Handlers;
 using DotNetBrowser.Handlers;
@@ -46,19 +47,21 @@ namespace DotNetBrowser.Tests.Browser
         [Fact]
         public async Task FileChoosersReachTheirHandlers()
         {
+            string file = Path.GetTempFileName();
+            string directory = Path.GetDirectoryName(file);
             Browser.Dialogs.OpenFileHandler = new Handler<OpenFileParameters, OpenFileResponse>(
-                parameters => OpenFileResponse.SelectFile("/tmp/in.txt"));
+                parameters => OpenFileResponse.SelectFile(file));
             Browser.Dialogs.SaveFileHandler = new Handler<SaveFileParameters, SaveFileResponse>(
-                parameters => SaveFileResponse.SaveToFile("/tmp/" + parameters.SuggestedFileName));
+                parameters => SaveFileResponse.SaveToFile(Path.Combine(directory, parameters.SuggestedFileName)));
             Browser.Dialogs.OpenDirectoryHandler = new Handler<OpenDirectoryParameters, OpenDirectoryResponse>(
-                parameters => OpenDirectoryResponse.SelectDirectory("/tmp/dir"));
+                parameters => OpenDirectoryResponse.SelectDirectory(directory));
 
             await Browser.Navigation.LoadUrl(Html("<script>var chosen = [];" +
                 "function take(paths) { chosen.push(paths[0]); document.title = chosen.join(' '); }" +
                 "showOpenFilePicker().then(take); showSaveFilePicker({ suggestedName: 'out.txt' }).then(take);" +
                 "showDirectoryPicker().then(take);</script>"));
 
-            Assert.Equal("/tmp/in.txt /tmp/out.txt /tmp/dir", Browser.Title);
+            Assert.Equal($"{file} {Path.Combine(directory, "out.txt")} {directory}", Browser.Title);
         }
     }
 }
