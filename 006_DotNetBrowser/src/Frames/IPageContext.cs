@@ -9,7 +9,7 @@ namespace DotNetBrowser.Frames
     /// <summary>
     /// Builds page-side collections and promises from .NET values.
     /// </summary>
-    internal interface IPageContext
+    internal partial interface IPageContext
     {
         IJsArray CreateArray<T>(IEnumerable<T> list);
 
