@@ -11,6 +11,7 @@ using DotNetBrowser.Util;
 using DotNetBrowser.Validation;
 using DomEvents = DotNetBrowser.Dom.Events.Events;
 using NodeType = DotNetBrowser.Dom.NodeType;
+using XPathResultType = DotNetBrowser.Dom.XPath.XPathResultType;
 
 namespace DotNetBrowser.Dom
 {

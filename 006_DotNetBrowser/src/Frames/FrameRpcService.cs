@@ -21,6 +21,7 @@ using DotNetBrowser.Util;
 using DotNetBrowser.Validation;
 using Google.Protobuf.WellKnownTypes;
 using Point = DotNetBrowser.Geometry.Point;
+using PointInspection = DotNetBrowser.Dom.PointInspection;
 
 namespace DotNetBrowser.Frames
 {

@@ -7,9 +7,9 @@ namespace DotNetBrowser.Frames
     internal interface IFrameImpl : IFrame, IAutoDisposable,
         Util.IRepositoryItem<Internal.Rpc.FrameId>
     {
-        Handlers.IHandler<Browser.Handlers.InjectCssParameters,
+        DotNetBrowser.Handlers.IHandler<Browser.Handlers.InjectCssParameters,
             Browser.Handlers.InjectCssResponse> InjectCssHandler { get; set; }
-        Handlers.IHandler<Browser.Handlers.InjectJsParameters> InjectJsHandler { get; set; }
+        DotNetBrowser.Handlers.IHandler<Browser.Handlers.InjectJsParameters> InjectJsHandler { get; set; }
         Browser.RenderProcess RenderProcess { get; }
 
         /// <summary>

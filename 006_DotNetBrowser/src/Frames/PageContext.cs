@@ -6,6 +6,7 @@ using DotNetBrowser.Frame.Internal.Rpc;
 using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Js;
 using DotNetBrowser.Js.Collections;
+using DotNetBrowser.Js.Internal.Rpc;
 using DotNetBrowser.Util;
 using Google.Protobuf;
 

@@ -7,6 +7,7 @@ using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Js.Internal.Rpc;
 using DotNetBrowser.Util;
 using DotNetBrowser.Validation;
+using ReturnValue = DotNetBrowser.Dom.Internal.Rpc.ReturnValue;
 
 namespace DotNetBrowser.Frames
 {

@@ -13,7 +13,6 @@ using DotNetBrowser.Js.Internal.Rpc;
 using DotNetBrowser.Logging;
 using DotNetBrowser.Util;
 using Google.Protobuf;
-using Google.Protobuf.WellKnownTypes;
 using JsValue = DotNetBrowser.Js.Internal.Rpc.JsValue;
 
 namespace DotNetBrowser.Js
@@ -144,7 +143,7 @@ namespace DotNetBrowser.Js
             switch (value)
             {
                 case null:
-                    result.NullOrUndefined = new Empty();
+                    result.NullOrUndefined = new Google.Protobuf.WellKnownTypes.Empty();
                     break;
                 case string s:
                     result.StringValue = s;

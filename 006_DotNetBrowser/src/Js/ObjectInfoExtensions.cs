@@ -11,6 +11,7 @@ using DotNetBrowser.Handlers;
 using DotNetBrowser.Logging;
 using DotNetBrowser.Util;
 using Google.Protobuf.WellKnownTypes;
+using Type = System.Type;
 
 namespace DotNetBrowser.Js
 {

@@ -7,7 +7,6 @@ using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
-using DotNetBrowser.Internals.Ipc.Verification;
 using DotNetBrowser.Internals.Ipc.Connections;
 using DotNetBrowser.Util;
 using Empty = Google.Protobuf.WellKnownTypes.Empty;
@@ -38,7 +37,7 @@ namespace DotNetBrowser.Dom.Rpc
         /// <param name="commands">Client to execute commands on server.</param>
         /// <param name="callbacks">Server to accept callback to client.</param>
         public FormControlElementRpcService(NodeId nodeId, FrameId frameId, IConnection connection, IFormControlElementCommands commands, IRpcCallbacksStub<IFormControlElementCommands, IFormControlElementCallbacks> callbacks)
-            : base(connection, commands, callbacks, enableVerification: true)
+            : base(connection, commands, callbacks, true)
         {
             // The node and frame identifiers are fixed for the life of this proxy, and every
             // request below is addressed with this pair.

@@ -7,7 +7,6 @@ using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
-using DotNetBrowser.Internals.Ipc.Verification;
 using DotNetBrowser.Internals.Ipc.Connections;
 using DotNetBrowser.Util;
 using Empty = Google.Protobuf.WellKnownTypes.Empty;
@@ -38,7 +37,7 @@ namespace DotNetBrowser.Dom.Rpc
         /// <param name="commands">Client to execute commands on server.</param>
         /// <param name="callbacks">Server to accept callback to client.</param>
         public FrameElementRpcService(NodeId nodeId, FrameId parentFrameId, IConnection connection, IFrameElementCommands commands, IRpcCallbacksStub<IFrameElementCommands, IFrameElementCallbacks> callbacks)
-            : base(connection, commands, callbacks, enableVerification: true)
+            : base(connection, commands, callbacks, true)
         {
             // The frame passed in is the one that contains this element, not the frame it
             // displays.

@@ -7,7 +7,6 @@ using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
-using DotNetBrowser.Internals.Ipc.Verification;
 using DotNetBrowser.Internals.Ipc.Connections;
 using DotNetBrowser.Util;
 using Empty = Google.Protobuf.WellKnownTypes.Empty;
@@ -38,7 +37,7 @@ namespace DotNetBrowser.Dom.Rpc
         /// <param name="commands">Client to execute commands on server.</param>
         /// <param name="callbacks">Server to accept callback to client.</param>
         public ImageElementRpcService(NodeId nodeId, FrameId parentFrameId, IConnection connection, IImageElementCommands commands, IRpcCallbacksStub<IImageElementCommands, IImageElementCallbacks> callbacks)
-            : base(connection, commands, callbacks, enableVerification: true)
+            : base(connection, commands, callbacks, true)
         {
             // Node and containing-frame identifiers are fixed at construction and together address
             // every image request.
