@@ -30,5 +30,13 @@ namespace DotNetBrowser.Dom
 
             return documentPosition;
         }
+
+        /// <summary>
+        /// The flags of both sides share their values.
+        /// </summary>
+        internal static DocumentPosition ToPublic(this Internal.Rpc.DocumentPosition value)
+        {
+            return (DocumentPosition) value;
+        }
     }
 }

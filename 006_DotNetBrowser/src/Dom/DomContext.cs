@@ -12,8 +12,8 @@ using DotNetBrowser.Logging;
 using DotNetBrowser.Util;
 using ArgumentException = System.ArgumentException;
 using Attribute = DotNetBrowser.Dom.Attribute;
+using EventType = DotNetBrowser.Dom.Events.EventType;
 using MouseEvent = DotNetBrowser.Dom.Events.MouseEvent;
-using NodeType = DotNetBrowser.Dom.Internal.Rpc.NodeType;
 using TouchEvent = DotNetBrowser.Dom.Events.TouchEvent;
 using WheelEvent = DotNetBrowser.Dom.Events.WheelEvent;
 
@@ -228,11 +228,11 @@ namespace DotNetBrowser.Dom
             // Node.
             switch (nodeInfo.NodeType)
             {
-                case NodeType.ElementNode:
+                case Internal.Rpc.NodeType.ElementNode:
                     return CreateElement(nodeInfo);
-                case NodeType.DocumentNode:
+                case Internal.Rpc.NodeType.DocumentNode:
                     return CreateDocument(nodeInfo);
-                case NodeType.AttributeNode:
+                case Internal.Rpc.NodeType.AttributeNode:
                     return CreateAttribute(nodeInfo);
             }
 
@@ -252,7 +252,7 @@ namespace DotNetBrowser.Dom
             // element.
             if (CheckIsNode(nodeInfo))
             {
-                if (nodeInfo.NodeType != NodeType.ElementNode)
+                if (nodeInfo.NodeType != Internal.Rpc.NodeType.ElementNode)
                 {
                     throw new ArgumentException("Node type is not ElementNode: " + nodeInfo);
                 }

@@ -14,6 +14,7 @@ using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Js;
 using DotNetBrowser.Js.Collections;
+using DotNetBrowser.Js.Internal.Rpc;
 using DotNetBrowser.Navigation;
 using DotNetBrowser.SpellCheck;
 using DotNetBrowser.Ui;
@@ -198,8 +199,7 @@ namespace DotNetBrowser.Frames
             var domContext = PageContext?.DomContext;
             return new PointInspection(domContext?.CreateNode(inspection.NodeInfo), inspection.LocalPoint.ToPoint(),
                                        domContext?.CreateNode(inspection.UrlNodeInfo),
-                                       inspection.AbsoluteImageUrl, inspection.AbsoluteLinkUrl,
-                                       inspection.IsContentEditable);
+                                       inspection.AbsoluteImageUrl, inspection.AbsoluteLinkUrl);
         }
 
         public PointInspection Inspect(int x, int y) => Inspect(new Point(x, y));
@@ -261,7 +261,7 @@ namespace DotNetBrowser.Frames
         {
             var response = injectCssHandler?.Handle(new InjectCssParameters(Browser, this));
             return response != null && response.Injected
-                       ? new InjectCss.Types.Response {InjectCss_ = response.CustomStylesheet}
+                       ? new InjectCss.Types.Response {InjectCss = response.CustomStylesheet}
                        : new InjectCss.Types.Response {Continue = new Empty()};
         }
 

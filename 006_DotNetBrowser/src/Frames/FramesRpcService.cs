@@ -25,7 +25,7 @@ namespace DotNetBrowser.Frames
     /// </summary>
     internal class FramesRpcService : RpcServiceBase<IFramesCommands, IFramesCallbacks>, IFramesCallbacks, IFrames
     {
-        private readonly IRepository<FrameId, IFrameImpl> frames = new Repository<FrameId, IFrameImpl>();
+        private readonly Repository<FrameId, IFrameImpl> frames = new Repository<FrameId, IFrameImpl>();
         private readonly IRenderProcesses renderProcesses;
         private readonly IPrintServiceCommands printService;
         private IHandler<InjectCssParameters, InjectCssResponse> injectCssHandler;
@@ -111,7 +111,7 @@ namespace DotNetBrowser.Frames
 
         public void Remove(FrameId id)
         {
-            frames.Remove(id)?.Dispose();
+            (frames.Remove(id) as IDisposable)?.Dispose();
         }
 
         public void OnSpellCheckCompleted(SpellCheckCompletedEventArgs e)
@@ -150,7 +150,7 @@ namespace DotNetBrowser.Frames
                 EventTaskFactory.StartNew(() =>
                 {
                     FrameDeleted?.Invoke(Browser, new FrameDeletedEventArgs(frame));
-                    frame.Dispose();
+                    (frame as IDisposable)?.Dispose();
                 });
             }
 

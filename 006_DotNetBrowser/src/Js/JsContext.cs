@@ -133,6 +133,17 @@ namespace DotNetBrowser.Js
         }
 
         /// <summary>
+        /// Converts a value of the page to .NET and tells the runtime type of the result (object for
+        /// null).
+        /// </summary>
+        public object ToObject(JsValue value, out Type type)
+        {
+            var result = ToObject(value);
+            type = result?.GetType() ?? typeof(object);
+            return result;
+        }
+
+        /// <summary>
         /// Converts a .NET value for the page. Page objects and DOM nodes go back as themselves;
         /// delegates become functions and other .NET objects proxies that the page reaches through
         /// the frame's callbacks.

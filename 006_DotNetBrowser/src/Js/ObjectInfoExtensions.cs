@@ -128,11 +128,11 @@ namespace DotNetBrowser.Js
                 return defaultResult;
             }
             var name = response.Name ?? item.Name;
-            if (response.ConvertAction == ConvertJsNameResponse.Action.ConvertToCamelCase)
+            if (response.ConvertAction == ConvertJsNameResponse.Action.CamelCase)
             {
                 return new JsFieldInfo(ToCamelCase(name), item);
             }
-            if (response.ConvertAction == ConvertJsNameResponse.Action.ConvertToPascalCase)
+            if (response.ConvertAction == ConvertJsNameResponse.Action.PascalCase)
             {
                 return new JsFieldInfo(ToPascalCase(name), item);
             }
@@ -167,11 +167,11 @@ namespace DotNetBrowser.Js
                 return defaultResult;
             }
             var name = response.Name ?? item.Name;
-            if (response.ConvertAction == ConvertJsNameResponse.Action.ConvertToCamelCase)
+            if (response.ConvertAction == ConvertJsNameResponse.Action.CamelCase)
             {
                 return new JsMethodInfo(ToCamelCase(name), item);
             }
-            if (response.ConvertAction == ConvertJsNameResponse.Action.ConvertToPascalCase)
+            if (response.ConvertAction == ConvertJsNameResponse.Action.PascalCase)
             {
                 return new JsMethodInfo(ToPascalCase(name), item);
             }
@@ -206,11 +206,11 @@ namespace DotNetBrowser.Js
                 return defaultResult;
             }
             var name = response.Name ?? item.Name;
-            if (response.ConvertAction == ConvertJsNameResponse.Action.ConvertToCamelCase)
+            if (response.ConvertAction == ConvertJsNameResponse.Action.CamelCase)
             {
                 return new JsPropertyInfo(ToCamelCase(name), item);
             }
-            if (response.ConvertAction == ConvertJsNameResponse.Action.ConvertToPascalCase)
+            if (response.ConvertAction == ConvertJsNameResponse.Action.PascalCase)
             {
                 return new JsPropertyInfo(ToPascalCase(name), item);
             }

@@ -37,6 +37,6 @@ namespace DotNetBrowser.Dom.Events
 
         public Point ScreenLocation { get; }
 
-        private static Point ToPoint(Ui.Internal.Rpc.Point point) => point?.ToPoint() ?? new Point();
+        private static Point ToPoint(Ui.Internal.Rpc.Point point) => point?.ToPoint() ?? new Point(0, 0);
     }
 }

@@ -24,7 +24,7 @@ namespace DotNetBrowser.Dom.Rpc
         /// </summary>
         
         public FormControlElementRpcService(NodeId nodeId, FrameId frameId, IConnection connection)
-            : this(nodeId, frameId, connection, new FormControlElementCommands(connection, nodeId, new RpcCommandsStub.Parameters(isAsynchronous: false, callTimeout: null)), new FormControlElementCallbacks())
+            : this(nodeId, frameId, connection, new FormControlElementCommands(connection, nodeId, new RpcCommandsStub.Parameters(false, null)), new FormControlElementCallbacks())
         {
             
         }

@@ -24,7 +24,7 @@ namespace DotNetBrowser.Dom.Rpc
         /// </summary>
         
         public FrameElementRpcService(NodeId nodeId, FrameId parentFrameId, IConnection connection)
-            : this(nodeId, parentFrameId, connection, new FrameElementCommands(connection, nodeId, new RpcCommandsStub.Parameters(isAsynchronous: false, callTimeout: null)), new FrameElementCallbacks())
+            : this(nodeId, parentFrameId, connection, new FrameElementCommands(connection, nodeId, new RpcCommandsStub.Parameters(false, null)), new FrameElementCallbacks())
         {
             
         }

@@ -24,7 +24,7 @@ namespace DotNetBrowser.Dom.Rpc
         /// </summary>
         
         public ImageElementRpcService(NodeId nodeId, FrameId parentFrameId, IConnection connection)
-            : this(nodeId, parentFrameId, connection, new ImageElementCommands(connection, nodeId, new RpcCommandsStub.Parameters(isAsynchronous: false, callTimeout: null)), new ImageElementCallbacks())
+            : this(nodeId, parentFrameId, connection, new ImageElementCommands(connection, nodeId, new RpcCommandsStub.Parameters(false, null)), new ImageElementCallbacks())
         {
             
         }

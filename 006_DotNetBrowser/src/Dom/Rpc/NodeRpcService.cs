@@ -70,7 +70,7 @@ namespace DotNetBrowser.Dom.Rpc
 
         public void Click() => Commands.Click(new ClickRequest {FrameId = FrameId, NodeId = NodeId}).WaitResult();
 
-        public IEnumerable<DocumentPosition> CompareDocumentPosition(NodeId otherNodeId) =>
+        public IEnumerable<Internal.Rpc.DocumentPosition> CompareDocumentPosition(NodeId otherNodeId) =>
             Commands.CompareDocumentPosition(new CompareDocumentPositionRequest
             {
                 FrameNode = new FrameNode {FrameId = FrameId, NodeId = NodeId},
