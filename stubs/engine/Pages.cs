@@ -51,6 +51,11 @@ namespace DotNetBrowser.Stubs.Engine
 
         public Streams Streams => dispatcher.Streams;
 
+        /// <summary>
+        /// Raised when a frame has its new document and script engine, before the page's scripts run.
+        /// </summary>
+        public event Action<FrameState> DocumentCreated;
+
         public BrowserState Create(ProfileId profile)
         {
             var browser = new BrowserState(new BrowserId { Uuid = Guid.NewGuid().ToString() }, profile);
@@ -296,6 +301,8 @@ namespace DotNetBrowser.Stubs.Engine
                     Request = new SwitchPageContexts.Types.Request { OldContextId = old, NewContextId = frame.PageContextId }
                 });
             }
+
+            DocumentCreated?.Invoke(frame);
         }
 
         private void SetTitle(BrowserState browser, string title)
@@ -340,7 +347,7 @@ namespace DotNetBrowser.Stubs.Engine
             }
         }
 
-        private Jint.Engine CreateScriptEngine(FrameState frame)
+        internal Jint.Engine CreateScriptEngine(FrameState frame)
         {
             var js = new Jint.Engine(options =>
                 options.SetTypeResolver(new TypeResolver { MemberNameComparer = StringComparer.OrdinalIgnoreCase }));

@@ -57,7 +57,12 @@ namespace DotNetBrowser.Stubs.Engine
             new TestService(dispatcher);
             new EngineService(dispatcher);
             new ProfileService(dispatcher, switches);
-            new BrowserService(dispatcher, new Pages(dispatcher, int.Parse(port)));
+            var pages = new Pages(dispatcher, int.Parse(port));
+            new BrowserService(dispatcher, pages);
+            var scripts = new Scripts(dispatcher.Streams);
+            var frames = new FrameService(dispatcher, pages, scripts);
+            new JsService(dispatcher, scripts);
+            new StorageService(dispatcher, pages, frames);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);
