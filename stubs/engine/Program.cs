@@ -63,6 +63,7 @@ namespace DotNetBrowser.Stubs.Engine
             var frames = new FrameService(dispatcher, pages, scripts);
             new JsService(dispatcher, scripts);
             new StorageService(dispatcher, pages, frames);
+            new DomService(dispatcher, scripts, frames);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);
