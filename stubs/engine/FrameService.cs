@@ -175,7 +175,7 @@ namespace DotNetBrowser.Stubs.Engine
 
         private void CreateChild(FrameState parent, IHtmlInlineFrameElement element, int index)
         {
-            var child = new FrameState(Key(parent, index), parent.Browser, parent.RenderProcess);
+            var child = new FrameState(pages, Key(parent, index), parent.Browser, parent.RenderProcess);
             lock (children)
             {
                 children[child.Id] = child;

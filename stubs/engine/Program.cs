@@ -59,6 +59,7 @@ namespace DotNetBrowser.Stubs.Engine
             new ProfileService(dispatcher, switches);
             var pages = new Pages(dispatcher, int.Parse(port));
             new BrowserService(dispatcher, pages);
+            new PageServices(dispatcher, pages);
             var scripts = new Scripts(dispatcher.Streams);
             var frames = new FrameService(dispatcher, pages, scripts);
             new JsService(dispatcher, scripts);

@@ -24,7 +24,6 @@ using DotNetBrowser.Download.Internal.Rpc;
 using DotNetBrowser.Downloads;
 using DotNetBrowser.Downloads.Handlers;
 using DotNetBrowser.Engine;
-using DotNetBrowser.Events;
 using DotNetBrowser.Extensions;
 using DotNetBrowser.Extensions.Internal.Rpc;
 using DotNetBrowser.Frames;
@@ -39,11 +38,9 @@ using DotNetBrowser.Input.Mouse;
 using DotNetBrowser.Input.Mouse.Events;
 using DotNetBrowser.Input.Touch;
 using DotNetBrowser.Input.Touch.Events;
-using DotNetBrowser.Interfaces;
 using DotNetBrowser.Internal;
 using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
-using DotNetBrowser.Internals.Extensions;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
 using DotNetBrowser.Internals.Ipc.Libraries;
@@ -58,7 +55,6 @@ using DotNetBrowser.Plugin.Internal.Rpc;
 using DotNetBrowser.PopupCreator;
 using DotNetBrowser.Print.Handlers;
 using DotNetBrowser.Profile;
-using DotNetBrowser.RenderingEvents;
 using DotNetBrowser.Search;
 using DotNetBrowser.Ui;
 using DotNetBrowser.Ui.Internal.Rpc;
@@ -78,7 +74,7 @@ namespace DotNetBrowser.Browser
     /// in PerformDisposing, including the close handshake with the engine.
     /// </summary>
     internal class BrowserRpcService : RpcServiceBase<IBrowserCommands, IBrowserCallbacks>, IBrowserImpl,
-        IBrowserCallbacks
+        IBrowserCallbacks, IWidgetsProvider
     {
         /// <summary>
         /// Upper bound, in milliseconds, for waiting on the close event during disposal: 10 * 1000
