@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using DotNetBrowser.Browser;
+using DotNetBrowser.Browser.Handlers;
 using DotNetBrowser.Frames;
 using DotNetBrowser.Frames.Handlers;
 using DotNetBrowser.Handlers;
@@ -125,7 +126,7 @@ namespace DotNetBrowser.Tests.Js
 
             var result = join.Invoke(null,
                 Frame.CreateJsArray(new[] { "a", "b" }),
-                Frame.CreateJsMap(new Dictionary<string, int> { ["k"] = 5 }),
+                Frame.CreateJsMap((IDictionary<string, int>) new Dictionary<string, int> { ["k"] = 5 }),
                 Frame.CreateJsSet(new[] { 1, 2, 3 }),
                 Frame.CreateJsArrayBuffer(new byte[] { 1, 9 }));
 
