@@ -84,13 +84,13 @@ namespace DotNetBrowser.Tests.Dom
             gift.Checked = true;
             size.Options.Last().Selected = true;
 
-            Assert.Equal("Bob", browser.MainFrame.ExecuteJavaScript("document.forms[0].who.value").Result);
             Assert.True(gift.IsCheckBox);
             Assert.True(gift.Checked);
-            Assert.Equal("M", size.Value);
             Assert.Equal("post", form.Method);
             Assert.Equal(new IFormControlElement[] { who, gift, size }, form.Controls);
             Assert.Same(form, who.Form);
+            Assert.Equal("M", size.Value);
+            Assert.Equal("Bob", browser.MainFrame.ExecuteJavaScript("document.querySelector('[name=who]').value").Result);
         }
 
         [Fact]
