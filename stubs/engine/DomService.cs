@@ -392,7 +392,7 @@ namespace DotNetBrowser.Stubs.Engine
                 return new XPathResponse { ErrorMessage = "The result is not a node set." };
             }
 
-            var result = new XPathValue(page, Convert(value, type), nodes);
+            var result = new XPathValue(page, Convert(value, type, nodes), nodes);
             return new XPathResponse
             {
                 EvaluationResult = new EvaluationResult
@@ -405,12 +405,11 @@ namespace DotNetBrowser.Stubs.Engine
         /// <summary>
         /// A node set read as a number, a string or a boolean, as the XPath functions would.
         /// </summary>
-        private static object Convert(object value, XPathResultType type)
+        private static object Convert(object value, XPathResultType type, List<INode> nodes)
         {
-            if (value is XPathNodeIterator nodes)
+            if (value is XPathNodeIterator)
             {
-                string text = nodes.Count > 0 ? nodes.Cast<XPathNavigator>().First().Value : string.Empty;
-                value = type == XPathResultType.Boolean ? nodes.Count > 0 : (object) text;
+                value = type == XPathResultType.Boolean ? nodes.Count > 0 : (object) (nodes.FirstOrDefault()?.TextContent ?? string.Empty);
             }
 
             switch (type)

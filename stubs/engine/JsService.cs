@@ -186,7 +186,7 @@ namespace DotNetBrowser.Stubs.Engine
         private IMessage Names(JsObjectId id, string script)
         {
             ObjectInstance o = Object(id, out PageScripts page);
-            var names = (JsArray) page.Js.Evaluate(script).Call(JsValue.Undefined, o);
+            var names = (JsArray) page.Js.Evaluate(script).Call(o);
             var list = new PropertyNameList();
             for (uint i = 0; i < names.Length; i++)
             {

@@ -278,7 +278,7 @@ namespace DotNetBrowser.Stubs.Engine
 
         public RpcJsSymbol Symbol(Jint.Native.JsSymbol symbol)
         {
-            string description = Js.Evaluate("(function (s) { return s.description; })").Call(JsValue.Undefined, symbol) is JsString text
+            string description = Js.Evaluate("(function (s) { return s.description; })").Call(symbol) is JsString text
                 ? text.ToString()
                 : null;
             var result = new RpcJsSymbol { Id = new JsSymbolId { PageContextId = Id, Value = Register(symbol) } };
@@ -315,13 +315,13 @@ namespace DotNetBrowser.Stubs.Engine
         public JsValue CreateArrayBuffer(byte[] data)
         {
             return Js.Evaluate("(function (bytes) { return new Uint8Array(bytes).buffer; })")
-                .Call(JsValue.Undefined, new JsArray(Js, data.Select(b => (JsValue) new JsNumber(b)).ToArray()));
+                .Call(new JsArray(Js, data.Select(b => (JsValue) new JsNumber(b)).ToArray()));
         }
 
         public byte[] Bytes(JsValue buffer)
         {
             var bytes = (JsArray) Js.Evaluate("(function (b) { return Array.from(new Uint8Array(b)); })")
-                .Call(JsValue.Undefined, buffer);
+                .Call(buffer);
             return Enumerable.Range(0, (int) bytes.Length).Select(i => (byte) bytes[(uint) i].AsNumber()).ToArray();
         }
 
