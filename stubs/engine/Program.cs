@@ -60,6 +60,11 @@ namespace DotNetBrowser.Stubs.Engine
             var pages = new Pages(dispatcher, int.Parse(port));
             new BrowserService(dispatcher, pages);
             new PageServices(dispatcher, pages);
+            var scripts = new Scripts(dispatcher.Streams);
+            var frames = new FrameService(dispatcher, pages, scripts);
+            new JsService(dispatcher, scripts);
+            new StorageService(dispatcher, pages, frames);
+            new DomService(dispatcher, scripts, frames);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);
