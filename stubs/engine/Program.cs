@@ -55,6 +55,8 @@ namespace DotNetBrowser.Stubs.Engine
             var dispatcher = new Dispatcher();
             new EngineFactoryService(dispatcher);
             new TestService(dispatcher);
+            new CookieStoreService(dispatcher);
+            new ProxyService(dispatcher);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);
