@@ -26,7 +26,7 @@ namespace DotNetBrowser.Net
                 method = request.Method;
 
                 // Unknown stays at the public Unknown default rather than being converted.
-                if (request.ResourceType != Internal.Rpc.ResourceType.ResourceTypeUnknown)
+                if (request.ResourceType != Internal.Rpc.ResourceType.Unspecified)
                 {
                     resourceType = request.ResourceType.ToPublic();
                 }       
@@ -37,7 +37,7 @@ namespace DotNetBrowser.Net
                     browser = profile.Browsers.GetById(request.BrowserId);
                 }
 
-                if (request.SslVersion != Internal.Rpc.SslVersion.SslVersionUnknown)
+                if (request.SslVersion != Internal.Rpc.SslVersion.Unspecified)
                 {
                     sslVersion = request.SslVersion.ToPublic();
                 }
