@@ -5,9 +5,9 @@ namespace DotNetBrowser.Net
     /// </summary>
     internal static class RequestStatusExtensions
     {
-        internal static RequestStatus ToPublic(this Internal.Rpc.UrlRequestStatus value)
+        internal static RequestStatus ToPublic(this Event.Internal.Rpc.UrlRequestStatus value)
         {
-            return value == Internal.Rpc.UrlRequestStatus.Unspecified ? RequestStatus.Unknown : (RequestStatus) value;
+            return value == Event.Internal.Rpc.UrlRequestStatus.Unspecified ? RequestStatus.Unknown : (RequestStatus) value;
         }
     }
 }
