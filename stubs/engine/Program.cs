@@ -57,6 +57,7 @@ namespace DotNetBrowser.Stubs.Engine
             new TestService(dispatcher);
             new CookieStoreService(dispatcher);
             new ProxyService(dispatcher);
+            new HttpCacheService(dispatcher);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);
