@@ -55,6 +55,11 @@ namespace DotNetBrowser.Stubs.Engine
             var dispatcher = new Dispatcher();
             new EngineFactoryService(dispatcher);
             new TestService(dispatcher);
+            new EngineService(dispatcher);
+            new ProfileService(dispatcher, switches);
+            var pages = new Pages(dispatcher, int.Parse(port));
+            new BrowserService(dispatcher, pages);
+            new PageServices(dispatcher, pages);
             new CookieStoreService(dispatcher);
             new ProxyService(dispatcher);
             new HttpCacheService(dispatcher);
