@@ -25,7 +25,7 @@ namespace DotNetBrowser.Stubs.Engine
         {
             dispatcher.Command<ProfileId>(Name, "GetAllCookies", id => List(id, cookie => true));
             dispatcher.Command<GetCookiesForUrlRequest>(Name, "GetCookiesForUrl",
-                request => List(request.ProfileId, cookie => Matches(cookie, new Uri(request.Url))));
+                request => List(request.ProfileId, new Uri(request.Url)));
             dispatcher.Command<SetCookieRequest>(Name, "SetCookie", request => Set(request.ProfileId, request.Cookie));
             dispatcher.Command<DeleteCookieRequest>(Name, "DeleteCookie", Delete);
             dispatcher.Command<ClearProfileDataRequest>(Name, "DeleteAllCookies", DeleteAll);
@@ -37,20 +37,25 @@ namespace DotNetBrowser.Stubs.Engine
         /// </summary>
         public string Header(ProfileId profile, Uri url)
         {
-            List<Cookie> matching = ((CookieList) List(profile, cookie => Matches(cookie, url))).Cookie.ToList();
+            List<Cookie> matching = List(profile, url).Cookie.ToList();
             return matching.Count == 0 ? null : string.Join("; ", matching.Select(c => c.Name + "=" + c.Value));
         }
 
         /// <summary>
-        /// Keeps the cookie of a <c>Set-Cookie</c> header of a response from <paramref name="url"/>.
+        /// The cookies a request of the profile to <paramref name="url"/> sends.
         /// </summary>
-        public void SetFromHeader(ProfileId profile, Uri url, string header)
+        public CookieList List(ProfileId profile, Uri url) => (CookieList) List(profile, cookie => Matches(cookie, url));
+
+        /// <summary>
+        /// The cookie of a <c>Set-Cookie</c> header of a response from <paramref name="url"/>, or null.
+        /// </summary>
+        public static Cookie Parse(Uri url, string header)
         {
             string[] parts = header.Split(';');
             int equals = parts[0].IndexOf('=');
             if (equals <= 0)
             {
-                return;
+                return null;
             }
 
             var cookie = new Cookie
@@ -88,7 +93,7 @@ namespace DotNetBrowser.Stubs.Engine
                 }
             }
 
-            Set(profile, cookie);
+            return cookie;
         }
 
         private IMessage List(ProfileId profile, Func<Cookie, bool> filter)
@@ -102,7 +107,7 @@ namespace DotNetBrowser.Stubs.Engine
             return list;
         }
 
-        private IMessage Set(ProfileId profile, Cookie cookie)
+        public IMessage Set(ProfileId profile, Cookie cookie)
         {
             var error = new SetCookieError();
             if (string.IsNullOrEmpty(cookie.Domain) || cookie.Domain.Contains('/'))

@@ -35,7 +35,6 @@ namespace DotNetBrowser.Stubs.Engine
     internal sealed class Pages
     {
         private const string Navigation = "rpc.Navigation";
-        private static readonly HttpClient Http = new HttpClient();
 
         private static readonly ConditionalWeakTable<IDocument, FrameState> Documents =
             new ConditionalWeakTable<IDocument, FrameState>();
@@ -47,12 +46,14 @@ namespace DotNetBrowser.Stubs.Engine
         private int lastRenderProcessId;
 
         private readonly DialogsService dialogs;
+        private readonly NetworkService network;
 
         public Pages(Dispatcher dispatcher, int port)
         {
             this.dispatcher = dispatcher;
             this.port = port;
             dialogs = new DialogsService(dispatcher.Streams);
+            network = new NetworkService(dispatcher);
         }
 
         /// <summary>
@@ -175,7 +176,7 @@ namespace DotNetBrowser.Stubs.Engine
 
             browser.IsLoading = true;
             Push(browser, "WhenLoadStarted", new LoadStarted { BrowserId = browser.Id });
-            Content content = Fetch(url);
+            Content content = Fetch(browser, url);
             string html = content.Html;
             if (content.Error != NetError.Ok)
             {
@@ -504,7 +505,7 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
         /// Reads a page: about:blank, data:, file: and http: on loopback. Any other host is not
         /// resolved.
         /// </summary>
-        private static Content Fetch(string url)
+        private Content Fetch(BrowserState browser, string url)
         {
             if (url == "about:blank")
             {
@@ -523,25 +524,16 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
                     case "data":
                         return new Content(ReadData(url), 0, NetError.Ok);
                     case "file":
-                        return System.IO.File.Exists(uri.LocalPath)
+                        return !network.CanAccessFile(browser.Profile, uri.LocalPath)
+                            ? new Content(null, 0, NetError.AccessDenied)
+                            : System.IO.File.Exists(uri.LocalPath)
                             ? new Content(System.IO.File.ReadAllText(uri.LocalPath), 0, NetError.Ok)
                             : new Content(null, 0, NetError.FileNotFound);
-                    case "http":
-                        if (!uri.IsLoopback)
-                        {
-                            return new Content(null, 0, NetError.NameNotResolved);
-                        }
-
-                        using (HttpResponseMessage response = Http.GetAsync(uri).Result)
-                        {
-                            return new Content(response.Content.ReadAsStringAsync().Result, (int) response.StatusCode,
-                                NetError.Ok);
-                        }
                     default:
-                        return new Content(null, 0, NetError.UnknownUrlScheme);
+                        return network.Fetch(browser, uri);
                 }
             }
-            catch (AggregateException e) when (e.InnerException is HttpRequestException)
+            catch (HttpRequestException)
             {
                 return new Content(null, 0, NetError.ConnectionRefused);
             }
@@ -557,7 +549,7 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
                 : Uri.UnescapeDataString(data);
         }
 
-        private sealed record Content(string Html, int Status, NetError Error);
+        internal sealed record Content(string Html, int Status, NetError Error);
     }
 
     internal sealed class BrowserState

@@ -60,9 +60,7 @@ namespace DotNetBrowser.Stubs.Engine
             var pages = new Pages(dispatcher, int.Parse(port));
             new BrowserService(dispatcher, pages);
             new PageServices(dispatcher, pages);
-            new CookieStoreService(dispatcher);
             new ProxyService(dispatcher);
-            new HttpCacheService(dispatcher);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);

@@ -1,0 +1,364 @@
+// Stand-in for the engine process (see Program.cs): its network (rpc.net.Network, rpc.net.RequestInterceptor,
+// rpc.net.UrlRequestJobFactory, rpc.net.UrlRequestJob) and the profile's authentication and file access callbacks.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using System.Threading;
+using DotNetBrowser.Cookies.Internal.Rpc;
+using DotNetBrowser.Internal.Rpc;
+using DotNetBrowser.Io.Internal.Rpc;
+using DotNetBrowser.Net.Event.Internal.Rpc;
+using DotNetBrowser.Net.Internal.Rpc;
+using DotNetBrowser.Profile.Internal.Rpc;
+using Google.Protobuf;
+using Google.Protobuf.WellKnownTypes;
+using Cookie = DotNetBrowser.Cookies.Internal.Rpc.Cookie;
+using HttpHeader = DotNetBrowser.Net.Internal.Rpc.HttpHeader;
+using UrlRequest = DotNetBrowser.Net.Internal.Rpc.UrlRequest;
+
+namespace DotNetBrowser.Stubs.Engine
+{
+    /// <summary>
+    /// Loads the http: pages (on loopback only) and the pages of other schemes a browser asks for, as the
+    /// engine's network does: it asks the library's network callbacks before and while it loads (send
+    /// request, intercept, start transaction, cookies, authentication, received headers), answers an
+    /// intercepted request from the job the library writes, keeps cookies and the HTTP caches, and
+    /// reports the network events.
+    /// </summary>
+    internal sealed class NetworkService
+    {
+        private const string Network = "rpc.net.Network";
+        private const string Jobs = "rpc.net.UrlRequestJob";
+        private const int MaxRedirects = 10;
+        private static readonly TimeSpan JobTimeout = TimeSpan.FromSeconds(30);
+
+        private static readonly HttpClient Http =
+            new HttpClient(new HttpClientHandler { AllowAutoRedirect = false, UseCookies = false });
+
+        private readonly Streams streams;
+        private readonly CookieStoreService cookies;
+        private readonly HttpCacheService cache;
+        private readonly Dictionary<string, Job> jobs = new Dictionary<string, Job>();
+        private long lastRequestId;
+
+        public NetworkService(Dispatcher dispatcher)
+        {
+            streams = dispatcher.Streams;
+            cookies = new CookieStoreService(dispatcher);
+            cache = new HttpCacheService(dispatcher);
+            dispatcher.Command<UrlRequestJobOptions>("rpc.net.UrlRequestJobFactory", "CreateUrlRequestJob", CreateJob);
+            dispatcher.Command<UrlRequestJobData>(Jobs, "Write", data => Update(data.UrlRequestJobId, job => job.Data.Write(data.Data.Span)));
+            dispatcher.Command<UrlRequestJobId>(Jobs, "Complete", id => Update(id, job => job.Done.Set()));
+            dispatcher.Command<UrlRequestJobId>(Jobs, "Fail", id => Update(id, job =>
+            {
+                job.Failed = true;
+                job.Done.Set();
+            }));
+        }
+
+        /// <summary>
+        /// Whether the library lets the profile's pages read the file (yes when it has no handler).
+        /// </summary>
+        public bool CanAccessFile(ProfileId profile, string path)
+        {
+            CanAccessFile answer = streams.Call("rpc.Profile", "OnCanAccessFile", new CanAccessFile
+            {
+                Target = profile,
+                Request = new CanAccessFile.Types.Request { AbsoluteFilePath = new FilePath { Value = path } }
+            });
+            return answer?.Response?.Can ?? true;
+        }
+
+        /// <summary>
+        /// Loads a page of a browser: its HTML, HTTP status and error.
+        /// </summary>
+        public Pages.Content Fetch(BrowserState browser, Uri url)
+        {
+            var request = new UrlRequest
+            {
+                Id = new UrlRequestId { Value = (ulong) Interlocked.Increment(ref lastRequestId) },
+                Method = "GET", Url = url.AbsoluteUri, BrowserId = browser.Id, ProfileId = browser.Profile,
+                ResourceType = ResourceType.MainFrame
+            };
+            Pages.Content content = Load(browser, request, url);
+            Push(browser, "WhenRequestCompleted", new RequestCompleted
+            {
+                ProfileId = browser.Profile, UrlRequest = request, ResponseCode = content.Status, ErrorCode = content.Error,
+                Status = content.Error == NetError.Ok ? UrlRequestStatus.Success : UrlRequestStatus.Failed
+            });
+            Push(browser, "WhenRequestDestroyed", new RequestDestroyed { ProfileId = browser.Profile, UrlRequest = request });
+            return content;
+        }
+
+        private Pages.Content Load(BrowserState browser, UrlRequest request, Uri url)
+        {
+            BeforeUrlRequest before = streams.Call(Network, "OnBeforeUrlRequest", new BeforeUrlRequest
+            {
+                Target = browser.Profile, Request = new BeforeUrlRequest.Types.Request { UrlRequest = request }
+            });
+            if (before?.Response?.ActionCase == BeforeUrlRequest.Types.Response.ActionOneofCase.Cancel)
+            {
+                return new Pages.Content(null, 0, NetError.BlockedByClient);
+            }
+
+            if (before?.Response?.ActionCase == BeforeUrlRequest.Types.Response.ActionOneofCase.ChangeUrlTo)
+            {
+                url = new Uri(before.Response.ChangeUrlTo);
+                request.Url = url.AbsoluteUri;
+            }
+
+            InterceptRequest intercept = streams.Call("rpc.net.RequestInterceptor", "OnInterceptRequest",
+                new InterceptRequest
+                {
+                    Target = browser.Profile, Request = new InterceptRequest.Types.Request { UrlRequest = request }
+                });
+            if (intercept?.Response?.InterceptWith != null)
+            {
+                return FromJob(browser, request, intercept.Response.InterceptWith);
+            }
+
+            if (url.Scheme != "http")
+            {
+                return new Pages.Content(null, 0, NetError.UnknownUrlScheme);
+            }
+
+            for (int redirects = 0; url.IsLoopback; redirects++)
+            {
+                using HttpResponseMessage response = Send(browser, request, url);
+                var status = (int) response.StatusCode;
+                Push(browser, "WhenResponseStarted", new ResponseStarted
+                {
+                    ProfileId = browser.Profile, UrlRequest = request, ResponseCode = status
+                });
+                List<HttpHeader> headers = ReceiveHeaders(browser, request, response);
+                foreach (HttpHeader header in headers.Where(h => h.Name.Equals("Set-Cookie", StringComparison.OrdinalIgnoreCase)))
+                {
+                    SetCookie(browser.Profile, url, header.Value.Utf8String);
+                }
+
+                Uri location = response.Headers.Location;
+                if (status >= 300 && status < 400 && location != null && redirects < MaxRedirects)
+                {
+                    url = new Uri(url, location);
+                    Push(browser, "WhenRedirectResponseCodeReceived", new RedirectResponseCodeReceived
+                    {
+                        ProfileId = browser.Profile, UrlRequest = request, ResponseCode = status, NewUrl = url.AbsoluteUri
+                    });
+                    request.Url = url.AbsoluteUri;
+                    continue;
+                }
+
+                byte[] body = response.Content.ReadAsByteArrayAsync().Result;
+                request.TotalBytesReceived += body.Length;
+                cache.Store(browser.Profile, request.Url, body);
+                Received(browser, request, response.Content.Headers.ContentType?.MediaType, body);
+                return new Pages.Content(Encoding.UTF8.GetString(body), status, NetError.Ok);
+            }
+
+            return new Pages.Content(null, 0, NetError.NameNotResolved);
+        }
+
+        /// <summary>
+        /// Sends the request with the profile's cookies (if the library lets it read them) and the headers
+        /// the library gives, and authenticates with the credentials of the auth cache or of the library.
+        /// </summary>
+        private HttpResponseMessage Send(BrowserState browser, UrlRequest request, Uri url)
+        {
+            var headers = new List<HttpHeader>();
+            string cookieHeader = cookies.Header(browser.Profile, url);
+            if (cookieHeader != null && CanGetCookies(browser.Profile, url))
+            {
+                headers.Add(Header("Cookie", cookieHeader));
+            }
+
+            BeforeStartTransaction start = streams.Call(Network, "OnBeforeStartTransaction", new BeforeStartTransaction
+            {
+                Target = browser.Profile,
+                Request = new BeforeStartTransaction.Types.Request { UrlRequest = request, HttpHeader = { headers } }
+            });
+            if (start?.Response?.OverrideWith != null)
+            {
+                headers = start.Response.OverrideWith.HttpHeader.ToList();
+            }
+
+            string server = url.Host + ":" + url.Port;
+            string[] credentials = null;
+            for (int attempt = 0; ; attempt++)
+            {
+                var message = new HttpRequestMessage(HttpMethod.Get, url);
+                foreach (HttpHeader header in headers)
+                {
+                    message.Headers.TryAddWithoutValidation(header.Name, header.Value.Utf8String);
+                }
+
+                if (credentials != null)
+                {
+                    message.Headers.TryAddWithoutValidation("Authorization", "Basic " +
+                        Convert.ToBase64String(Encoding.UTF8.GetBytes(credentials[0] + ":" + credentials[1])));
+                }
+
+                HttpResponseMessage response = Http.Send(message);
+                if (response.StatusCode != HttpStatusCode.Unauthorized || attempt > 0 ||
+                    response.Headers.WwwAuthenticate.FirstOrDefault() is not { Scheme: "Basic" } challenge)
+                {
+                    return response;
+                }
+
+                string realm = challenge.Parameter?.Split('"').ElementAtOrDefault(1) ?? string.Empty;
+                credentials = cache.Credentials(browser.Profile, server, realm) ?? Authenticate(browser, url, realm);
+                if (credentials == null)
+                {
+                    return response;
+                }
+
+                cache.StoreCredentials(browser.Profile, server, realm, credentials);
+                response.Dispose();
+            }
+        }
+
+        private string[] Authenticate(BrowserState browser, Uri url, string realm)
+        {
+            Authenticate answer = streams.Call("rpc.Profile", "OnAuthenticate", new Authenticate
+            {
+                Target = browser.Profile,
+                Request = new Authenticate.Types.Request
+                {
+                    Url = url.AbsoluteUri, Scheme = "basic", Realm = realm, BrowserId = browser.Id,
+                    HostPort = new HostPort { Host = new Host { Value = url.Host }, Port = url.Port }
+                }
+            });
+            UserCredential credential = answer?.Response?.AuthenticateWith;
+            return credential == null ? null : new[] { credential.UserName, credential.Password };
+        }
+
+        private List<HttpHeader> ReceiveHeaders(BrowserState browser, UrlRequest request, HttpResponseMessage response)
+        {
+            List<HttpHeader> headers = response.Headers.Concat(response.Content.Headers)
+                .SelectMany(header => header.Value.Select(value => Header(header.Key, value))).ToList();
+            ReceiveHeaders answer = streams.Call(Network, "OnHeadersReceived", new ReceiveHeaders
+            {
+                Target = browser.Profile,
+                Request = new ReceiveHeaders.Types.Request
+                {
+                    UrlRequest = request, HttpHeader = { headers }, ResponseCode = (int) response.StatusCode,
+                    ContentLength = response.Content.Headers.ContentLength ?? -1,
+                    MimeType = new MimeType { Value = response.Content.Headers.ContentType?.MediaType ?? string.Empty },
+                    Charset = response.Content.Headers.ContentType?.CharSet ?? string.Empty,
+                    StatusText = new NetString { Utf8String = response.ReasonPhrase ?? string.Empty },
+                    StatusLine = new NetString
+                    {
+                        Utf8String = $"HTTP/{response.Version} {(int) response.StatusCode} {response.ReasonPhrase}"
+                    }
+                }
+            });
+            return answer?.Response?.OverrideWith?.HttpHeader.ToList() ?? headers;
+        }
+
+        private bool CanGetCookies(ProfileId profile, Uri url)
+        {
+            CanGetCookies answer = streams.Call(Network, "OnCanGetCookies", new CanGetCookies
+            {
+                Target = profile, Request = new CanGetCookies.Types.Request { Url = url.AbsoluteUri, Cookies = cookies.List(profile, url) }
+            });
+            return answer?.Response?.Can ?? true;
+        }
+
+        private void SetCookie(ProfileId profile, Uri url, string header)
+        {
+            Cookie cookie = CookieStoreService.Parse(url, header);
+            if (cookie == null)
+            {
+                return;
+            }
+
+            CanSetCookie answer = streams.Call(Network, "OnCanSetCookie", new CanSetCookie
+            {
+                Target = profile, Request = new CanSetCookie.Types.Request { Url = url.AbsoluteUri, Cookie = cookie }
+            });
+            if (answer?.Response?.Can ?? true)
+            {
+                cookies.Set(profile, cookie);
+            }
+        }
+
+        /// <summary>
+        /// The response the library writes to its job, once it completes or fails it.
+        /// </summary>
+        private Pages.Content FromJob(BrowserState browser, UrlRequest request, UrlRequestJobId id)
+        {
+            Job job;
+            lock (jobs)
+            {
+                job = jobs.GetValueOrDefault(id.Uuid);
+            }
+
+            if (job == null || !job.Done.Wait(JobTimeout) || job.Failed)
+            {
+                return new Pages.Content(null, 0, NetError.Failed);
+            }
+
+            byte[] body = job.Data.ToArray();
+            string mimeType = job.Options.HttpHeader
+                .FirstOrDefault(h => h.Name.Equals("Content-Type", StringComparison.OrdinalIgnoreCase))?.Value.Utf8String;
+            Push(browser, "WhenResponseStarted", new ResponseStarted
+            {
+                ProfileId = browser.Profile, UrlRequest = request, ResponseCode = job.Options.HttpStatus
+            });
+            Received(browser, request, mimeType, body);
+            return new Pages.Content(Encoding.UTF8.GetString(body), job.Options.HttpStatus, NetError.Ok);
+        }
+
+        private void Received(BrowserState browser, UrlRequest request, string mimeType, byte[] body)
+        {
+            Push(browser, "WhenResponseBytesReceived", new ResponseBytesReceived
+            {
+                ProfileId = browser.Profile, UrlRequest = request, Data = ByteString.CopyFrom(body),
+                MimeType = new MimeType { Value = mimeType ?? string.Empty }
+            });
+        }
+
+        private IMessage CreateJob(UrlRequestJobOptions options)
+        {
+            var id = new UrlRequestJobId { Uuid = Guid.NewGuid().ToString() };
+            lock (jobs)
+            {
+                jobs.Add(id.Uuid, new Job(options));
+            }
+
+            return id;
+        }
+
+        private IMessage Update(UrlRequestJobId id, Action<Job> update)
+        {
+            lock (jobs)
+            {
+                update(jobs[id.Uuid]);
+            }
+
+            return new Empty();
+        }
+
+        private void Push(BrowserState browser, string method, IMessage message) =>
+            streams.Push(Network, method, browser.Profile, message);
+
+        private static HttpHeader Header(string name, string value) =>
+            new HttpHeader { Name = name, Value = new NetString { Utf8String = value } };
+
+        private sealed class Job
+        {
+            public Job(UrlRequestJobOptions options) => Options = options;
+
+            public UrlRequestJobOptions Options { get; }
+
+            public MemoryStream Data { get; } = new MemoryStream();
+
+            public ManualResetEventSlim Done { get; } = new ManualResetEventSlim();
+
+            public bool Failed { get; set; }
+        }
+    }
+}
