@@ -1,0 +1,194 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using DotNetBrowser.Browser;
+using DotNetBrowser.Engine;
+using DotNetBrowser.Handlers;
+using DotNetBrowser.Navigation;
+using DotNetBrowser.Net;
+using DotNetBrowser.Net.Events;
+using DotNetBrowser.Net.Handlers;
+using DotNetBrowser.Profile;
+using DotNetBrowser.Tests.Helpers;
+using Xunit;
+
+namespace DotNetBrowser.Tests.Net
+{
+    /// <summary>
+    /// Page loads through the network of a profile, behind the license check: the handlers the engine
+    /// asks, the events it reports, custom schemes, authentication, cookies and caches.
+    /// </summary>
+    public class NetworkTests : IDisposable
+    {
+        private static readonly Scheme AppScheme = Scheme.Create("app");
+        private IEngineImpl engine;
+        private IProfile profile;
+        private IBrowser browser;
+
+        public void Dispose()
+        {
+            engine?.Dispose();
+        }
+
+        [Fact]
+        public void CustomSchemeIsAnsweredFromUrlRequestJob()
+        {
+            EngineOptions.Builder options = TestEngine.Options();
+            options.Schemes.Add(AppScheme, new Handler<InterceptRequestParameters, InterceptRequestResponse>(p =>
+            {
+                UrlRequestJob job = p.Network.CreateUrlRequestJob(p.UrlRequest, new UrlRequestJobOptions
+                {
+                    Headers = new List<HttpHeader> {new HttpHeader("Content-Type", "text/html")}
+                });
+                Task.Run(() =>
+                {
+                    job.Write(Encoding.UTF8.GetBytes("<title>from .NET: " + p.UrlRequest.Url + "</title>"));
+                    job.Complete();
+                });
+                return InterceptRequestResponse.Intercept(job);
+            }));
+            Start(options.Build());
+
+            Assert.Equal(LoadResult.Completed, Load("app://host/page").LoadResult);
+            Assert.Equal("from .NET: app://host/page", browser.Title);
+        }
+
+        [Fact]
+        public void HeadersHandlersChangeAndSeeHeadersAndEventsArrive()
+        {
+            Start();
+            using var server = new LoopbackServer(context =>
+            {
+                if (context.Request.Url.AbsolutePath == "/old")
+                {
+                    context.Response.Redirect("/new");
+                    return null;
+                }
+
+                context.Response.AddHeader("X-Server", "seen");
+                return "<title>" + context.Request.Headers["X-Client"] + "</title>";
+            });
+            var receivedHeaders = new List<IHttpHeader>();
+            profile.Network.StartTransactionHandler =
+                new Handler<StartTransactionParameters, StartTransactionResponse>(p =>
+                    StartTransactionResponse.OverrideHeaders(new[] {new HttpHeader("X-Client", "changed")}));
+            profile.Network.ReceiveHeadersHandler = new Handler<ReceiveHeadersParameters, ReceiveHeadersResponse>(p =>
+            {
+                receivedHeaders.AddRange(p.Headers);
+                return ReceiveHeadersResponse.Continue();
+            });
+            var redirected = new TaskCompletionSource<RedirectResponseCodeReceivedEventArgs>();
+            var bytes = new TaskCompletionSource<ResponseBytesReceivedEventArgs>();
+            var completed = new TaskCompletionSource<RequestCompletedEventArgs>();
+            profile.Network.RedirectResponseCodeReceived += (s, e) => redirected.TrySetResult(e);
+            profile.Network.ResponseBytesReceived += (s, e) => bytes.TrySetResult(e);
+            profile.Network.RequestCompleted += (s, e) => completed.TrySetResult(e);
+
+            Load(server.Url + "old");
+
+            Assert.Equal("changed", browser.Title);
+            Assert.Contains(receivedHeaders, h => h.Name == "X-Server" && h.Values.Single() == "seen");
+            Assert.Equal(server.Url + "new", Wait(redirected).NewUrl);
+            Assert.Contains("<title>changed</title>", Encoding.UTF8.GetString(Wait(bytes).Data));
+            RequestCompletedEventArgs completion = Wait(completed);
+            Assert.Equal(200, completion.ResponseCode);
+            Assert.Equal(RequestStatus.Success, completion.Status);
+        }
+
+        [Fact]
+        public void AuthenticateHandlerCredentialsAreUsedAndKeptUntilAuthCacheIsCleared()
+        {
+            Start();
+            using var server = new LoopbackServer(context =>
+            {
+                if (context.Request.Headers["Authorization"] !=
+                    "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("user:secret")))
+                {
+                    context.Response.StatusCode = 401;
+                    context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"tests\"");
+                    return "<title>denied</title>";
+                }
+
+                return "<title>welcome</title>";
+            });
+            var asked = new List<AuthenticateParameters>();
+            profile.Network.AuthenticateHandler = new Handler<AuthenticateParameters, AuthenticateResponse>(p =>
+            {
+                asked.Add(p);
+                return AuthenticateResponse.Continue("user", "secret");
+            });
+
+            Load(server.Url);
+            Assert.Equal("welcome", browser.Title);
+            Assert.Equal("tests", asked.Single().Realm);
+
+            Load(server.Url);
+            Assert.Single(asked);
+
+            profile.HttpAuthCache.Clear();
+            Load(server.Url);
+            Assert.Equal(2, asked.Count);
+        }
+
+        [Fact]
+        public void CookiesOfResponseAndHttpCacheAreKept()
+        {
+            Start();
+            using var server = new LoopbackServer(context =>
+            {
+                context.Response.AddHeader("Set-Cookie", "visit=1; Path=/");
+                return "<title>cookie</title>";
+            });
+
+            Load(server.Url);
+
+            Assert.Equal("visit", profile.CookieStore.GetAllCookies(server.Url).Result.Single().Name);
+            Assert.True(profile.HttpCache.Size > 0);
+            profile.HttpCache.Clear().Wait();
+            Assert.Equal(0, profile.HttpCache.Size);
+        }
+
+        [Fact]
+        public void CanAccessFileHandlerRefusesFile()
+        {
+            Start();
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".html");
+            File.WriteAllText(file, "<title>file</title>");
+            try
+            {
+                string asked = null;
+                profile.Network.CanAccessFileHandler = new Handler<CanAccessFileParameters, CanAccessFileResponse>(p =>
+                {
+                    asked = p.AbsolutePath;
+                    return CanAccessFileResponse.Cannot();
+                });
+
+                Assert.Equal(NetError.AccessDenied, Load(new Uri(file).AbsoluteUri).Error);
+                Assert.Equal(file, asked);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        private void Start(EngineOptions options = null)
+        {
+            engine = TestEngine.Create(options ?? TestEngine.Options().Build());
+            profile = engine.Profiles.Default;
+            browser = profile.CreateBrowser();
+        }
+
+        private NavigationResult Load(string url) => browser.Navigation.LoadUrl(url).Result;
+
+        private static T Wait<T>(TaskCompletionSource<T> source)
+        {
+            Assert.True(source.Task.Wait(TimeSpan.FromSeconds(10)), "the event did not arrive");
+            return source.Task.Result;
+        }
+    }
+}
