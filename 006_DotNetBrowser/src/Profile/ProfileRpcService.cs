@@ -47,6 +47,9 @@ namespace DotNetBrowser.Profile
         private readonly CreditCardStoreRpcService creditCardStore;
         private readonly UserDataProfileStoreRpcService userDataProfileStore;
         private readonly ZoomRpcService zoomLevels;
+        private readonly NetworkRpcService network;
+        private readonly CookieStoreRpcService cookieStore;
+        private readonly PermissionsRpcService permissions;
         private readonly Repository<BrowserId, IBrowserImpl> browsers = new Repository<BrowserId, IBrowserImpl>();
 
         private IHandler<AuthenticateParameters, AuthenticateResponse> authenticateHandler;
@@ -106,14 +109,14 @@ namespace DotNetBrowser.Profile
 
         IDownloads IProfile.Downloads => Downloads;
 
-        // Gaps: these services are written by the issues of their features (network, cookies and
-        // permissions: issue 13; spell check, plugins and extensions: issue 15; media casting:
-        // issue 14). Until then the profile has none.
-        public INetwork Network => null;
+        public INetwork Network => network;
 
-        public ICookieStore CookieStore => null;
+        public ICookieStore CookieStore => cookieStore;
 
-        public IPermissions Permissions => null;
+        public IPermissions Permissions => permissions;
+
+        // Gaps: these services are written by the issues of their features (spell check, plugins and
+        // extensions: issue 15; media casting: issue 14). Until then the profile has none.
 
         public ISpellChecker SpellChecker => null;
 
@@ -193,6 +196,9 @@ namespace DotNetBrowser.Profile
             creditCardStore = new CreditCardStoreRpcService(this, connection);
             userDataProfileStore = new UserDataProfileStoreRpcService(this, connection);
             zoomLevels = new ZoomRpcService(this, connection);
+            network = new NetworkRpcService(this, connection);
+            cookieStore = new CookieStoreRpcService(this, connection);
+            permissions = new PermissionsRpcService(this, connection);
             Downloads = new global::DotNetBrowser.Downloads.Downloads(this);
 
             Callbacks.Implementation = this;
@@ -275,6 +281,9 @@ namespace DotNetBrowser.Profile
         {
             browsers.Dispose();
             Downloads.Dispose();
+            permissions.Dispose();
+            cookieStore.Dispose();
+            network.Dispose();
             zoomLevels.Dispose();
             userDataProfileStore.Dispose();
             creditCardStore.Dispose();
