@@ -389,6 +389,7 @@ namespace DotNetBrowser.Stubs.Engine
             }));
             js.SetValue("__open", new Action<string, string>((url, name) => OpenPopup(browser, url, name)));
             js.SetValue("__pick", new Func<string, string, string[]>((kind, name) => dialogs.Pick(browser, kind, name)));
+            PermissionService.AddTo(js, frame, Streams);
             js.Execute(@"var window = globalThis, self = globalThis;
 function __text(value) { return value === undefined ? '' : String(value); }
 function __log(level) { return function () { __console(level, Array.prototype.map.call(arguments, String).join(' ')); }; }

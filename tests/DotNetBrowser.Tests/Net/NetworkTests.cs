@@ -12,6 +12,8 @@ using DotNetBrowser.Navigation;
 using DotNetBrowser.Net;
 using DotNetBrowser.Net.Events;
 using DotNetBrowser.Net.Handlers;
+using DotNetBrowser.Permissions;
+using DotNetBrowser.Permissions.Handlers;
 using DotNetBrowser.Profile;
 using DotNetBrowser.Tests.Helpers;
 using Xunit;
@@ -174,6 +176,27 @@ namespace DotNetBrowser.Tests.Net
             {
                 File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void PermissionRequestReachesHandlerAndItsAnswerGoesBack()
+        {
+            Start();
+            using var server = new LoopbackServer(context =>
+                "<script>Notification.requestPermission(function (result) { document.title = result; });</script>");
+            RequestPermissionParameters asked = null;
+            profile.Permissions.RequestPermissionHandler =
+                new Handler<RequestPermissionParameters, RequestPermissionResponse>(p =>
+                {
+                    asked = p;
+                    return RequestPermissionResponse.Grant();
+                });
+
+            Load(server.Url);
+
+            Assert.Equal("granted", browser.Title);
+            Assert.Equal(PermissionType.Notifications, asked.Type);
+            Assert.Equal(server.Url, asked.Url);
         }
 
         private void Start(EngineOptions options = null)
