@@ -195,7 +195,7 @@ namespace DotNetBrowser.Net
             Callbacks.Implementation = this;
         }
 
-        public UrlRequestJob CreateUrlRequestJob(UrlRequest request, UrlRequestJobOptions options = null)
+        public UrlRequestJob CreateUrlRequestJob(UrlRequest request, Handlers.UrlRequestJobOptions options = null)
         {
             return new UrlRequestJob(request, urlRequestJobFactory.CreateJob(request, options));
         }

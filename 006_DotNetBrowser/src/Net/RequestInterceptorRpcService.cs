@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DotNetBrowser.Handlers;
+using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
@@ -50,7 +51,7 @@ namespace DotNetBrowser.Net
                         var job = (UrlRequestJobRpcService) response.UrlRequestJob.RequestJob;
                         return new InterceptRequest.Types.Response
                         {
-                            InterceptWith = new Internal.Rpc.UrlRequestJobId {Uuid = job.Id}
+                            InterceptWith = new UrlRequestJobId {Uuid = job.Id}
                         };
                     }
                 }

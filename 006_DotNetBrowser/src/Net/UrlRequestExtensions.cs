@@ -14,7 +14,7 @@ namespace DotNetBrowser.Net
             ulong id = request?.Id?.Value ?? 0;
             string? url = null;
             string? method = null;
-            ResourceType resourceType = DotNetBrowser.Net.Handlers.ResourceType.Unknown;
+            ResourceType resourceType = default;
             Browser.IBrowser? browser = null;
             var sslVersion = SslVersion.Unknown;
             long bytesSent = 0;
@@ -25,7 +25,7 @@ namespace DotNetBrowser.Net
                 url = request.Url;
                 method = request.Method;
 
-                // Unknown stays at the public Unknown default rather than being converted.
+                // An unspecified type stays at the default (0), which names no public type, rather than being converted.
                 if (request.ResourceType != Internal.Rpc.ResourceType.Unspecified)
                 {
                     resourceType = request.ResourceType.ToPublic();

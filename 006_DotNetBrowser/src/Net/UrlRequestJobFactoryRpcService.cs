@@ -43,10 +43,10 @@ namespace DotNetBrowser.Net
             Callbacks.Implementation = this;
         }
         
-        public UrlRequestJobRpcService CreateJob(UrlRequest request, UrlRequestJobOptions? options)
+        public UrlRequestJobRpcService CreateJob(UrlRequest request, Handlers.UrlRequestJobOptions? options)
         {
            	// A null options argument means default job options.
-           	options ??= new UrlRequestJobOptions();
+           	options ??= new Handlers.UrlRequestJobOptions();
             
             // Blocks until the out-of-process side returns the new job id, which the returned
             // service is bound to.

@@ -7,7 +7,7 @@ using DotNetBrowser.Net.Internal.Rpc;
 using DotNetBrowser.Profile;
 using DotNetBrowser.Util;
 using Google.Protobuf.WellKnownTypes;
-using static DotNetBrowser.Validation.Validations.Object;
+using DotNetBrowser.Validation;
 
 namespace DotNetBrowser.Net.Proxy
 {
@@ -56,7 +56,7 @@ namespace DotNetBrowser.Net.Proxy
         {
             // Null is rejected here, before conversion, so nothing is sent to the browser process
             // when the value is missing.
-            NotNull(proxySettings, nameof(proxySettings));
+            Validations.Object.NotNull(proxySettings, nameof(proxySettings));
 
             ProxyConfig proxyConfig = proxySettings.ToProxyConfig();
             // Blocks until the browser process replies, so a read right after this call observes
