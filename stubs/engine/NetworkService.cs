@@ -1,11 +1,16 @@
 // Stand-in for the engine process (see Program.cs): its network (rpc.net.Network, rpc.net.RequestInterceptor,
-// rpc.net.UrlRequestJobFactory, rpc.net.UrlRequestJob) and the profile's authentication and file access callbacks.
+// rpc.net.UrlRequestJobFactory, rpc.net.UrlRequestJob, rpc.net.CertificateVerifier, rpc.net.ClientCertificateChooser)
+// and the profile's authentication and file access callbacks.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Net.Security;
+using System.Security.Authentication;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using DotNetBrowser.Cookies.Internal.Rpc;
@@ -23,9 +28,10 @@ using UrlRequest = DotNetBrowser.Net.Internal.Rpc.UrlRequest;
 namespace DotNetBrowser.Stubs.Engine
 {
     /// <summary>
-    /// Loads the http: pages (on loopback only) and the pages of other schemes a browser asks for, as the
-    /// engine's network does: it asks the library's network callbacks before and while it loads (send
-    /// request, intercept, start transaction, cookies, authentication, received headers), answers an
+    /// Loads the http: and https: pages (on loopback only) and the pages of other schemes a browser asks for,
+    /// as the engine's network does: it asks the library's network callbacks before and while it loads (send
+    /// request, intercept, start transaction, cookies, authentication, received headers, server certificate,
+    /// client certificate), answers an
     /// intercepted request from the job the library writes, keeps cookies and the HTTP caches, and
     /// reports the network events.
     /// </summary>
@@ -121,14 +127,25 @@ namespace DotNetBrowser.Stubs.Engine
                 return FromJob(browser, request, intercept.Response.InterceptWith);
             }
 
-            if (url.Scheme != "http")
+            if (url.Scheme != "http" && url.Scheme != "https")
             {
                 return new Pages.Content(null, 0, NetError.UnknownUrlScheme);
             }
 
             for (int redirects = 0; url.IsLoopback; redirects++)
             {
-                using HttpResponseMessage response = Send(browser, request, url);
+                using HttpClient secure = url.Scheme == "https" ? SecureClient(browser, url) : null;
+                HttpResponseMessage sent;
+                try
+                {
+                    sent = Send(secure ?? Http, browser, request, url);
+                }
+                catch (HttpRequestException e) when (e.InnerException is AuthenticationException)
+                {
+                    return new Pages.Content(null, 0, NetError.CertAuthorityInvalid);
+                }
+
+                using HttpResponseMessage response = sent;
                 var status = (int) response.StatusCode;
                 Push(browser, "WhenResponseStarted", new ResponseStarted
                 {
@@ -166,7 +183,7 @@ namespace DotNetBrowser.Stubs.Engine
         /// Sends the request with the profile's cookies (if the library lets it read them) and the headers
         /// the library gives, and authenticates with the credentials of the auth cache or of the library.
         /// </summary>
-        private HttpResponseMessage Send(BrowserState browser, UrlRequest request, Uri url)
+        private HttpResponseMessage Send(HttpClient client, BrowserState browser, UrlRequest request, Uri url)
         {
             var headers = new List<HttpHeader>();
             string cookieHeader = cookies.Header(browser.Profile, url);
@@ -201,7 +218,7 @@ namespace DotNetBrowser.Stubs.Engine
                         Convert.ToBase64String(Encoding.UTF8.GetBytes(credentials[0] + ":" + credentials[1])));
                 }
 
-                HttpResponseMessage response = Http.Send(message);
+                HttpResponseMessage response = client.Send(message);
                 if (response.StatusCode != HttpStatusCode.Unauthorized || attempt > 0 ||
                     response.Headers.WwwAuthenticate.FirstOrDefault() is not { Scheme: "Basic" } challenge)
                 {
@@ -218,6 +235,87 @@ namespace DotNetBrowser.Stubs.Engine
                 cache.StoreCredentials(browser.Profile, server, realm, credentials);
                 response.Dispose();
             }
+        }
+
+        /// <summary>
+        /// A client for one https: load: the library's certificate verifier judges the server's certificate
+        /// (without an answer, it is valid when it has no errors), and the browser's certificate chooser gives
+        /// the client certificate when the server asks for one.
+        /// </summary>
+        private HttpClient SecureClient(BrowserState browser, Uri url)
+        {
+            var handler = new SocketsHttpHandler { AllowAutoRedirect = false, UseCookies = false };
+            handler.SslOptions.RemoteCertificateValidationCallback = (sender, certificate, chain, errors) =>
+                Verify(browser.Profile, url, certificate, errors);
+            var clientCertificate = new Lazy<X509Certificate>(() => SelectClientCertificate(browser, url));
+            handler.SslOptions.LocalCertificateSelectionCallback = (sender, host, local, remote, issuers) =>
+                clientCertificate.Value;
+            return new HttpClient(handler);
+        }
+
+        private bool Verify(ProfileId profile, Uri url, X509Certificate certificate, SslPolicyErrors errors)
+        {
+            var request = new VerifyCertificate.Types.Request
+            {
+                Host = new Host { Value = url.Host },
+                Certificate = new Certificate { DerEncodedValue = ByteString.CopyFrom(certificate.GetRawCertData()) }
+            };
+            AddError(request, errors, SslPolicyErrors.RemoteCertificateNameMismatch, CertVerificationStatus.CommonNameInvalid);
+            AddError(request, errors, SslPolicyErrors.RemoteCertificateChainErrors, CertVerificationStatus.AuthorityInvalid);
+            VerifyCertificate answer = streams.Call("rpc.net.CertificateVerifier", "OnVerifyCertificate",
+                new VerifyCertificate { Target = profile, Request = request });
+            switch (answer?.Response?.ValueCase)
+            {
+                case VerifyCertificate.Types.Response.ValueOneofCase.Valid:
+                    return true;
+                case VerifyCertificate.Types.Response.ValueOneofCase.Invalid:
+                    return false;
+                default:
+                    return errors == SslPolicyErrors.None;
+            }
+        }
+
+        private static void AddError(VerifyCertificate.Types.Request request, SslPolicyErrors errors, SslPolicyErrors error,
+            CertVerificationStatus status)
+        {
+            if (errors.HasFlag(error))
+            {
+                request.VerificationError.Add(new CertVerificationError { StatusCode = status, ShortDescription = error.ToString() });
+            }
+        }
+
+        /// <summary>
+        /// The certificate (with its private key) the library chooses; the stand-in has no certificate store
+        /// to offer, so only a certificate the library gives is used.
+        /// </summary>
+        private X509Certificate SelectClientCertificate(BrowserState browser, Uri url)
+        {
+            SelectClientCertificate answer = streams.Call("rpc.net.ClientCertificateChooser", "OnSelectClientCertificate",
+                new SelectClientCertificate
+                {
+                    Target = browser.Id,
+                    Request = new SelectClientCertificate.Types.Request
+                    {
+                        Title = "Select a certificate",
+                        Message = $"Select a certificate to authenticate yourself to {url.Host}:{url.Port}",
+                        HostPortPair = new HostPort { Host = new Host { Value = url.Host }, Port = url.Port }
+                    }
+                });
+            ClientCertificate chosen = answer?.Response?.SelectClientCertificate;
+            if (chosen == null)
+            {
+                return null;
+            }
+
+            var certificate = new X509Certificate2(chosen.Certificate.DerEncodedValue.ToByteArray());
+            if (chosen.PrivateKey == null)
+            {
+                return certificate;
+            }
+
+            RSA key = RSA.Create();
+            key.ImportPkcs8PrivateKey(chosen.PrivateKey.DerEncodedValue.Span, out _);
+            return certificate.CopyWithPrivateKey(key);
         }
 
         private string[] Authenticate(BrowserState browser, Uri url, string realm)

@@ -2,14 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using DotNetBrowser.Browser;
+using DotNetBrowser.Browser.Dialogs.Handlers;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Handlers;
 using DotNetBrowser.Navigation;
 using DotNetBrowser.Net;
+using DotNetBrowser.Net.Certificates;
 using DotNetBrowser.Net.Events;
 using DotNetBrowser.Net.Handlers;
 using DotNetBrowser.Permissions;
@@ -197,6 +201,45 @@ namespace DotNetBrowser.Tests.Net
             Assert.Equal("granted", browser.Title);
             Assert.Equal(PermissionType.Notifications, asked.Type);
             Assert.Equal(server.Url, asked.Url);
+        }
+
+        [Fact]
+        public void ServerCertificateIsVerifiedAndClientCertificateIsChosenByHandlers()
+        {
+            Start();
+            X509Certificate2 serverCertificate = SelfSigned("CN=127.0.0.1");
+            X509Certificate2 clientCertificate = SelfSigned("CN=tests client");
+            using var server = new SecureLoopbackServer(serverCertificate, client => "<title>" + client?.Subject + "</title>");
+            VerifyCertificateParameters verified = null;
+            profile.Network.VerifyCertificateHandler =
+                new Handler<VerifyCertificateParameters, VerifyCertificateResponse>(p =>
+                {
+                    verified = p;
+                    return VerifyCertificateResponse.Valid();
+                });
+            browser.SelectCertificateHandler = new Handler<SelectCertificateParameters, SelectCertificateResponse>(p =>
+                SelectCertificateResponse.Select(new Certificate(clientCertificate),
+                                                 clientCertificate.GetRSAPrivateKey().ExportPkcs8PrivateKey()));
+
+            Load(server.Url);
+
+            Assert.Equal("CN=tests client", browser.Title);
+            Assert.Equal("127.0.0.1", verified.HostName);
+            Assert.Equal(serverCertificate.Thumbprint, verified.Certificate.X509Certificate2.Thumbprint);
+            Assert.Contains(verified.VerifyErrors, e => e.VerifyStatus == CertificateVerificationStatus.AuthorityInvalid);
+
+            profile.Network.VerifyCertificateHandler =
+                new Handler<VerifyCertificateParameters, VerifyCertificateResponse>(p => VerifyCertificateResponse.Invalid());
+            Assert.Equal(NetError.CertAuthorityInvalid, Load(server.Url + "again").Error);
+        }
+
+        private static X509Certificate2 SelfSigned(string subject)
+        {
+            using RSA key = RSA.Create(2048);
+            var request = new CertificateRequest(subject, key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            using X509Certificate2 certificate =
+                request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(1));
+            return X509CertificateLoader.LoadPkcs12(certificate.Export(X509ContentType.Pfx), null);
         }
 
         private void Start(EngineOptions options = null)
