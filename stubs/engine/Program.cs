@@ -65,6 +65,7 @@ namespace DotNetBrowser.Stubs.Engine
             new JsService(dispatcher, scripts);
             new StorageService(dispatcher, pages, frames);
             new DomService(dispatcher, scripts, frames);
+            new ProxyService(dispatcher);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);
