@@ -55,6 +55,12 @@ namespace DotNetBrowser.Stubs.Engine
             var dispatcher = new Dispatcher();
             new EngineFactoryService(dispatcher);
             new TestService(dispatcher);
+            new PasswordStoreService(dispatcher);
+            new CreditCardsService(dispatcher);
+            new UserDataProfilesService(dispatcher);
+            new ExtensionsService(dispatcher);
+            new SpellCheckService(dispatcher);
+            new PluginsService(dispatcher);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);
