@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
@@ -30,6 +31,12 @@ namespace DotNetBrowser.Passwords
         /// </summary>
         public IReadOnlyList<PasswordRecord> All => Commands.GetAllPasswords(profile.Id).Result
                                                             .ToPasswordRecords();
+
+        /// <summary>
+        /// The sites the user chose never to save a password for: the records that are not saved
+        /// ones.
+        /// </summary>
+        public IReadOnlyList<PasswordRecord> AllNeverSaved => All.Except(AllSaved).ToList();
 
         public IReadOnlyList<PasswordRecord> AllSaved => Commands.GetSavedPasswords(profile.Id).Result
                                                                  .ToPasswordRecords();
