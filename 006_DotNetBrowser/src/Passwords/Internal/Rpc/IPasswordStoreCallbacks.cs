@@ -1,0 +1,12 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+namespace DotNetBrowser.Passwords.Internal.Rpc {
+
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc-gen-dotnetbrowser", "4.5.1.8962")]
+  internal interface IPasswordStoreCallbacks {
+  }
+
+}
+
+#endregion Designer generated code
