@@ -14,6 +14,8 @@ using DotNetBrowser.Profile;
 using DotNetBrowser.Util;
 using DotNetBrowser.Validation;
 using Google.Protobuf.WellKnownTypes;
+using InstallExtensionResponse = DotNetBrowser.Extensions.Handlers.InstallExtensionResponse;
+using UninstallExtensionResponse = DotNetBrowser.Extensions.Handlers.UninstallExtensionResponse;
 
 namespace DotNetBrowser.Extensions
 {
