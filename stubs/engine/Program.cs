@@ -66,6 +66,12 @@ namespace DotNetBrowser.Stubs.Engine
             new StorageService(dispatcher, pages, frames);
             new DomService(dispatcher, scripts, frames);
             new ProxyService(dispatcher);
+            new PasswordStoreService(dispatcher);
+            new CreditCardsService(dispatcher);
+            new UserDataProfilesService(dispatcher);
+            new ExtensionsService(dispatcher);
+            new SpellCheckService(dispatcher);
+            new PluginsService(dispatcher);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);
