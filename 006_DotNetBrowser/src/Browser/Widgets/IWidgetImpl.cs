@@ -1,3 +1,4 @@
+using DotNetBrowser.Browser.Internal.Rpc;
 using DotNetBrowser.Logging;
 using Hnd = DotNetBrowser.Handlers;
 using W = DotNetBrowser.Browser.Widgets;

@@ -1,6 +1,6 @@
 using DotNetBrowser.Browser.Widgets.Handlers;
 using DotNetBrowser.Geometry;
-using DotNetBrowser.Os.Internal.Rpc;
+using DotNetBrowser.Internals.Ipc.Libraries;
 using DotNetBrowser.Ui;
 
 namespace DotNetBrowser.Browser.Widgets
@@ -17,11 +17,12 @@ namespace DotNetBrowser.Browser.Widgets
 
         /// <summary>
         /// Renders the dirty rectangle of the <paramref name="paintable"/> with
-        /// the <paramref name="scaleFactor"/>.
+        /// the <paramref name="scaleFactor"/>, copied out of the shared memory
+        /// <paramref name="memoryId"/> through the <paramref name="toolkitLibrary"/>.
         /// </summary>
         internal static void Repaint(
-            this IPaintable paintable, double scaleFactor, Size size,
-            Rectangle dirtyRect, int pidValue, Memory memory)
+            this IPaintable paintable, ToolkitLibrary toolkitLibrary, double scaleFactor, Size size,
+            Rectangle dirtyRect, long memoryId)
         {
             // The changed rectangle must lie entirely within the view. If it doesn't, nothing is
             // resized or painted and the handler is not called.
@@ -40,15 +41,12 @@ namespace DotNetBrowser.Browser.Widgets
             var dirtyRectUpperLeft = dirtyRect.Origin;
             var dirtyRectSize = dirtyRect.Size;
             // Copies the dirty region out of shared memory into the full-size buffer, using the
-            // view width as the row length. When ToolkitLibrary is null, the buffer stays
+            // view width as the row length. When the toolkit library is null, the buffer stays
             // zero-filled.
-            paintable.ToolkitLibrary?.UpdatePixels(pidValue,
-                memory.Handle,
-                (int) memory.Size,
+            toolkitLibrary?.UpdatePixels(memoryId,
                 dirtyRectUpperLeft.X, dirtyRectUpperLeft.Y,
                 (int) dirtyRectSize.Width, (int) dirtyRectSize.Height,
-                ColorSpace,
-                (int) size.Width, (int) size.Height,
+                (int) size.Width,
                 pixels);
             var bitmap = new Bitmap(size, pixels);
             paintable.PaintHandler?.Handle(new PaintParameters(bitmap, scaleFactor, dirtyRect));

@@ -1,15 +1,12 @@
-using System.Diagnostics.CodeAnalysis;
+using System;
 using DotNetBrowser.Browser.Internal.Rpc;
-using DotNetBrowser.Browser.UI;
+using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Browser.Widgets.Handlers;
-using DotNetBrowser.Frames;
 using DotNetBrowser.Geometry;
-using DotNetBrowser.Geometry.UI.Rpc;
 using DotNetBrowser.Handlers;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc.Connections;
 using DotNetBrowser.Internals.Ipc.Libraries;
-using DotNetBrowser.Internals.Lib;
 using DotNetBrowser.Ui;
 using DotNetBrowser.Ui.Internal.Rpc;
 using DotNetBrowser.Util;
@@ -37,7 +34,9 @@ namespace DotNetBrowser.Browser.Widgets
         /// <summary>
         /// The factor of how the dialog pixels were painted.
         /// </summary>
-        private double paintedScaleFactor;
+        public double? PaintedScaleFactor { get; set; }
+
+        public event EventHandler<IHandler<PaintParameters>> PaintHandlerUpdated;
 
         /// <summary>
         /// A handler that handles the new painting parameters.
@@ -55,7 +54,7 @@ namespace DotNetBrowser.Browser.Widgets
                 paintHandler = value;
                 // Paint callbacks are subscribed only while a handler is set. Assigning null turns
                 // the subscription off.
-                Commands.OnPaintContents.SubscriptionEnabled = paintHandler != null;
+                PaintHandlerUpdated?.Invoke(this, paintHandler);
             }
         }
 
@@ -84,26 +83,14 @@ namespace DotNetBrowser.Browser.Widgets
         }
 
         /// <summary>
-        /// Fields are read on the calling thread, and the repaint runs on the event thread.
-        /// WaitResult blocks, so the response goes back only after the pixels have been copied from
-        /// shared memory.
+        /// Surfaces and layers are shown by the macOS views only; off-screen dialogs get their
+        /// frames from the GPU service, as browsers do.
         /// </summary>
-        public PaintContents.Response OnPaintContents(PaintContents.Request request)
-        {
-            var scaleFactor = request.ScaleFactor;
-            var memory = request.Memory;
-            var size = request.ViewSize;
-            var rect = request.DirtyRect;
-            // Throws if the request has no Pid.
-            var pid = request.Pid.Value;
-            EventTaskFactory.StartNew(() =>
-            {
-                // Set on the event thread just before the repaint that uses the same factor.
-                paintedScaleFactor = scaleFactor;
-                this.Repaint(scaleFactor, size.ToSize(), rect.ToRectangle(), pid, memory);
-            }).WaitResult();
-            return PaintContents.Response.DefaultInstance;
-        }
+        public UpdateDialogSurface.Types.Response OnUpdateDialogSurface(UpdateDialogSurface.Types.Request request) =>
+            UpdateDialogSurface.Types.Response.DefaultInstance;
+
+        public UpdateDialogLayer.Types.Response OnUpdateDialogLayer(UpdateDialogLayer.Types.Request request) =>
+            UpdateDialogLayer.Types.Response.DefaultInstance;
 
         /// <summary>
         /// Bounds updates are received but not acted on.

@@ -8,6 +8,7 @@ using DotNetBrowser.Input.DragAndDrop.Handlers;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc.Connections;
 using DotNetBrowser.Ui;
+using DotNetBrowser.Util;
 using DragEvent = DotNetBrowser.Input.DragAndDrop.Handlers.DragEvent;
 using Drop = DotNetBrowser.Browser.Internal.Rpc.Drop;
 using EnterDrag = DotNetBrowser.Browser.Internal.Rpc.EnterDrag;

@@ -16,22 +16,22 @@ namespace DotNetBrowser.Input.Touch.Events
         /// Maps each public touch state to the same-named RPC state; the mapping is one-to-one and
         /// must stay in step with ToPublic.
         /// </summary>
-        internal static TouchPoint.Types.State ToRpc(this TouchState value)
+        internal static Ui.Internal.Rpc.TouchPoint.Types.State ToRpc(this TouchState value)
         {
             switch (value)
             {
                 case TouchState.Unknown:
-                    return TouchPoint.Types.State.Undefined;
+                    return Ui.Internal.Rpc.TouchPoint.Types.State.Undefined;
                 case TouchState.Started:
-                    return TouchPoint.Types.State.Started;
+                    return Ui.Internal.Rpc.TouchPoint.Types.State.Started;
                 case TouchState.Ended:
-                    return TouchPoint.Types.State.Ended;
+                    return Ui.Internal.Rpc.TouchPoint.Types.State.Ended;
                 case TouchState.Moved:
-                    return TouchPoint.Types.State.Moved;
+                    return Ui.Internal.Rpc.TouchPoint.Types.State.Moved;
                 case TouchState.Stationary:
-                    return TouchPoint.Types.State.Stationary;
+                    return Ui.Internal.Rpc.TouchPoint.Types.State.Stationary;
                 case TouchState.Canceled:
-                    return TouchPoint.Types.State.Cancelled;
+                    return Ui.Internal.Rpc.TouchPoint.Types.State.Cancelled;
             }
 
             // Reached for any value outside the six named states, such as an integer cast to the
@@ -44,21 +44,21 @@ namespace DotNetBrowser.Input.Touch.Events
         /// Inverse of ToRpc; an RPC value with no public counterpart throws instead of falling back
         /// to Undefined.
         /// </summary>
-        internal static TouchState ToPublic(this TouchPoint.Types.State value)
+        internal static TouchState ToPublic(this Ui.Internal.Rpc.TouchPoint.Types.State value)
         {
             switch (value)
             {
-                case TouchPoint.Types.State.Undefined:
+                case Ui.Internal.Rpc.TouchPoint.Types.State.Undefined:
                     return TouchState.Unknown;
-                case TouchPoint.Types.State.Started:
+                case Ui.Internal.Rpc.TouchPoint.Types.State.Started:
                     return TouchState.Started;
-                case TouchPoint.Types.State.Ended:
+                case Ui.Internal.Rpc.TouchPoint.Types.State.Ended:
                     return TouchState.Ended;
-                case TouchPoint.Types.State.Moved:
+                case Ui.Internal.Rpc.TouchPoint.Types.State.Moved:
                     return TouchState.Moved;
-                case TouchPoint.Types.State.Stationary:
+                case Ui.Internal.Rpc.TouchPoint.Types.State.Stationary:
                     return TouchState.Stationary;
-                case TouchPoint.Types.State.Cancelled:
+                case Ui.Internal.Rpc.TouchPoint.Types.State.Cancelled:
                     return TouchState.Canceled;
             }
 
