@@ -74,6 +74,7 @@ namespace DotNetBrowser.Stubs.Engine
             BrowserState browser = pages.Find(request.BrowserId);
             browser.Width = request.Size.Width;
             browser.Height = request.Size.Height;
+            pages.OnResized(browser);
             return new Empty();
         }
 

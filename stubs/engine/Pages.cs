@@ -62,6 +62,13 @@ namespace DotNetBrowser.Stubs.Engine
 
         public Streams Streams => dispatcher.Streams;
 
+        /// <summary>
+        /// Raised after the view of a browser changed its size.
+        /// </summary>
+        public event Action<BrowserState> Resized;
+
+        public void OnResized(BrowserState browser) => Resized?.Invoke(browser);
+
         public BrowserState Create(ProfileId profile)
         {
             var browser = new BrowserState(new BrowserId { Uuid = Guid.NewGuid().ToString() }, profile);

@@ -60,9 +60,11 @@ namespace DotNetBrowser.Stubs.Engine
             var pages = new Pages(dispatcher, int.Parse(port));
             new BrowserService(dispatcher, pages);
             new PageServices(dispatcher, pages);
+            new WidgetService(dispatcher, pages);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);
+            Channel.Connect(int.Parse(port), ConnectionType.Gpu, dispatcher);
             Log.Info("Started, user data in " + userDataDir);
 
             Thread.Sleep(Timeout.Infinite);
