@@ -68,6 +68,13 @@ namespace DotNetBrowser.Stubs.Engine
         /// </summary>
         public event Action<FrameState> DocumentCreated;
 
+        /// <summary>
+        /// Raised after the view of a browser changed its size.
+        /// </summary>
+        public event Action<BrowserState> Resized;
+
+        public void OnResized(BrowserState browser) => Resized?.Invoke(browser);
+
         public BrowserState Create(ProfileId profile)
         {
             var browser = new BrowserState(new BrowserId { Uuid = Guid.NewGuid().ToString() }, profile);

@@ -72,9 +72,11 @@ namespace DotNetBrowser.Stubs.Engine
             new ExtensionsService(dispatcher);
             new SpellCheckService(dispatcher);
             new PluginsService(dispatcher);
+            new WidgetService(dispatcher, pages);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);
+            Channel.Connect(int.Parse(port), ConnectionType.Gpu, dispatcher);
             Log.Info("Started, user data in " + userDataDir);
 
             Thread.Sleep(Timeout.Infinite);
