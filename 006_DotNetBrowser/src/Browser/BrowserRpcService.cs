@@ -10,6 +10,7 @@ using DotNetBrowser.Browser.Events;
 using DotNetBrowser.Browser.FullScreen;
 using DotNetBrowser.Browser.Handlers;
 using DotNetBrowser.Browser.Internal.Rpc;
+using DotNetBrowser.Browser.Mappers;
 using DotNetBrowser.Browser.Widgets;
 using DotNetBrowser.Capture;
 using DotNetBrowser.Capture.Internal.Rpc;
@@ -24,7 +25,6 @@ using DotNetBrowser.Download.Internal.Rpc;
 using DotNetBrowser.Downloads;
 using DotNetBrowser.Downloads.Handlers;
 using DotNetBrowser.Engine;
-using DotNetBrowser.Events;
 using DotNetBrowser.Extensions;
 using DotNetBrowser.Extensions.Internal.Rpc;
 using DotNetBrowser.Frames;
@@ -39,11 +39,9 @@ using DotNetBrowser.Input.Mouse;
 using DotNetBrowser.Input.Mouse.Events;
 using DotNetBrowser.Input.Touch;
 using DotNetBrowser.Input.Touch.Events;
-using DotNetBrowser.Interfaces;
 using DotNetBrowser.Internal;
 using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
-using DotNetBrowser.Internals.Extensions;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
 using DotNetBrowser.Internals.Ipc.Libraries;
@@ -58,7 +56,6 @@ using DotNetBrowser.Plugin.Internal.Rpc;
 using DotNetBrowser.PopupCreator;
 using DotNetBrowser.Print.Handlers;
 using DotNetBrowser.Profile;
-using DotNetBrowser.RenderingEvents;
 using DotNetBrowser.Search;
 using DotNetBrowser.Ui;
 using DotNetBrowser.Ui.Internal.Rpc;
@@ -78,7 +75,7 @@ namespace DotNetBrowser.Browser
     /// in PerformDisposing, including the close handshake with the engine.
     /// </summary>
     internal class BrowserRpcService : RpcServiceBase<IBrowserCommands, IBrowserCallbacks>, IBrowserImpl,
-        IBrowserCallbacks
+        IBrowserCallbacks, IWidgetsProvider
     {
         /// <summary>
         /// Upper bound, in milliseconds, for waiting on the close event during disposal: 10 * 1000
@@ -1904,9 +1901,9 @@ namespace DotNetBrowser.Browser
 
         private static Input.Mouse.Events.MouseButton ToPublicMouseButton(Ui.Internal.Rpc.MouseButton button)
         {
-            // The engine's Undefined button maps to None. Every other value goes through the
+            // The engine's unspecified button maps to None. Every other value goes through the
             // shared conversion.
-            return button == Ui.Internal.Rpc.MouseButton.Undefined ? Input.Mouse.Events.MouseButton.None : button.ToPublic();
+            return button == Ui.Internal.Rpc.MouseButton.Unspecified ? Input.Mouse.Events.MouseButton.None : button.ToPublic();
         }
 
         private void OnProfileDisposing(object sender, EventArgs e)
