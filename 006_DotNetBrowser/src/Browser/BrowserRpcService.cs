@@ -54,6 +54,7 @@ using DotNetBrowser.Net.Certificates;
 using DotNetBrowser.Passwords;
 using DotNetBrowser.Plugin.Internal.Rpc;
 using DotNetBrowser.PopupCreator;
+using DotNetBrowser.Print;
 using DotNetBrowser.Print.Handlers;
 using DotNetBrowser.Profile;
 using DotNetBrowser.Search;
@@ -97,6 +98,7 @@ namespace DotNetBrowser.Browser
 
         private readonly BrowserWidgetRpcService browserWidget;
         private readonly CastImpl castImpl;
+        private readonly PrintRpcService print;
         private readonly ClientCertificateChooserRpcService clientCertificateChooser;
         private readonly ContextMenuHandlerRpcService contextMenuHandler;
         private readonly CreditCards creditCards;
@@ -185,6 +187,7 @@ namespace DotNetBrowser.Browser
             devTools = new DotNetBrowser.DevTools.DevTools(this);
             userDataProfiles = new UserDataProfiles(this);
             castImpl = new CastImpl(this, Connection);
+            print = new PrintRpcService(this, Connection);
 
             // WindowedWidget stays null in every mode other than HardwareAccelerated.
             if (RenderingMode == RenderingMode.HardwareAccelerated)
@@ -979,14 +982,14 @@ namespace DotNetBrowser.Browser
 
         event EventHandler<PrintPreviewOpenedEventArgs> IBrowser.PrintPreviewOpened
         {
-            add => Frames.PrintPreviewOpened += value;
-            remove => Frames.PrintPreviewOpened -= value;
+            add => print.PrintPreviewOpened += value;
+            remove => print.PrintPreviewOpened -= value;
         }
 
         event EventHandler<PrintPreviewClosedEventArgs> IBrowser.PrintPreviewClosed
         {
-            add => Frames.PrintPreviewClosed += value;
-            remove => Frames.PrintPreviewClosed -= value;
+            add => print.PrintPreviewClosed += value;
+            remove => print.PrintPreviewClosed -= value;
         }
 
         private event EventHandler<MediaStreamCaptureStartedEventArgs> MediaStreamCaptureStarted;
@@ -1848,6 +1851,7 @@ namespace DotNetBrowser.Browser
             }
 
             castImpl?.Dispose();
+            print?.Dispose();
             dragAndDrop?.Dispose();
             dialogs?.Dispose();
             javaScriptDialogs?.Dispose();

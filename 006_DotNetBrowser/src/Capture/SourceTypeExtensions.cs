@@ -9,17 +9,17 @@ namespace DotNetBrowser.Capture {
         private static readonly object EnumMappingsValidationSync = new object();
         private static bool enumMappingsValidated;
 
-        internal static DotNetBrowser.capture.Internal.Rpc.CaptureSourceType ToRpc(this Capture.SourceType value) {
+        internal static DotNetBrowser.capture.Internal.Rpc.CaptureSourceType ToRpc(this SourceType value) {
             switch (value) {
-            case Capture.SourceType.Screen:
+            case SourceType.Screen:
             {
                 return DotNetBrowser.capture.Internal.Rpc.CaptureSourceType.Screen;
             }
-            case Capture.SourceType.ApplicationWindow:
+            case SourceType.ApplicationWindow:
             {
                 return DotNetBrowser.capture.Internal.Rpc.CaptureSourceType.ApplicationWindow;
             }
-            case Capture.SourceType.Browser:
+            case SourceType.Browser:
             {
                 return DotNetBrowser.capture.Internal.Rpc.CaptureSourceType.Browser;
             }
@@ -32,19 +32,19 @@ namespace DotNetBrowser.Capture {
             }
         }
 
-        internal static Capture.SourceType ToPublic(this DotNetBrowser.capture.Internal.Rpc.CaptureSourceType value) {
+        internal static SourceType ToPublic(this DotNetBrowser.capture.Internal.Rpc.CaptureSourceType value) {
             switch (value) {
             case DotNetBrowser.capture.Internal.Rpc.CaptureSourceType.Screen:
             {
-                return Capture.SourceType.Screen;
+                return SourceType.Screen;
             }
             case DotNetBrowser.capture.Internal.Rpc.CaptureSourceType.ApplicationWindow:
             {
-                return Capture.SourceType.ApplicationWindow;
+                return SourceType.ApplicationWindow;
             }
             case DotNetBrowser.capture.Internal.Rpc.CaptureSourceType.Browser:
             {
-                return Capture.SourceType.Browser;
+                return SourceType.Browser;
             }
             default:
             {

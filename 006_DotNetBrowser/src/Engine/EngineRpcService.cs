@@ -34,6 +34,7 @@ namespace DotNetBrowser.Engine
 
         private readonly ManualResetEventSlim processExited = new ManualResetEventSlim();
         private readonly global::DotNetBrowser.Engine.Gpu.Gpu gpu;
+        private readonly MediaDevicesRpcService mediaDevices;
         private readonly RenderProcesses renderProcesses;
         private readonly NativeThemeRpcService nativeTheme;
         private readonly WidevineRpcService widevine;
@@ -69,9 +70,7 @@ namespace DotNetBrowser.Engine
         /// </summary>
         public IProfileImpl Profile => profiles.Default;
 
-        // Gap: the media devices service (rpc.MediaDeviceManager) is written with the media
-        // features (issue 14); until then the engine has none.
-        public IMediaDevices MediaDevices => null;
+        public IMediaDevices MediaDevices => mediaDevices;
 
         public IWidevine Widevine => widevine;
 
@@ -114,6 +113,7 @@ namespace DotNetBrowser.Engine
             gpu = new global::DotNetBrowser.Engine.Gpu.Gpu(this, ipc);
             nativeTheme = new NativeThemeRpcService(id, Connection);
             widevine = new WidevineRpcService(this, Connection);
+            mediaDevices = new MediaDevicesRpcService(this, Connection);
             profiles = new ProfilesRpcService(this, Connection);
             if (Platforms.Current.IsMac())
             {
@@ -139,6 +139,7 @@ namespace DotNetBrowser.Engine
             profiles.Dispose();
             machService?.Dispose();
             widevine.Dispose();
+            mediaDevices.Dispose();
             nativeTheme.Dispose();
             gpu.Dispose();
             renderProcesses.Dispose();

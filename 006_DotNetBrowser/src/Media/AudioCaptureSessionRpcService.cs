@@ -65,7 +65,7 @@ namespace DotNetBrowser.Media
             IConnection connection,
             IAudioCommands commands,
             IRpcCallbacksStub<IAudioCommands, IAudioCallbacks> callbacks)
-            : base(connection, commands, callbacks, growCallbackExecutor: true)
+            : base(connection, commands, callbacks)
         {
             Validations.Object.NotNull(audio, nameof(audio));
             Validations.Object.NotNull(id, nameof(id));

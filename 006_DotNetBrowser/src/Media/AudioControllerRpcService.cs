@@ -10,6 +10,7 @@ using DotNetBrowser.Internals.Ipc.Connections;
 using DotNetBrowser.Logging;
 using DotNetBrowser.Media.Events;
 using DotNetBrowser.Media.Internal.Rpc;
+using DotNetBrowser.Util;
 using DotNetBrowser.Validation;
 using Google.Protobuf.WellKnownTypes;
 
@@ -106,7 +107,7 @@ namespace DotNetBrowser.Media
             IConnection connection,
             IAudioCommands commands,
             IRpcCallbacksStub<IAudioCommands, IAudioCallbacks> callbacks)
-            : base(connection, commands, callbacks, growCallbackExecutor: true)
+            : base(connection, commands, callbacks)
         {
             this.browser = browser;
             browserId = this.browser.Id;

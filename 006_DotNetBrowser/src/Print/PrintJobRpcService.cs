@@ -69,14 +69,14 @@ namespace DotNetBrowser.Print
         public PrintJobRpcService(Print.Internal.Rpc.Printer printer, IConnection connection) : this(
             printer, connection, 
             new PrintJobCommands(connection, printer.PrintJobId,
-                new RpcCommandsStub.Parameters(useCache: true, timeout: TimeSpan.FromMinutes(10.0))),
+                new RpcCommandsStub.Parameters(commandTimeout: TimeSpan.FromMinutes(10.0))),
             new PrintJobCallbacks())
         {
         }
 
         public PrintJobRpcService(Print.Internal.Rpc.Printer printer, IConnection connection,
             IPrintJobCommands commands, IRpcCallbacksStub<IPrintJobCommands, IPrintJobCallbacks> callbacks
-            ) : base(connection, commands, callbacks, suppressExceptions: true)
+            ) : base(connection, commands, callbacks)
         {
             Id = printer.PrintJobId;
             Printer = printer;

@@ -48,6 +48,7 @@ namespace DotNetBrowser.Profile
         private readonly UserDataProfileStoreRpcService userDataProfileStore;
         private readonly ZoomRpcService zoomLevels;
         private readonly Repository<BrowserId, IBrowserImpl> browsers = new Repository<BrowserId, IBrowserImpl>();
+        private readonly MediaCastingImpl mediaCasting;
 
         private IHandler<AuthenticateParameters, AuthenticateResponse> authenticateHandler;
         private IHandler<CanAccessFileParameters, CanAccessFileResponse> canAccessFileHandler;
@@ -123,9 +124,9 @@ namespace DotNetBrowser.Profile
 
         IExtensions IProfile.Extensions => Extensions;
 
-        public IMediaCastingImpl MediaCasting => null;
+        public IMediaCastingImpl MediaCasting => mediaCasting;
 
-        IMediaCasting IProfile.MediaCasting => null;
+        IMediaCasting IProfile.MediaCasting => MediaCasting;
 
         public IHandler<AuthenticateParameters, AuthenticateResponse> AuthenticateHandler
         {
@@ -194,6 +195,7 @@ namespace DotNetBrowser.Profile
             userDataProfileStore = new UserDataProfileStoreRpcService(this, connection);
             zoomLevels = new ZoomRpcService(this, connection);
             Downloads = new global::DotNetBrowser.Downloads.Downloads(this);
+            mediaCasting = new MediaCastingImpl(this, connection);
 
             Callbacks.Implementation = this;
         }
@@ -275,6 +277,7 @@ namespace DotNetBrowser.Profile
         {
             browsers.Dispose();
             Downloads.Dispose();
+            mediaCasting.Dispose();
             zoomLevels.Dispose();
             userDataProfileStore.Dispose();
             creditCardStore.Dispose();
