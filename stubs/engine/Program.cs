@@ -60,6 +60,7 @@ namespace DotNetBrowser.Stubs.Engine
             var pages = new Pages(dispatcher, int.Parse(port));
             new BrowserService(dispatcher, pages);
             new PageServices(dispatcher, pages);
+            new DownloadService(dispatcher, pages);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);
