@@ -61,6 +61,7 @@ namespace DotNetBrowser.Stubs.Engine
             new BrowserService(dispatcher, pages);
             new PageServices(dispatcher, pages);
             new DownloadService(dispatcher, pages);
+            new PrintService(dispatcher, pages);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);

@@ -27,8 +27,6 @@ namespace DotNetBrowser.Cast
         {
             this.profile = profile;
             Callbacks.Implementation = this;
-            // Receivers are tracked whether or not anyone listens to Discovered.
-            Commands.WhenReceiverDiscovered.SubscriptionCount++;
         }
 
         public List<MediaReceiverRpcService> All { get; } = new List<MediaReceiverRpcService>();
@@ -36,7 +34,21 @@ namespace DotNetBrowser.Cast
         public IReadOnlyList<IMediaReceiver> AllAvailable =>
             Commands.GetReceivers(profile.Id).WaitResult().Receiver.Select(GetOrAdd).ToList();
 
-        public event EventHandler<MediaReceiverDiscoveredEventArgs> Discovered;
+        public event EventHandler<MediaReceiverDiscoveredEventArgs> Discovered
+        {
+            add
+            {
+                discovered += value;
+                Commands.WhenReceiverDiscovered.SubscriptionCount++;
+            }
+            remove
+            {
+                Commands.WhenReceiverDiscovered.SubscriptionCount--;
+                discovered -= value;
+            }
+        }
+
+        private event EventHandler<MediaReceiverDiscoveredEventArgs> discovered;
 
         public Task<IMediaReceiver> RetrieveAsync(Predicate<IMediaReceiver> predicate) =>
             RetrieveAsync(predicate, DefaultRetrieveTimeout);
@@ -82,7 +94,7 @@ namespace DotNetBrowser.Cast
         public void WhenReceiverDiscovered(MediaReceiverDiscovered request)
         {
             MediaReceiverRpcService receiver = GetOrAdd(request.Receiver);
-            EventTaskFactory.StartNew(() => Discovered?.Invoke(this, new MediaReceiverDiscoveredEventArgs(this, receiver)));
+            EventTaskFactory.StartNew(() => discovered?.Invoke(this, new MediaReceiverDiscoveredEventArgs(this, receiver)));
         }
 
         protected override void PerformDisposing()

@@ -1,0 +1,65 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Threading.Tasks;
+using DotNetBrowser.Browser.Events;
+using DotNetBrowser.Browser.Handlers;
+using DotNetBrowser.Handlers;
+using DotNetBrowser.Print;
+using DotNetBrowser.Print.Events;
+using DotNetBrowser.Print.Handlers;
+using DotNetBrowser.Print.Settings;
+using DotNetBrowser.Tests.Browser;
+using Xunit;
+
+namespace DotNetBrowser.Tests.Media
+{
+    /// <summary>
+    /// Printing a page through the print handlers: to PDF with the PDF printer's settings, and the preview.
+    /// </summary>
+    public class PrintTests : BrowserFixture
+    {
+        [Fact]
+        public async Task PrintsThePageToPdf()
+        {
+            await Browser.Navigation.LoadUrl(Html("<p>Printed text</p>"));
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+            var completed = new TaskCompletionSource<PrintCompletedEventArgs<PdfPrinter.IHtmlSettings>>();
+            Browser.RequestPrintHandler =
+                new Handler<RequestPrintParameters, RequestPrintResponse>(p => RequestPrintResponse.Print());
+            Browser.PrintHtmlContentHandler =
+                new Handler<PrintHtmlContentParameters, PrintHtmlContentResponse>(parameters =>
+                {
+                    PdfPrinter<PdfPrinter.IHtmlSettings> pdf = parameters.Printers.Pdf;
+                    pdf.PrintJob.Settings.SetPdfFilePath(path).SetOrientation(Orientation.Landscape);
+                    pdf.PrintJob.PrintCompleted += (s, e) => completed.TrySetResult(e);
+                    return PrintHtmlContentResponse.Print(pdf);
+                });
+
+            Browser.MainFrame.Print();
+
+            PrintCompletedEventArgs<PdfPrinter.IHtmlSettings> result = await completed.Task.WaitAsync(Timeout);
+            Assert.True(result.IsCompletedSuccessfully);
+            string pdfText = Encoding.Latin1.GetString(File.ReadAllBytes(path));
+            Assert.StartsWith("%PDF-", pdfText);
+            Assert.Contains("(Printed text)", pdfText);
+        }
+
+        [Fact]
+        public async Task ShowsAndClosesThePrintPreview()
+        {
+            await Browser.Navigation.LoadUrl(Html("<p>Preview</p>"));
+            var opened = new TaskCompletionSource<PrintPreviewOpenedEventArgs>();
+            var closed = new TaskCompletionSource<PrintPreviewClosedEventArgs>();
+            Browser.PrintPreviewOpened += (s, e) => opened.TrySetResult(e);
+            Browser.PrintPreviewClosed += (s, e) => closed.TrySetResult(e);
+            Browser.RequestPrintHandler =
+                new Handler<RequestPrintParameters, RequestPrintResponse>(p => RequestPrintResponse.ShowPrintPreview());
+
+            Browser.MainFrame.Print();
+
+            Assert.Same(Browser, (await opened.Task.WaitAsync(Timeout)).Browser);
+            await closed.Task.WaitAsync(Timeout);
+        }
+    }
+}
