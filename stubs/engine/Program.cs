@@ -73,6 +73,8 @@ namespace DotNetBrowser.Stubs.Engine
             new SpellCheckService(dispatcher);
             new PluginsService(dispatcher);
             new WidgetService(dispatcher, pages);
+            new DownloadService(dispatcher, pages);
+            new PrintService(dispatcher, pages);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);

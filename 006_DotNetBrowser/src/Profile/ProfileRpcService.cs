@@ -52,6 +52,7 @@ namespace DotNetBrowser.Profile
         private readonly CookieStoreRpcService cookieStore;
         private readonly PermissionsRpcService permissions;
         private readonly Repository<BrowserId, IBrowserImpl> browsers = new Repository<BrowserId, IBrowserImpl>();
+        private readonly MediaCastingImpl mediaCasting;
 
         private IHandler<AuthenticateParameters, AuthenticateResponse> authenticateHandler;
         private IHandler<CanAccessFileParameters, CanAccessFileResponse> canAccessFileHandler;
@@ -127,9 +128,9 @@ namespace DotNetBrowser.Profile
 
         IExtensions IProfile.Extensions => Extensions;
 
-        public IMediaCastingImpl MediaCasting => null;
+        public IMediaCastingImpl MediaCasting => mediaCasting;
 
-        IMediaCasting IProfile.MediaCasting => null;
+        IMediaCasting IProfile.MediaCasting => MediaCasting;
 
         public IHandler<AuthenticateParameters, AuthenticateResponse> AuthenticateHandler
         {
@@ -201,6 +202,7 @@ namespace DotNetBrowser.Profile
             cookieStore = new CookieStoreRpcService(this, connection);
             permissions = new PermissionsRpcService(this, connection);
             Downloads = new global::DotNetBrowser.Downloads.Downloads(this);
+            mediaCasting = new MediaCastingImpl(this, connection);
 
             Callbacks.Implementation = this;
         }
@@ -282,6 +284,7 @@ namespace DotNetBrowser.Profile
         {
             browsers.Dispose();
             Downloads.Dispose();
+            mediaCasting.Dispose();
             permissions.Dispose();
             cookieStore.Dispose();
             network.Dispose();
