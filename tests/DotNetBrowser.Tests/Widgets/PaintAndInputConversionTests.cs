@@ -82,7 +82,7 @@ namespace DotNetBrowser.Tests.Widgets
         {
             Assert.Equal(KeyLocation.Standard, Rpc.KeyLocation.Unspecified.ToKeyLocation());
             Assert.Equal(MouseButton.Right, Rpc.MouseButton.Secondary.ToPublic());
-            Assert.Equal(Browser.Internal.Rpc.DragOperation.OperationLink, DragOperation.Link.ToRpc());
+            Assert.Equal(DotNetBrowser.Browser.Internal.Rpc.DragOperation.OperationLink, DragOperation.Link.ToRpc());
             Assert.Throws<InvalidOperationException>(() => DragOperation.All.ToRpc());
             Assert.Throws<InvalidOperationException>(() => ((KeyLocation) 9).ToKeyLocationRpc());
         }

@@ -17,6 +17,7 @@ using DotNetBrowser.Input.Touch.Events;
 using DotNetBrowser.Tests.Helpers;
 using DotNetBrowser.Ui.Cursors;
 using Xunit;
+using CursorChangedEventArgs = DotNetBrowser.Browser.Events.CursorChangedEventArgs;
 
 namespace DotNetBrowser.Tests.Widgets
 {
