@@ -2,6 +2,7 @@
 // blank frames into shared memory, takes blank bitmaps of the page, and passes the input it receives to
 // the page model.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -34,6 +35,12 @@ namespace DotNetBrowser.Stubs.Engine
         private const string Widget = "rpc.BrowserWidget";
 
         private readonly Pages pages;
+
+        /// <summary>
+        /// The tooltip and cursor last reported per browser; only changes are reported.
+        /// </summary>
+        private readonly Dictionary<BrowserId, (string Tooltip, CursorType Cursor)> hovered =
+            new Dictionary<BrowserId, (string Tooltip, CursorType Cursor)>();
 
         public WidgetService(Dispatcher dispatcher, Pages pages)
         {
@@ -296,7 +303,8 @@ namespace DotNetBrowser.Stubs.Engine
         }
 
         /// <summary>
-        /// The tooltip is the title of the element under the mouse and the cursor its CSS cursor.
+        /// The tooltip is the title of the element under the mouse and the cursor its CSS cursor;
+        /// a change of either is reported.
         /// </summary>
         private void Hover(BrowserId id, IElement element)
         {
@@ -305,14 +313,28 @@ namespace DotNetBrowser.Stubs.Engine
                 return;
             }
 
-            pages.Streams.Push(Widget, "WhenTooltipChanged", id,
-                new TooltipChanged { BrowserId = id, TooltipText = element.GetAttribute("title") ?? string.Empty });
+            string tooltip = element.GetAttribute("title") ?? string.Empty;
             string style = element.GetAttribute("style") ?? string.Empty;
-            string cursor = style.Split(';').Select(rule => rule.Split(':'))
+            CursorType cursor = CursorOf(style.Split(';').Select(rule => rule.Split(':'))
                 .Where(rule => rule.Length == 2 && rule[0].Trim() == "cursor")
-                .Select(rule => rule[1].Trim()).LastOrDefault();
-            pages.Streams.Push(Widget, "WhenCursorChanged", id,
-                new CursorChanged { BrowserId = id, Standard = new Cursor { Type = CursorOf(cursor) } });
+                .Select(rule => rule[1].Trim()).LastOrDefault());
+            (string Tooltip, CursorType Cursor) last;
+            lock (hovered)
+            {
+                hovered.TryGetValue(id, out last);
+                hovered[id] = (tooltip, cursor);
+            }
+
+            if (last.Tooltip != tooltip)
+            {
+                pages.Streams.Push(Widget, "WhenTooltipChanged", id, new TooltipChanged { BrowserId = id, TooltipText = tooltip });
+            }
+
+            if (last.Cursor != cursor)
+            {
+                pages.Streams.Push(Widget, "WhenCursorChanged", id,
+                    new CursorChanged { BrowserId = id, Standard = new Cursor { Type = cursor } });
+            }
         }
 
         private static CursorType CursorOf(string cursor)
