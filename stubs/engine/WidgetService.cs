@@ -80,7 +80,14 @@ namespace DotNetBrowser.Stubs.Engine
 
             dispatcher.Command<MousePressRequest>(Widget, "ForwardMousePress", request => Input(request.BrowserId,
                 "OnPressMouse", new PressMouse { Target = request.BrowserId, Request = new PressMouse.Types.Request { Event = request.MousePressed } },
-                answer => answer.Response?.Suppress, page => Dispatch(page.Body, "mousedown")));
+                answer => answer.Response?.Suppress, page =>
+                {
+                    Dispatch(page.Body, "mousedown");
+                    if (request.MousePressed.Button == MouseButton.Secondary)
+                    {
+                        PageServices.ShowContextMenu(pages.Find(request.BrowserId), request.MousePressed.Location);
+                    }
+                }));
             dispatcher.Command<MouseReleaseRequest>(Widget, "ForwardMouseRelease", request => Input(request.BrowserId,
                 "OnReleaseMouse", new ReleaseMouse { Target = request.BrowserId, Request = new ReleaseMouse.Types.Request { Event = request.MouseReleased } },
                 answer => answer.Response?.Suppress, page =>

@@ -29,7 +29,10 @@ namespace DotNetBrowser.Tests.Browser
             navigation.LoadFinished += (sender, args) =>
             {
                 events.Enqueue("load finished");
-                loadFinished.TrySetResult(true);
+                if (events.Any(e => e.StartsWith("started http")))
+                {
+                    loadFinished.TrySetResult(true);
+                }
             };
 
             using (HttpListener server = Serve("<title>Served</title><p>served page</p>", out string url))
@@ -38,8 +41,11 @@ namespace DotNetBrowser.Tests.Browser
 
                 Assert.Equal(LoadResult.Completed, result.LoadResult);
                 await loadFinished.Task.WaitAsync(Timeout);
-                Assert.Equal(new[] { "started " + url, "finished " + url, "document loaded", "frame loaded " + url, "load finished" },
-                    events.ToArray());
+                // Events of the about:blank load that creates the browser may still come before these; the
+                // document event is not among the navigation's ordered events, so it may come before "finished".
+                Assert.Equal(new[] { "started " + url, "finished " + url, "frame loaded " + url, "load finished" },
+                    events.SkipWhile(e => e != "started " + url).Where(e => e != "document loaded").ToArray());
+                Assert.Contains("document loaded", events);
                 Assert.Equal(url, Browser.Url);
                 Assert.Equal("Served", Browser.Title);
             }

@@ -1,4 +1,5 @@
 using System;
+using DotNetBrowser.Cache;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Profile;
 using DotNetBrowser.Tests.Helpers;
@@ -23,7 +24,7 @@ namespace DotNetBrowser.Tests.Net
             profile.HttpCache.Clear().Wait();
             profile.HttpAuthCache.Clear();
 
-            Assert.Equal(0, profile.HttpCache.Size);
+            Assert.Equal(0, ((HttpCacheRpcService) profile.HttpCache).Size);
         }
     }
 }

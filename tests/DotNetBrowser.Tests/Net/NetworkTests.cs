@@ -9,6 +9,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using DotNetBrowser.Browser;
 using DotNetBrowser.Browser.Dialogs.Handlers;
+using DotNetBrowser.Cache;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Handlers;
 using DotNetBrowser.Navigation;
@@ -153,9 +154,9 @@ namespace DotNetBrowser.Tests.Net
             Load(server.Url);
 
             Assert.Equal("visit", profile.CookieStore.GetAllCookies(server.Url).Result.Single().Name);
-            Assert.True(profile.HttpCache.Size > 0);
+            Assert.True(((HttpCacheRpcService) profile.HttpCache).Size > 0);
             profile.HttpCache.Clear().Wait();
-            Assert.Equal(0, profile.HttpCache.Size);
+            Assert.Equal(0, ((HttpCacheRpcService) profile.HttpCache).Size);
         }
 
         [Fact]

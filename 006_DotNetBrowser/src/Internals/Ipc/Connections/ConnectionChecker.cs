@@ -30,18 +30,19 @@ namespace DotNetBrowser.Internals.Ipc.Connections
         public void Run()
         {
             LoggerProvider.GetIpcLogger().Info("Socket connection checker started");
-            using (var stream = client.GetStream())
-            using (var text = new StreamReader(stream))
-                try
-                {
+            try
+            {
+                using (var stream = client.GetStream())
+                using (var text = new StreamReader(stream))
                     // Blocks until the peer closes the stream; incoming text is discarded, only
                     // end of stream matters.
                     text.ReadToEnd();
-                }
-                catch (IOException ex)
-                {
-                    LoggerProvider.GetIpcLogger().Info(ex.ToString());
-                }
+            }
+            // The socket is closed before the read begins when the connection is disposed first.
+            catch (Exception ex) when (ex is IOException || ex is ObjectDisposedException)
+            {
+                LoggerProvider.GetIpcLogger().Info(ex.ToString());
+            }
 
             LoggerProvider.GetIpcLogger().Info("Connection socket closed");
             // Reached on a normal close and on an IO error alike, so either one tears down the
