@@ -22,24 +22,32 @@ namespace DotNetBrowser.Tests.Browser
             INavigation navigation = Browser.Navigation;
             var events = new ConcurrentQueue<string>();
             var loadFinished = new TaskCompletionSource<bool>();
-            navigation.NavigationStarted += (sender, args) => events.Enqueue("started " + args.Url);
-            navigation.NavigationFinished += (sender, args) => events.Enqueue("finished " + args.Url);
-            navigation.FrameDocumentLoadFinished += (sender, args) => events.Enqueue("document loaded");
-            navigation.FrameLoadFinished += (sender, args) => events.Enqueue("frame loaded " + args.ValidatedUrl);
-            navigation.LoadFinished += (sender, args) =>
-            {
-                events.Enqueue("load finished");
-                loadFinished.TrySetResult(true);
-            };
-
             using (HttpListener server = Serve("<title>Served</title><p>served page</p>", out string url))
             {
+                // Events of the browser's first load (about:blank) may still be on their way.
+                navigation.NavigationStarted += (sender, args) => events.Enqueue("started " + args.Url);
+                navigation.NavigationFinished += (sender, args) => events.Enqueue("finished " + args.Url);
+                navigation.FrameDocumentLoadFinished += (sender, args) => events.Enqueue("document loaded");
+                navigation.FrameLoadFinished += (sender, args) => events.Enqueue("frame loaded " + args.ValidatedUrl);
+                navigation.LoadFinished += (sender, args) =>
+                {
+                    events.Enqueue("load finished");
+                    if (events.Contains("started " + url))
+                    {
+                        loadFinished.TrySetResult(true);
+                    }
+                };
+
                 NavigationResult result = await navigation.LoadUrl(url);
 
                 Assert.Equal(LoadResult.Completed, result.LoadResult);
                 await loadFinished.Task.WaitAsync(Timeout);
-                Assert.Equal(new[] { "started " + url, "finished " + url, "document loaded", "frame loaded " + url, "load finished" },
-                    events.ToArray());
+                string[] load = events.SkipWhile(e => e != "started " + url).ToArray();
+                // The document-loaded event comes through another channel than the others, so
+                // only its place inside the load is fixed.
+                Assert.Equal(new[] { "started " + url, "finished " + url, "frame loaded " + url, "load finished" },
+                    load.Where(e => e != "document loaded").ToArray());
+                Assert.Contains("document loaded", load);
                 Assert.Equal(url, Browser.Url);
                 Assert.Equal("Served", Browser.Title);
             }
