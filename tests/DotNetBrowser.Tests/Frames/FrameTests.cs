@@ -56,8 +56,8 @@ namespace DotNetBrowser.Tests.Frames
             IFrame child = browser.MainFrame.Children.Single();
             browser.Navigation.LoadUrl(DataUrl("<p>No frames</p>")).Wait();
 
-            Assert.True(created.TryTake(out IFrame main, TimeSpan.FromSeconds(10)));
-            Assert.True(main.IsMain);
+            // The main frame exists since the browser loaded its blank page, so the child is the
+            // first frame created.
             Assert.True(created.TryTake(out IFrame createdChild, TimeSpan.FromSeconds(10)));
             Assert.Same(child, createdChild);
             Assert.True(deleted.TryTake(out IFrame deletedChild, TimeSpan.FromSeconds(10)));
