@@ -119,6 +119,15 @@ namespace DotNetBrowser.Tests.Js
         }
 
         [Fact]
+        public void PropertyThePageRefusesIsPropertyUpdateException()
+        {
+            var frozen = Frame.ExecuteJavaScript<IJsObject>("Object.freeze({ x: 1 })").Result;
+
+            Assert.Throws<PropertyUpdateException>(() => frozen.Properties["x"] = 2);
+            Assert.Equal(1.0, frozen.Properties["x"]);
+        }
+
+        [Fact]
         public void FrameCreatesJavaScriptCollections()
         {
             var join = Frame.ExecuteJavaScript<IJsFunction>(
@@ -193,6 +202,12 @@ namespace DotNetBrowser.Tests.Js
             storage.Clear();
             Assert.Equal(0, storage.Count);
             Assert.Equal(0, Frame.SessionStorage.Count);
+        }
+
+        [Fact]
+        public void WebStorageOfOpaqueOriginIsSecurityError()
+        {
+            Assert.Throws<WebStorageSecurityException>(() => Frame.LocalStorage["color"] = "blue");
         }
     }
 }
