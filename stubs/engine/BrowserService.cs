@@ -85,6 +85,11 @@ namespace DotNetBrowser.Stubs.Engine
                 list.FrameId.Add(browser.MainFrame.Id);
             }
 
+            lock (browser.ChildFrames)
+            {
+                list.FrameId.AddRange(browser.ChildFrames.Select(frame => frame.Id));
+            }
+
             return list;
         }
 

@@ -183,6 +183,11 @@ namespace DotNetBrowser.Stubs.Engine
                 names[child.Id] = element.Name ?? string.Empty;
             }
 
+            lock (parent.Browser.ChildFrames)
+            {
+                parent.Browser.ChildFrames.Add(child);
+            }
+
             pages.Streams.Call("rpc.Frames", "OnCreateFrame", new CreateFrame
             {
                 Target = parent.Browser.Id,
@@ -235,6 +240,11 @@ namespace DotNetBrowser.Stubs.Engine
 
             foreach (FrameState child in removed)
             {
+                lock (parent.Browser.ChildFrames)
+                {
+                    parent.Browser.ChildFrames.Remove(child);
+                }
+
                 RemoveChildren(child);
                 pages.Streams.Call("rpc.Frames", "OnDeleteFrame", new DeleteFrame
                 {

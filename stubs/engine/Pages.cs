@@ -587,6 +587,11 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
         public bool IsFullScreen { get; set; }
         public Dictionary<string, Google.Protobuf.IMessage> Settings { get; } = new Dictionary<string, Google.Protobuf.IMessage>();
         public FrameState MainFrame { get; set; }
+
+        /// <summary>
+        /// The frames of the page's iframes, kept by the frame service.
+        /// </summary>
+        public List<FrameState> ChildFrames { get; } = new List<FrameState>();
     }
 
     internal sealed class HistoryEntry

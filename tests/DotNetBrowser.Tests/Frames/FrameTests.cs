@@ -41,6 +41,7 @@ namespace DotNetBrowser.Tests.Frames
             Assert.Equal("inner", child.Name);
             Assert.Same(main, child.Parent);
             Assert.Null(main.Parent);
+            Assert.Equal(new[] { main, child }, browser.AllFrames);
             Assert.Equal("Child", child.Text);
         }
 
