@@ -41,6 +41,7 @@ namespace DotNetBrowser.Tests.Frames
             Assert.Equal("inner", child.Name);
             Assert.Same(main, child.Parent);
             Assert.Null(main.Parent);
+            Assert.Equal(new[] { main, child }, browser.AllFrames);
             Assert.Equal("Child", child.Text);
         }
 
@@ -56,6 +57,8 @@ namespace DotNetBrowser.Tests.Frames
             IFrame child = browser.MainFrame.Children.Single();
             browser.Navigation.LoadUrl(DataUrl("<p>No frames</p>")).Wait();
 
+            // The main frame exists since the browser loaded its blank page, so the child is the
+            // first frame created.
             Assert.True(created.TryTake(out IFrame createdChild, TimeSpan.FromSeconds(10)));
             Assert.Same(child, createdChild);
             Assert.True(deleted.TryTake(out IFrame deletedChild, TimeSpan.FromSeconds(10)));
