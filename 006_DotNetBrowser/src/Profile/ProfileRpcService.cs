@@ -48,6 +48,9 @@ namespace DotNetBrowser.Profile
         private readonly CreditCardStoreRpcService creditCardStore;
         private readonly UserDataProfileStoreRpcService userDataProfileStore;
         private readonly ZoomRpcService zoomLevels;
+        private readonly SpellCheckRpcService spellChecker;
+        private readonly PluginsRpcService plugins;
+        private readonly ExtensionsRpcService extensions;
         private readonly NetworkRpcService network;
         private readonly CookieStoreRpcService cookieStore;
         private readonly PermissionsRpcService permissions;
@@ -117,14 +120,11 @@ namespace DotNetBrowser.Profile
 
         public IPermissions Permissions => permissions;
 
-        // Gaps: these services are written by the issues of their features (spell check, plugins and
-        // extensions: issue 15; media casting: issue 14). Until then the profile has none.
+        public ISpellChecker SpellChecker => spellChecker;
 
-        public ISpellChecker SpellChecker => null;
+        public IPlugins Plugins => plugins;
 
-        public IPlugins Plugins => null;
-
-        public IExtensionsImpl Extensions => null;
+        public IExtensionsImpl Extensions => extensions;
 
         IExtensions IProfile.Extensions => Extensions;
 
@@ -198,6 +198,9 @@ namespace DotNetBrowser.Profile
             creditCardStore = new CreditCardStoreRpcService(this, connection);
             userDataProfileStore = new UserDataProfileStoreRpcService(this, connection);
             zoomLevels = new ZoomRpcService(this, connection);
+            spellChecker = new SpellCheckRpcService(this, connection);
+            plugins = new PluginsRpcService(this, connection);
+            extensions = new ExtensionsRpcService(this, connection);
             network = new NetworkRpcService(this, connection);
             cookieStore = new CookieStoreRpcService(this, connection);
             permissions = new PermissionsRpcService(this, connection);
@@ -288,6 +291,9 @@ namespace DotNetBrowser.Profile
             permissions.Dispose();
             cookieStore.Dispose();
             network.Dispose();
+            extensions.Dispose();
+            plugins.Dispose();
+            spellChecker.Dispose();
             zoomLevels.Dispose();
             userDataProfileStore.Dispose();
             creditCardStore.Dispose();

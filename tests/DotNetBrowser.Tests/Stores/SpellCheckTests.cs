@@ -1,0 +1,57 @@
+using System;
+using DotNetBrowser.Engine;
+using DotNetBrowser.SpellCheck;
+using DotNetBrowser.Tests.Helpers;
+using Xunit;
+
+namespace DotNetBrowser.Tests.Stores
+{
+    /// <summary>
+    /// The spell checker of a profile: its languages and custom dictionary, behind the license check.
+    /// </summary>
+    public class SpellCheckTests : IDisposable
+    {
+        private readonly IEngineImpl engine = TestEngine.Create();
+
+        public void Dispose() => engine.Dispose();
+
+        [Fact]
+        public void LanguagesAreAddedAndRemoved()
+        {
+            ILanguages languages = engine.Profiles.Default.SpellChecker.Languages;
+
+            languages.Add(Language.German).Wait();
+            languages.Add(Language.EnglishUk).Wait();
+            Assert.Equal(new[] {Language.German, Language.EnglishUk}, languages.All);
+
+            languages.Remove(Language.German);
+            Assert.Equal(new[] {Language.EnglishUk}, languages.All);
+        }
+
+        [Fact]
+        public void LanguageWithoutDictionaryIsNotAdded()
+        {
+            ILanguages languages = engine.Profiles.Default.SpellChecker.Languages;
+
+            var error = Assert.Throws<AggregateException>(() => languages.Add(Language.Create("x1")).Wait());
+            Assert.IsType<LanguageNotAvailableException>(error.InnerException);
+            Assert.Empty(languages.All);
+        }
+
+        [Fact]
+        public void CustomDictionaryAddsAndRemovesWords()
+        {
+            ISpellCheckDictionary dictionary = engine.Profiles.Default.SpellChecker.CustomDictionary;
+
+            Assert.True(dictionary.Add("Teamwork"));
+            Assert.False(dictionary.Add("Teamwork"));
+            Assert.False(dictionary.Add("two words"));
+            Assert.True(dictionary.Contains("Teamwork"));
+            Assert.Equal(new[] {"Teamwork"}, dictionary.Words);
+
+            Assert.True(dictionary.Remove("Teamwork"));
+            Assert.False(dictionary.Remove("Teamwork"));
+            Assert.False(dictionary.Contains("Teamwork"));
+        }
+    }
+}
