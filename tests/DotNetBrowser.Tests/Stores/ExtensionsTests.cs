@@ -68,6 +68,20 @@ namespace DotNetBrowser.Tests.Stores
         }
 
         [Fact]
+        public void ActionIsReadForABrowser()
+        {
+            IExtension extension = engine.Profiles.Default.Extensions.Install(folder).Result;
+            var browser = engine.Profiles.Default.CreateBrowser();
+
+            IExtensionAction action = extension.GetAction(browser);
+            Assert.Same(browser, action.Browser);
+            Assert.Equal("Take a note", action.Tooltip);
+            Assert.Equal(ExtensionActionType.Action, action.Type);
+            Assert.True(action.IsEnabled);
+            Assert.Same(action, extension.GetAction(browser));
+        }
+
+        [Fact]
         public void HandlersCancelInstallAndUninstall()
         {
             IExtensions extensions = engine.Profiles.Default.Extensions;
