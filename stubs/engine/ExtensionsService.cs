@@ -1,6 +1,7 @@
 // Stand-in for the engine process (see Program.cs): its rpc.Extensions, rpc.extensions.Extension and
 // rpc.ExtensionAction services.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -63,7 +64,8 @@ namespace DotNetBrowser.Stubs.Engine
                 extension = Read(request.ProfileId, Path.GetFullPath(request.File));
             }
             catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is JsonException ||
-                                      e is InvalidOperationException || e is ArgumentException)
+                                      e is KeyNotFoundException || e is InvalidOperationException ||
+                                      e is ArgumentException)
             {
                 return new InstallExtensionResponse { Error = "Cannot read the manifest: " + e.Message };
             }
