@@ -62,6 +62,11 @@ namespace DotNetBrowser.Stubs.Engine
 
         public Streams Streams => dispatcher.Streams;
 
+        /// <summary>
+        /// Raised when a frame has its new document and script engine, before the page's scripts run.
+        /// </summary>
+        public event Action<FrameState> DocumentCreated;
+
         public BrowserState Create(ProfileId profile)
         {
             var browser = new BrowserState(new BrowserId { Uuid = Guid.NewGuid().ToString() }, profile);
@@ -308,6 +313,8 @@ namespace DotNetBrowser.Stubs.Engine
                     Request = new SwitchPageContexts.Types.Request { OldContextId = old, NewContextId = frame.PageContextId }
                 });
             }
+
+            DocumentCreated?.Invoke(frame);
         }
 
         private void SetTitle(BrowserState browser, string title)

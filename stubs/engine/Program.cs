@@ -62,6 +62,9 @@ namespace DotNetBrowser.Stubs.Engine
             new PageServices(dispatcher, pages);
             new DownloadService(dispatcher, pages);
             new PrintService(dispatcher, pages);
+            new CaptureService(dispatcher, pages);
+            new AudioService(dispatcher, pages);
+            new MediaDeviceService(dispatcher, pages);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);
