@@ -65,6 +65,7 @@ namespace DotNetBrowser.Stubs.Engine
             new CaptureService(dispatcher, pages);
             new AudioService(dispatcher, pages);
             new MediaDeviceService(dispatcher, pages);
+            new CastService(dispatcher);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);

@@ -89,8 +89,8 @@ namespace DotNetBrowser.Cast
 
         public void WhenCastSessionDiscovered(CastSessionDiscovered request)
         {
-            CastSessionRpcService session = GetOrAdd(request.Session);
-            EventTaskFactory.StartNew(() => discovered?.Invoke(this, new CastSessionDiscoveredEventArgs(this, session)));
+            EventTaskFactory.StartNew(() =>
+                discovered?.Invoke(this, new CastSessionDiscoveredEventArgs(this, GetOrAdd(request.Session))));
         }
 
         public void WhenCastSessionStartFailed(CastSessionStartFailed request)

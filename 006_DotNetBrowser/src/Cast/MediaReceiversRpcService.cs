@@ -93,8 +93,8 @@ namespace DotNetBrowser.Cast
 
         public void WhenReceiverDiscovered(MediaReceiverDiscovered request)
         {
-            MediaReceiverRpcService receiver = GetOrAdd(request.Receiver);
-            EventTaskFactory.StartNew(() => discovered?.Invoke(this, new MediaReceiverDiscoveredEventArgs(this, receiver)));
+            EventTaskFactory.StartNew(() =>
+                discovered?.Invoke(this, new MediaReceiverDiscoveredEventArgs(this, GetOrAdd(request.Receiver))));
         }
 
         protected override void PerformDisposing()
