@@ -75,6 +75,10 @@ namespace DotNetBrowser.Stubs.Engine
             new WidgetService(dispatcher, pages);
             new DownloadService(dispatcher, pages);
             new PrintService(dispatcher, pages);
+            new CaptureService(dispatcher, pages);
+            new AudioService(dispatcher, pages);
+            new MediaDeviceService(dispatcher, pages);
+            new CastService(dispatcher);
 
             Channel.Connect(int.Parse(port), ConnectionType.Browser, dispatcher);
             Channel.Connect(int.Parse(port), ConnectionType.NetworkService, dispatcher);
