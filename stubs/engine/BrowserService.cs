@@ -2,6 +2,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using DotNetBrowser.Browser.Internal.Rpc;
 using DotNetBrowser.Frame.Internal.Rpc;
 using DotNetBrowser.Internal.Rpc;
@@ -45,7 +46,7 @@ namespace DotNetBrowser.Stubs.Engine
             dispatcher.Command<BrowserId>(WebPage, "GetTitle", id => new StringValue { Value = pages.Find(id).Title });
             dispatcher.Command<SavePage>(WebPage, "Save", Save);
 
-            dispatcher.Command<LoadRequest>(Navigation, "Load", request => pages.Load(pages.Find(request.BrowserId), request.Url));
+            dispatcher.Command<LoadRequest>(Navigation, "Load", Load);
             dispatcher.Command<LoadUrlRequest>("rpc.Frame", "LoadUrl", LoadUrl);
             dispatcher.Command<BrowserId>(Navigation, "IsLoading", id => new BoolValue { Value = pages.Find(id).IsLoading });
             dispatcher.Command<BrowserId>(Navigation, "Stop", id => new Empty());
@@ -68,6 +69,18 @@ namespace DotNetBrowser.Stubs.Engine
         }
 
         private static IMessage Empty(LoadResponse response) => new Empty();
+
+        /// <summary>
+        /// A load that outlasts the request's timeout is reported as timed out and goes on.
+        /// </summary>
+        private IMessage Load(LoadRequest request)
+        {
+            BrowserState browser = pages.Find(request.BrowserId);
+            Task<LoadResponse> load = Task.Run(() => pages.Load(browser, request.Url));
+            return request.TimeoutInSeconds > 0 && !load.Wait(TimeSpan.FromSeconds(request.TimeoutInSeconds))
+                ? new LoadResponse { TimedOut = new Empty() }
+                : load.Result;
+        }
 
         private IMessage SetSize(SetSizeRequest request)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -33,9 +34,10 @@ namespace DotNetBrowser.Tests.Browser
             "data:text/html;base64," + Convert.ToBase64String(Encoding.UTF8.GetBytes(html));
 
         /// <summary>
-        /// Serves <paramref name="html"/> on a free loopback port until disposed; returns its URL.
+        /// Serves <paramref name="html"/>, after <paramref name="delay"/>, on a free loopback port
+        /// until disposed; returns its URL.
         /// </summary>
-        protected static HttpListener Serve(string html, out string url)
+        protected static HttpListener Serve(string html, out string url, TimeSpan delay = default)
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -52,13 +54,15 @@ namespace DotNetBrowser.Tests.Browser
                     try
                     {
                         HttpListenerContext context = listener.GetContext();
+                        Thread.Sleep(delay);
                         byte[] body = Encoding.UTF8.GetBytes(html);
                         context.Response.ContentType = "text/html";
                         context.Response.OutputStream.Write(body, 0, body.Length);
                         context.Response.Close();
                     }
-                    catch (HttpListenerException)
+                    catch (Exception e) when (e is HttpListenerException || e is ObjectDisposedException || e is IOException)
                     {
+                        // The listener was stopped, or the client went away.
                         return;
                     }
                 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Net;
@@ -93,6 +94,15 @@ namespace DotNetBrowser.Tests.Browser
             Assert.Equal(NetError.NameNotResolved, result.Error);
             Assert.Equal(NetError.NameNotResolved, (await failed.Task.WaitAsync(Timeout)).ErrorCode);
             Assert.Equal(PageType.Error, Browser.Navigation.CurrentEntry.PageType);
+        }
+
+        [Fact]
+        public async Task LoadThatOutlastsItsTimeoutThrows()
+        {
+            using (Serve("<p>slow</p>", out string url, TimeSpan.FromSeconds(3)))
+            {
+                await Assert.ThrowsAsync<TimeoutException>(() => Browser.Navigation.LoadUrl(url, TimeSpan.FromSeconds(1)));
+            }
         }
 
         [Fact]
