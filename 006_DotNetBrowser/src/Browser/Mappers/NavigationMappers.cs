@@ -32,14 +32,19 @@ namespace DotNetBrowser.Browser.Mappers
         }
 
         /// <summary>
-        /// The URL and the extra headers of the load; the browser id and timeout are set by the
-        /// caller.
+        /// The URL, the extra headers and the data to post of the load; the browser id and timeout
+        /// are set by the caller.
         /// </summary>
         public static LoadRequest ToLoadUrlParams(this LoadUrlParameters parameters)
         {
             var request = new LoadRequest { Url = parameters.Url };
             request.HttpHeader.AddRange(parameters.HttpHeaders.SelectMany(header => header.Values.Select(value =>
                 new HttpHeader { Name = header.Name, Value = new NetString { Utf8String = value } })));
+            if (parameters.UploadData != null)
+            {
+                request.PostData = parameters.UploadData.ToUploadDataRpc();
+            }
+
             return request;
         }
 
