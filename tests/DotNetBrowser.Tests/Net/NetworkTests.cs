@@ -10,6 +10,7 @@ using System.Threading.Tasks;
 using DotNetBrowser.Browser;
 using DotNetBrowser.Browser.Dialogs.Handlers;
 using DotNetBrowser.Cache;
+using DotNetBrowser.Cookies;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Handlers;
 using DotNetBrowser.Navigation;
@@ -157,6 +158,53 @@ namespace DotNetBrowser.Tests.Net
             Assert.True(((HttpCacheRpcService) profile.HttpCache).Size > 0);
             profile.HttpCache.Clear().Wait();
             Assert.Equal(0, ((HttpCacheRpcService) profile.HttpCache).Size);
+        }
+
+        [Fact]
+        public void CookieHandlersDecideWhichCookiesAreKeptAndSent()
+        {
+            Start();
+            using var server = new LoopbackServer(context =>
+            {
+                context.Response.AddHeader("Set-Cookie", "refused=1");
+                return "<title>" + context.Request.Headers["Cookie"] + "</title>";
+            });
+            profile.CookieStore.SetCookie(new Cookie.Builder("127.0.0.1") {Name = "kept", Value = "2", Path = "/"}.Build()).Wait();
+            profile.Network.CanSetCookieHandler = new Handler<CanSetCookieParameters, CanSetCookieResponse>(p =>
+                p.Cookie.Name == "refused" ? CanSetCookieResponse.Deny() : CanSetCookieResponse.Allow());
+
+            Load(server.Url);
+            Assert.Equal("kept=2", browser.Title);
+            Assert.Equal("kept", profile.CookieStore.GetAllCookies().Result.Single().Name);
+
+            profile.Network.CanGetCookiesHandler = new Handler<CanGetCookiesParameters, CanGetCookiesResponse>(p =>
+                p.Cookies.Any(c => c.Name == "kept") ? CanGetCookiesResponse.Deny() : CanGetCookiesResponse.Allow());
+            Load(server.Url + "again");
+            Assert.Equal(string.Empty, browser.Title);
+        }
+
+        [Fact]
+        public void SendUrlRequestHandlerChangesOrCancelsRequestAndFailingHandlerIsPassedOver()
+        {
+            Start();
+            using var server = new LoopbackServer(context => "<title>" + context.Request.Url.AbsolutePath + "</title>");
+            profile.Network.SendUrlRequestHandler = new Handler<SendUrlRequestParameters, SendUrlRequestResponse>(p =>
+            {
+                if (p.UrlRequest.Url.EndsWith("/fail"))
+                {
+                    throw new InvalidOperationException("handler failed");
+                }
+
+                return p.UrlRequest.Url.EndsWith("/cancel")
+                           ? SendUrlRequestResponse.Cancel()
+                           : SendUrlRequestResponse.Override(server.Url + "overridden");
+            });
+
+            Load(server.Url + "page");
+            Assert.Equal("/overridden", browser.Title);
+            Assert.Equal(NetError.BlockedByClient, Load(server.Url + "cancel").Error);
+            Load(server.Url + "fail");
+            Assert.Equal("/fail", browser.Title);
         }
 
         [Fact]
