@@ -307,7 +307,7 @@ namespace DotNetBrowser.Stubs.Engine
                 return null;
             }
 
-            var certificate = new X509Certificate2(chosen.Certificate.DerEncodedValue.ToByteArray());
+            X509Certificate2 certificate = X509CertificateLoader.LoadCertificate(chosen.Certificate.DerEncodedValue.ToByteArray());
             if (chosen.PrivateKey == null)
             {
                 return certificate;
