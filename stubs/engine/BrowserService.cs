@@ -45,7 +45,11 @@ namespace DotNetBrowser.Stubs.Engine
             dispatcher.Command<BrowserId>(WebPage, "GetTitle", id => new StringValue { Value = pages.Find(id).Title });
             dispatcher.Command<SavePage>(WebPage, "Save", Save);
 
-            dispatcher.Command<LoadRequest>(Navigation, "Load", request => pages.Load(pages.Find(request.BrowserId), request.Url));
+            dispatcher.Command<LoadRequest>(Navigation, "Load", request =>
+            {
+                pages.Network.Prepare(request.BrowserId, request.PostData, request.HttpHeader);
+                return pages.Load(pages.Find(request.BrowserId), request.Url);
+            });
             dispatcher.Command<LoadUrlRequest>("rpc.Frame", "LoadUrl", LoadUrl);
             dispatcher.Command<BrowserId>(Navigation, "IsLoading", id => new BoolValue { Value = pages.Find(id).IsLoading });
             dispatcher.Command<BrowserId>(Navigation, "Stop", id => new Empty());

@@ -16,12 +16,14 @@ using System.Threading;
 using DotNetBrowser.Cookies.Internal.Rpc;
 using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Io.Internal.Rpc;
+using DotNetBrowser.Navigation.Internal.Rpc;
 using DotNetBrowser.Net.Event.Internal.Rpc;
 using DotNetBrowser.Net.Internal.Rpc;
 using DotNetBrowser.Profile.Internal.Rpc;
 using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
 using Cookie = DotNetBrowser.Cookies.Internal.Rpc.Cookie;
+using File = DotNetBrowser.Net.Internal.Rpc.File;
 using HttpHeader = DotNetBrowser.Net.Internal.Rpc.HttpHeader;
 using UrlRequest = DotNetBrowser.Net.Internal.Rpc.UrlRequest;
 
@@ -49,6 +51,7 @@ namespace DotNetBrowser.Stubs.Engine
         private readonly CookieStoreService cookies;
         private readonly HttpCacheService cache;
         private readonly Dictionary<string, Job> jobs = new Dictionary<string, Job>();
+        private readonly Dictionary<BrowserId, LoadRequest> prepared = new Dictionary<BrowserId, LoadRequest>();
         private long lastRequestId;
 
         public NetworkService(Dispatcher dispatcher)
@@ -80,17 +83,34 @@ namespace DotNetBrowser.Stubs.Engine
         }
 
         /// <summary>
+        /// Keeps the data to upload and the extra headers of the next load of a browser.
+        /// </summary>
+        public void Prepare(BrowserId browser, UploadData postData, IEnumerable<HttpHeader> headers)
+        {
+            lock (prepared)
+            {
+                prepared[browser] = new LoadRequest { PostData = postData, HttpHeader = { headers } };
+            }
+        }
+
+        /// <summary>
         /// Loads a page of a browser: its HTML, HTTP status and error.
         /// </summary>
         public Pages.Content Fetch(BrowserState browser, Uri url)
         {
+            LoadRequest load;
+            lock (prepared)
+            {
+                load = prepared.Remove(browser.Id, out LoadRequest value) ? value : new LoadRequest();
+            }
+
             var request = new UrlRequest
             {
                 Id = new UrlRequestId { Value = (ulong) Interlocked.Increment(ref lastRequestId) },
-                Method = "GET", Url = url.AbsoluteUri, BrowserId = browser.Id, ProfileId = browser.Profile,
-                ResourceType = ResourceType.MainFrame
+                Method = load.PostData == null ? "GET" : "POST", Url = url.AbsoluteUri, BrowserId = browser.Id,
+                ProfileId = browser.Profile, ResourceType = ResourceType.MainFrame
             };
-            Pages.Content content = Load(browser, request, url);
+            Pages.Content content = Load(browser, request, url, load);
             Push(browser, "WhenRequestCompleted", new RequestCompleted
             {
                 ProfileId = browser.Profile, UrlRequest = request, ResponseCode = content.Status, ErrorCode = content.Error,
@@ -100,7 +120,7 @@ namespace DotNetBrowser.Stubs.Engine
             return content;
         }
 
-        private Pages.Content Load(BrowserState browser, UrlRequest request, Uri url)
+        private Pages.Content Load(BrowserState browser, UrlRequest request, Uri url, LoadRequest load)
         {
             BeforeUrlRequest before = streams.Call(Network, "OnBeforeUrlRequest", new BeforeUrlRequest
             {
@@ -132,13 +152,26 @@ namespace DotNetBrowser.Stubs.Engine
                 return new Pages.Content(null, 0, NetError.UnknownUrlScheme);
             }
 
+            if (load.PostData != null)
+            {
+                BeforeSendUploadData upload = streams.Call(Network, "OnBeforeSendUploadData", new BeforeSendUploadData
+                {
+                    Target = browser.Profile,
+                    Request = new BeforeSendUploadData.Types.Request
+                    {
+                        UrlRequest = request, UploadData = load.PostData, HttpHeader = { load.HttpHeader }
+                    }
+                });
+                load.PostData = upload?.Response?.ReplaceWith ?? load.PostData;
+            }
+
             for (int redirects = 0; url.IsLoopback; redirects++)
             {
                 using HttpClient secure = url.Scheme == "https" ? SecureClient(browser, url) : null;
                 HttpResponseMessage sent;
                 try
                 {
-                    sent = Send(secure ?? Http, browser, request, url);
+                    sent = Send(secure ?? Http, browser, request, url, load);
                 }
                 catch (HttpRequestException e) when (e.InnerException is AuthenticationException)
                 {
@@ -183,9 +216,9 @@ namespace DotNetBrowser.Stubs.Engine
         /// Sends the request with the profile's cookies (if the library lets it read them) and the headers
         /// the library gives, and authenticates with the credentials of the auth cache or of the library.
         /// </summary>
-        private HttpResponseMessage Send(HttpClient client, BrowserState browser, UrlRequest request, Uri url)
+        private HttpResponseMessage Send(HttpClient client, BrowserState browser, UrlRequest request, Uri url, LoadRequest load)
         {
-            var headers = new List<HttpHeader>();
+            var headers = new List<HttpHeader>(load.HttpHeader);
             string cookieHeader = cookies.Header(browser.Profile, url);
             if (cookieHeader != null && CanGetCookies(browser.Profile, url))
             {
@@ -206,7 +239,7 @@ namespace DotNetBrowser.Stubs.Engine
             string[] credentials = null;
             for (int attempt = 0; ; attempt++)
             {
-                var message = new HttpRequestMessage(HttpMethod.Get, url);
+                var message = new HttpRequestMessage(new HttpMethod(request.Method), url) { Content = Body(load.PostData) };
                 foreach (HttpHeader header in headers)
                 {
                     message.Headers.TryAddWithoutValidation(header.Name, header.Value.Utf8String);
@@ -316,6 +349,42 @@ namespace DotNetBrowser.Stubs.Engine
             RSA key = RSA.Create();
             key.ImportPkcs8PrivateKey(chosen.PrivateKey.DerEncodedValue.Span, out _);
             return certificate.CopyWithPrivateKey(key);
+        }
+
+        /// <summary>
+        /// The body of a request that uploads data, or null.
+        /// </summary>
+        private static HttpContent Body(UploadData data)
+        {
+            switch (data?.DataCase)
+            {
+                case UploadData.DataOneofCase.ByteData:
+                    return new ByteArrayContent(data.ByteData.Data.ToByteArray());
+                case UploadData.DataOneofCase.TextData:
+                    return new StringContent(data.TextData.Data);
+                case UploadData.DataOneofCase.FormData:
+                    return new FormUrlEncodedContent(data.FormData.Data.Select(pair => KeyValuePair.Create(pair.Key, pair.Value)));
+                case UploadData.DataOneofCase.MultipartFormData:
+                    var multipart = new MultipartFormDataContent();
+                    foreach (MultipartFormDataPair pair in data.MultipartFormData.Data)
+                    {
+                        if (pair.ValueCase == MultipartFormDataPair.ValueOneofCase.FileValue)
+                        {
+                            File file = pair.FileValue;
+                            multipart.Add(new ByteArrayContent(file.ValueCase == File.ValueOneofCase.FilePath
+                                ? System.IO.File.ReadAllBytes(file.FilePath)
+                                : file.Bytes.ToByteArray()), pair.Key, file.FileName);
+                        }
+                        else
+                        {
+                            multipart.Add(new StringContent(pair.StringValue), pair.Key);
+                        }
+                    }
+
+                    return multipart;
+                default:
+                    return null;
+            }
         }
 
         private string[] Authenticate(BrowserState browser, Uri url, string realm)

@@ -63,6 +63,8 @@ namespace DotNetBrowser.Stubs.Engine
 
         public Streams Streams => dispatcher.Streams;
 
+        public NetworkService Network => network;
+
         /// <summary>
         /// Raised when a frame has its new document and script engine, before the page's scripts run.
         /// </summary>

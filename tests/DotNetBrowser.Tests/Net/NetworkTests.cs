@@ -208,6 +208,29 @@ namespace DotNetBrowser.Tests.Net
         }
 
         [Fact]
+        public void SendUploadDataHandlerSeesAndReplacesUploadedData()
+        {
+            Start();
+            using var server = new LoopbackServer(context =>
+                "<title>" + context.Request.HttpMethod + " " +
+                new StreamReader(context.Request.InputStream).ReadToEnd() + "</title>");
+            IUploadData seen = null;
+            profile.Network.SendUploadDataHandler = new Handler<SendUploadDataParameters, SendUploadDataResponse>(p =>
+            {
+                seen = p.UploadData;
+                return SendUploadDataResponse.Override(new FormData(new[]
+                {
+                    new KeyValuePair<string, string>("name", "changed")
+                }));
+            });
+
+            browser.Navigation.LoadUrl(new LoadUrlParameters(server.Url) {UploadData = new TextData("sent")}).Wait();
+
+            Assert.Equal("sent", Assert.IsType<TextData>(seen).Data);
+            Assert.Equal("POST name=changed", browser.Title);
+        }
+
+        [Fact]
         public void CanAccessFileHandlerRefusesFile()
         {
             Start();

@@ -32,12 +32,12 @@ namespace DotNetBrowser.Browser.Mappers
         }
 
         /// <summary>
-        /// The URL and the extra headers of the load; the browser id and timeout are set by the
-        /// caller.
+        /// The URL, the data to upload and the extra headers of the load; the browser id and timeout
+        /// are set by the caller.
         /// </summary>
         public static LoadRequest ToLoadUrlParams(this LoadUrlParameters parameters)
         {
-            var request = new LoadRequest { Url = parameters.Url };
+            var request = new LoadRequest { Url = parameters.Url, PostData = parameters.UploadData?.ToUploadDataRpc() };
             request.HttpHeader.AddRange(parameters.HttpHeaders.SelectMany(header => header.Values.Select(value =>
                 new HttpHeader { Name = header.Name, Value = new NetString { Utf8String = value } })));
             return request;
