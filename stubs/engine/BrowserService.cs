@@ -76,6 +76,7 @@ namespace DotNetBrowser.Stubs.Engine
         private IMessage Load(LoadRequest request)
         {
             BrowserState browser = pages.Find(request.BrowserId);
+            pages.Network.Prepare(request.BrowserId, request.PostData, request.HttpHeader);
             Task<LoadResponse> load = Task.Run(() => pages.Load(browser, request.Url));
             return request.TimeoutInSeconds > 0 && !load.Wait(TimeSpan.FromSeconds(request.TimeoutInSeconds))
                 ? new LoadResponse { TimedOut = new Empty() }
