@@ -155,8 +155,7 @@ namespace DotNetBrowser.Stubs.Engine
             dispatcher.Command<GetMethodRequest>(form, "GetMethod", r => Text(Node<IHtmlFormElement>(r.NodeId).Method));
             dispatcher.Command<GetNameRequest>(form, "GetName", r => Text(Node<IHtmlFormElement>(r.NodeId).Name));
             dispatcher.Command<ResetRequest>(form, "Reset", r => Done(() => Node<IHtmlFormElement>(r.NodeId).Reset()));
-            dispatcher.Command<SubmitRequest>(form, "Submit", r => Done(() =>
-                Node<IHtmlFormElement>(r.NodeId).Dispatch(new DomEvent("submit", true, true))));
+            dispatcher.Command<SubmitRequest>(form, "Submit", r => Done(() => Submit(Node<IHtmlFormElement>(r.NodeId))));
 
             const string control = "rpc.dom.FormControlElement";
             dispatcher.Command<IsEnabledRequest>(control, "IsEnabled",
@@ -241,6 +240,19 @@ namespace DotNetBrowser.Stubs.Engine
                 r => Done(() => scripts.Find(r.EventId.PageContextId).Get<DomEvent>(r.EventId.Value).Cancel()));
             dispatcher.Command<StopPropagationRequest>("rpc.dom.Event", "StopPropagation",
                 r => Done(() => scripts.Find(r.EventId.PageContextId).Get<DomEvent>(r.EventId.Value).Stop()));
+        }
+
+        /// <summary>
+        /// Raised when a form is submitted and its submit event was not cancelled.
+        /// </summary>
+        public event Action<IHtmlFormElement> FormSubmitted;
+
+        private void Submit(IHtmlFormElement form)
+        {
+            if (form.Dispatch(new DomEvent("submit", true, true)))
+            {
+                FormSubmitted?.Invoke(form);
+            }
         }
 
         private PageScripts Page(NodeId id) => scripts.Find(id.PageContextId);

@@ -64,9 +64,10 @@ namespace DotNetBrowser.Stubs.Engine
             var frames = new FrameService(dispatcher, pages, scripts);
             new JsService(dispatcher, scripts);
             new StorageService(dispatcher, pages, frames);
-            new DomService(dispatcher, scripts, frames);
+            var dom = new DomService(dispatcher, scripts, frames);
             new ProxyService(dispatcher);
-            new PasswordStoreService(dispatcher);
+            var passwordStore = new PasswordStoreService(dispatcher);
+            dom.FormSubmitted += new PasswordsService(dispatcher.Streams, passwordStore).Submitted;
             new CreditCardsService(dispatcher);
             new UserDataProfilesService(dispatcher);
             new ExtensionsService(dispatcher);
