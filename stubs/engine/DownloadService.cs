@@ -6,6 +6,7 @@ using System.IO;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
+using AngleSharp.Html.Dom;
 using DotNetBrowser.Browser.Internal.Rpc;
 using DotNetBrowser.Download.Internal.Rpc;
 using DotNetBrowser.Internal.Rpc;
@@ -17,9 +18,10 @@ using MimeType = DotNetBrowser.Net.Internal.Rpc.MimeType;
 namespace DotNetBrowser.Stubs.Engine
 {
     /// <summary>
-    /// Downloads a URL (loopback http only) for a browser: the library's start download handler chooses the
-    /// file, the body is written there piece by piece with an update after each piece, and the download ends
-    /// finished, canceled or interrupted. Pause holds the writing until resume.
+    /// Downloads a URL (loopback http only) for a browser, asked for by the library or by a click on a link the page
+    /// marks download: the library's start download handler chooses the file, the body is written there piece by
+    /// piece with an update after each piece, and the download ends finished or canceled. Pause holds the writing
+    /// until resume.
     /// </summary>
     internal sealed class DownloadService
     {
@@ -32,6 +34,14 @@ namespace DotNetBrowser.Stubs.Engine
         public DownloadService(Dispatcher dispatcher, Pages pages)
         {
             this.pages = pages;
+            // A click on a link the page marks download downloads its target.
+            pages.DocumentCreated += frame => frame.Document.AddEventListener("click", (sender, e) =>
+            {
+                if (e.OriginalTarget is IHtmlAnchorElement link && link.HasAttribute("download"))
+                {
+                    Task.Run(() => Run(frame.Browser, link.Href));
+                }
+            });
             dispatcher.Command<DownloadUrlRequest>("rpc.Browser", "DownloadUrl", request =>
             {
                 BrowserState browser = pages.Find(request.BrowserId);

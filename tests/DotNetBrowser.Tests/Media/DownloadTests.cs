@@ -14,7 +14,8 @@ using Xunit;
 namespace DotNetBrowser.Tests.Media
 {
     /// <summary>
-    /// Downloads from a loopback server through the browser's start download handler.
+    /// Downloads from a loopback server, asked for by the library or by a link the page marks download,
+    /// through the browser's start download handler.
     /// </summary>
     public class DownloadTests : BrowserFixture
     {
@@ -61,7 +62,8 @@ namespace DotNetBrowser.Tests.Media
                 return StartDownloadResponse.DownloadTo(path);
             });
 
-            Browser.DownloadResource(url + "data.bin");
+            await Browser.Navigation.LoadUrl(Html($"<a id='link' download href='{url}data.bin'>data</a>"));
+            Browser.MainFrame.Document.GetElementById("link").Click();
 
             IDownload stopped = await canceled.Task.WaitAsync(Timeout);
             rest.Set();
