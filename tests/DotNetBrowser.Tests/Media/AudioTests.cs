@@ -1,3 +1,4 @@
+using System;
 using System.Threading;
 using System.Threading.Tasks;
 using DotNetBrowser.Handlers;
@@ -54,6 +55,7 @@ namespace DotNetBrowser.Tests.Media
             Assert.Equal(441, data.FrameCount);
             Assert.Equal(44100, session.Options.SampleRate);
             Assert.True(session.IsActive);
+            Assert.Throws<InvalidOperationException>(() => audio.StartCapture(options));
             session.Stop();
             Assert.False(session.IsActive);
             Assert.True(audio.StartCapture(options).IsActive);
