@@ -3,13 +3,11 @@ using System.Linq;
 using DotNetBrowser.Browser;
 using DotNetBrowser.Browser.Events;
 using DotNetBrowser.Browser.Handlers;
-using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
 using DotNetBrowser.Print.Handlers;
 using DotNetBrowser.Print.Internal.Rpc;
-using DotNetBrowser.Util;
 using Google.Protobuf.WellKnownTypes;
 
 using RpcPrinter = DotNetBrowser.Print.Internal.Rpc.Printer;
@@ -73,12 +71,6 @@ namespace DotNetBrowser.Print
         }
 
         private event EventHandler<PrintPreviewClosedEventArgs> printPreviewClosed;
-
-        public PrintRequestResult PrintFrame(FrameId frameId)
-        {
-            return Commands.PrintFrame(new PrintFrameRequest {BrowserId = browser.Id, FrameId = frameId})
-                           .WaitResult().Result;
-        }
 
         public void WhenPrintPreviewOpened(PrintPreviewOpened request)
         {
