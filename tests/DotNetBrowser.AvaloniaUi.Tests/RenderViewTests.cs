@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using DotNetBrowser.AvaloniaUi.Tests.Helpers;
 using DotNetBrowser.Geometry;
 using Xunit;
 using Bitmap = DotNetBrowser.Ui.Bitmap;
@@ -17,7 +18,8 @@ namespace DotNetBrowser.AvaloniaUi.Tests
         {
             // A 4x3 frame: the kept one is all 1s, the new one all 2s, and the dirty rectangle is
             // the 2x2 square at (1,1).
-            var view = (RenderView) RuntimeHelpers.GetUninitializedObject(typeof(RenderView));
+            // The view's type is first touched on the UI thread, which its static members bind to.
+            var view = (RenderView) AvaloniaApp.Run(() => RuntimeHelpers.GetUninitializedObject(typeof(RenderView))).Result;
             var kept = CreateBitmap(4, 3, 1);
             typeof(RenderView).GetField("viewBitmap", Private).SetValue(view, kept);
 
