@@ -55,12 +55,14 @@ namespace DotNetBrowser.Stubs.Engine
                 ConnectionData = ByteString.CopyFromUtf8((int) type + "|" + id + "|" + path)
             };
             created.WriteDelimitedTo(stream);
-            ConnectionCreated.Parser.ParseDelimitedFrom(stream);
 
+            // The library opens the socket as it takes the connection and may send requests on it
+            // before it acknowledges, so the connection is served before the acknowledgement.
             var channel = new Channel(type, id, listener.Accept(), dispatcher);
             File.Delete(path);
-            Log.Info("Connected " + type + " " + id);
             new Thread(channel.Read) { IsBackground = true, Name = type + " reader" }.Start();
+            ConnectionCreated.Parser.ParseDelimitedFrom(stream);
+            Log.Info("Connected " + type + " " + id);
             new Thread(() => channel.WatchHandshakeConnection(tcp)) { IsBackground = true }.Start();
             return channel;
         }

@@ -1,7 +1,6 @@
 using System.Linq;
 using Avalonia;
 using Avalonia.Input;
-using Avalonia.Media.Imaging;
 using Avalonia.VisualTree;
 using DotNetBrowser.AvaloniaUi.Tests.Helpers;
 using Xunit;
@@ -27,8 +26,8 @@ namespace DotNetBrowser.AvaloniaUi.Tests
             Browser.Navigation.LoadUrl(Html(Page)).Wait(Timeout);
 
             Until(() => Browser.Size, size => size.Equals(new Size(200, 100)));
-            // The stand-in paints white pixels over the red window.
-            Until(() => AvaloniaApp.Run(() => PixelAt(100, 50)).Result, pixel => pixel == 0xFFFFFFFF);
+            // The stand-in paints white pixels.
+            Until(() => AvaloniaApp.Run(() => PixelAt(View, 100, 50)).Result, pixel => pixel == 0xFFFFFFFF);
 
             AvaloniaApp.Run(() => Window.Width = 300).Wait();
             Until(() => Browser.Size, size => size.Equals(new Size(300, 100)));
@@ -54,22 +53,6 @@ namespace DotNetBrowser.AvaloniaUi.Tests
                     KeyModifiers.None, MouseButton.Left));
             }).Wait();
             Assert.Equal("click", Next());
-        }
-
-        private uint PixelAt(int x, int y)
-        {
-            using var image = new RenderTargetBitmap(new PixelSize((int) View.Bounds.Width, (int) View.Bounds.Height));
-            image.Render(View);
-            var pixel = new uint[1];
-            unsafe
-            {
-                fixed (uint* address = pixel)
-                {
-                    image.CopyPixels(new PixelRect(x, y, 1, 1), (System.IntPtr) address, 4, 4);
-                }
-            }
-
-            return pixel[0];
         }
     }
 }

@@ -3,8 +3,9 @@ using System.Collections.Concurrent;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using Avalonia;
 using Avalonia.Controls;
-using Avalonia.Media;
+using Avalonia.Media.Imaging;
 using DotNetBrowser.Browser;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Tests.Helpers;
@@ -14,25 +15,29 @@ namespace DotNetBrowser.AvaloniaUi.Tests.Helpers
 {
     /// <summary>
     /// An engine behind the license check with one off-screen browser, shown by a
-    /// <see cref="BrowserView"/> in a red window of 200x100. The page logs to <see cref="Console"/>.
+    /// <see cref="BrowserView"/> in a window of 200x100. The page logs to <see cref="Console"/>;
+    /// the windows opened since then are in <see cref="Opened"/>.
     /// </summary>
     [Collection(UiCollection.Name)]
     public abstract class ViewFixture : IDisposable
     {
         protected static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
 
+        private readonly IDisposable windowOpened;
+
         protected ViewFixture()
         {
             Engine = TestEngine.Create();
             Browser = Engine.Profiles.Default.CreateBrowser();
             Browser.ConsoleMessageReceived += (sender, args) => Console.Add(args.Message);
-            (View, Window) = AvaloniaApp.Run(() =>
+            (View, Window, windowOpened) = AvaloniaApp.Run(() =>
             {
                 var view = new BrowserView();
                 view.InitializeFrom(Browser);
-                var window = new Window { Width = 200, Height = 100, Background = Brushes.Red, Content = view };
+                var window = new Window { Width = 200, Height = 100, Content = view };
                 window.Show();
-                return (view, window);
+                var windowOpened = Window.WindowOpenedEvent.AddClassHandler(typeof(Window), (sender, args) => Opened.Add((Window) sender));
+                return (view, window, windowOpened);
             }).Result;
         }
 
@@ -46,9 +51,15 @@ namespace DotNetBrowser.AvaloniaUi.Tests.Helpers
 
         protected BlockingCollection<string> Console { get; } = new BlockingCollection<string>();
 
+        protected BlockingCollection<Window> Opened { get; } = new BlockingCollection<Window>();
+
         public virtual void Dispose()
         {
-            AvaloniaApp.Run(() => Window.Close()).Wait();
+            AvaloniaApp.Run(() =>
+            {
+                windowOpened.Dispose();
+                Window.Close();
+            }).Wait();
             Engine.Dispose();
         }
 
@@ -62,6 +73,35 @@ namespace DotNetBrowser.AvaloniaUi.Tests.Helpers
         {
             Assert.True(Console.TryTake(out var message, Timeout), "no console message");
             return message;
+        }
+
+        /// <summary>
+        /// The next window that opened, of type <typeparamref name="T"/>.
+        /// </summary>
+        protected T NextWindow<T>() where T : Window
+        {
+            Assert.True(Opened.TryTake(out var window, Timeout), "no window opened");
+            return Assert.IsType<T>(window);
+        }
+
+        /// <summary>
+        /// The BGRA pixel at (<paramref name="x"/>, <paramref name="y"/>) of <paramref name="visual"/>
+        /// drawn alone, on the UI thread.
+        /// </summary>
+        protected static uint PixelAt(Visual visual, int x, int y)
+        {
+            using var image = new RenderTargetBitmap(new PixelSize((int) visual.Bounds.Width, (int) visual.Bounds.Height));
+            image.Render(visual);
+            var pixel = new uint[1];
+            unsafe
+            {
+                fixed (uint* address = pixel)
+                {
+                    image.CopyPixels(new PixelRect(x, y, 1, 1), (System.IntPtr) address, 4, 4);
+                }
+            }
+
+            return pixel[0];
         }
 
         /// <summary>

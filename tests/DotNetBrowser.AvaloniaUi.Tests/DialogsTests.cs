@@ -1,0 +1,62 @@
+using System.Linq;
+using Avalonia.Controls;
+using Avalonia.Interactivity;
+using DotNetBrowser.AvaloniaUi.Dialogs;
+using DotNetBrowser.AvaloniaUi.Dialogs.ViewModels;
+using DotNetBrowser.AvaloniaUi.Tests.Helpers;
+using Xunit;
+
+namespace DotNetBrowser.AvaloniaUi.Tests
+{
+    /// <summary>
+    /// The view's default dialogs and popup windows open for the page, and their answers go back.
+    /// </summary>
+    public class DialogsTests : ViewFixture
+    {
+        [Fact]
+        public void AlertConfirmAndPromptOpenDialogsWhoseAnswersGoBack()
+        {
+            var loaded = Browser.Navigation.LoadUrl(Html(
+                "<script>alert('hello'); document.title = confirm('sure?') + ' ' + prompt('name?', 'Mary');</script>"));
+
+            Answer("hello", dialog => { });
+            Answer("sure?", dialog => { });
+            Answer("name?", dialog =>
+            {
+                var input = dialog.FindControl<TextBox>("InputField");
+                Assert.Equal("Mary", input.Text);
+                input.Text = "Ann";
+            });
+
+            Assert.True(loaded.Wait(Timeout));
+            Assert.Equal("true Ann", Browser.Title);
+        }
+
+        [Fact]
+        public void PopupOpensInANewWindow()
+        {
+            Browser.Navigation.LoadUrl(Html($"<script>open('{Html("<title>Popup</title>")}');</script>"));
+
+            var popup = NextWindow<Window>();
+            var view = Assert.IsType<BrowserView>(AvaloniaApp.Run(() => popup.Content).Result);
+            // The popup's browser paints its white page into the view.
+            Until(() => AvaloniaApp.Run(() => PixelAt(view, 10, 10)).Result, pixel => pixel == 0xFFFFFFFF);
+            AvaloniaApp.Run(() => popup.Close()).Wait();
+        }
+
+        /// <summary>
+        /// Waits for the next dialog, checks its message, lets <paramref name="fill"/> fill it in and
+        /// presses its OK button.
+        /// </summary>
+        private void Answer(string message, System.Action<CustomizableDialog> fill)
+        {
+            var dialog = NextWindow<CustomizableDialog>();
+            AvaloniaApp.Run(() =>
+            {
+                Assert.Equal(message, ((CustomizableDialogViewModel) dialog.DataContext).Message);
+                fill(dialog);
+                dialog.FindControl<Button>("OkButton").RaiseEvent(new RoutedEventArgs(Button.ClickEvent));
+            }).Wait();
+        }
+    }
+}
