@@ -41,17 +41,7 @@ namespace DotNetBrowser.AvaloniaUi.Tests
             }).Wait();
             Assert.Equal("input a", Next());
 
-            AvaloniaApp.Run(() =>
-            {
-                var pointer = new Pointer(Pointer.GetNextFreeId(), PointerType.Mouse, true);
-                var position = renderView.TranslatePoint(new Point(150, 80), Window).Value;
-                renderView.RaiseEvent(new PointerPressedEventArgs(renderView, pointer, Window, position, 0,
-                    new PointerPointProperties(RawInputModifiers.LeftMouseButton, PointerUpdateKind.LeftButtonPressed),
-                    KeyModifiers.None));
-                renderView.RaiseEvent(new PointerReleasedEventArgs(renderView, pointer, Window, position, 0,
-                    new PointerPointProperties(RawInputModifiers.None, PointerUpdateKind.LeftButtonReleased),
-                    KeyModifiers.None, MouseButton.Left));
-            }).Wait();
+            Click(renderView, new Point(150, 80), MouseButton.Left);
             Assert.Equal("click", Next());
         }
     }

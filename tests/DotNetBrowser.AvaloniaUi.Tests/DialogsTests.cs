@@ -1,5 +1,7 @@
 using System.Linq;
+using Avalonia;
 using Avalonia.Controls;
+using Avalonia.Input;
 using Avalonia.Interactivity;
 using DotNetBrowser.AvaloniaUi.Dialogs;
 using DotNetBrowser.AvaloniaUi.Dialogs.ViewModels;
@@ -9,7 +11,8 @@ using Xunit;
 namespace DotNetBrowser.AvaloniaUi.Tests
 {
     /// <summary>
-    /// The view's default dialogs and popup windows open for the page, and their answers go back.
+    /// The view's default dialogs, popup windows and context menu open for the page, and the
+    /// dialogs' answers go back.
     /// </summary>
     public class DialogsTests : ViewFixture
     {
@@ -42,6 +45,20 @@ namespace DotNetBrowser.AvaloniaUi.Tests
             // The popup's browser paints its white page into the view.
             Until(() => AvaloniaApp.Run(() => PixelAt(view, 10, 10)).Result, pixel => pixel == 0xFFFFFFFF);
             AvaloniaApp.Run(() => popup.Close()).Wait();
+        }
+
+        [Fact]
+        public void RightClickOpensTheContextMenu()
+        {
+            Browser.Navigation.LoadUrl(Html("<p>menu</p>")).Wait(Timeout);
+            var content = AvaloniaApp.Run(() => (Control) View.Content).Result;
+
+            Click(content, new Point(20, 20), MouseButton.Right);
+
+            var menu = Until(() => AvaloniaApp.Run(() => content.ContextMenu).Result, m => m != null);
+            Until(() => AvaloniaApp.Run(() => menu.IsOpen).Result, open => open);
+            Assert.NotEmpty(AvaloniaApp.Run(() => menu.Items.Cast<object>().ToList()).Result);
+            AvaloniaApp.Run(() => menu.Close()).Wait();
         }
 
         /// <summary>

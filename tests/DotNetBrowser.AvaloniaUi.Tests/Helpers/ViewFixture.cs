@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Avalonia;
 using Avalonia.Controls;
+using Avalonia.Input;
 using Avalonia.Media.Imaging;
 using DotNetBrowser.Browser;
 using DotNetBrowser.Engine;
@@ -102,6 +103,26 @@ namespace DotNetBrowser.AvaloniaUi.Tests.Helpers
             }
 
             return pixel[0];
+        }
+
+        /// <summary>
+        /// Presses and releases <paramref name="button"/> at <paramref name="location"/> of
+        /// <paramref name="target"/>, as the window passes a click on.
+        /// </summary>
+        protected void Click(Control target, Point location, MouseButton button)
+        {
+            AvaloniaApp.Run(() =>
+            {
+                var pointer = new Pointer(Pointer.GetNextFreeId(), PointerType.Mouse, true);
+                var position = target.TranslatePoint(location, Window).Value;
+                var (pressed, press, release) = button == MouseButton.Right
+                    ? (RawInputModifiers.RightMouseButton, PointerUpdateKind.RightButtonPressed, PointerUpdateKind.RightButtonReleased)
+                    : (RawInputModifiers.LeftMouseButton, PointerUpdateKind.LeftButtonPressed, PointerUpdateKind.LeftButtonReleased);
+                target.RaiseEvent(new PointerPressedEventArgs(target, pointer, Window, position, 0,
+                    new PointerPointProperties(pressed, press), KeyModifiers.None));
+                target.RaiseEvent(new PointerReleasedEventArgs(target, pointer, Window, position, 0,
+                    new PointerPointProperties(RawInputModifiers.None, release), KeyModifiers.None, button));
+            }).Wait();
         }
 
         /// <summary>
