@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using AngleSharp.Dom;
+using AngleSharp.Html.Dom;
 using DotNetBrowser.Browser.Internal.Rpc;
 using DotNetBrowser.ContextMenu.Internal.Rpc;
 using DotNetBrowser.FullScreen.Internal.Rpc;
@@ -295,6 +296,26 @@ namespace DotNetBrowser.Stubs.Engine
             if (frame != null)
             {
                 PageServices.SetFullScreen(frame.Browser, true);
+            }
+        }
+
+        /// <summary>
+        /// A select's showPicker asks the library to show its dropdown and takes the item chosen.
+        /// </summary>
+        public static void ShowPicker(this IHtmlSelectElement select)
+        {
+            FrameState frame = Pages.FrameOf(select.Owner);
+            var request = new ShowDropdown.Types.Request { Items = new DropdownItems(), Bounds = new Rect(), ScaleFactor = 1 };
+            request.Items.Item.AddRange(select.Options.Select((option, i) => new DropdownItem
+            {
+                Index = i, Label = option.Label ?? option.Text, Enabled = !option.IsDisabled, Checked = option.IsSelected
+            }));
+            ShowDropdown answer = frame?.Pages.Streams.Call("rpc.BrowserWidget", "OnShowDropdown",
+                new ShowDropdown { Target = frame.Browser.Id, Request = request });
+            if (answer?.Response?.SelectItem != null)
+            {
+                select.Options[answer.Response.SelectItem.Index].IsSelected = true;
+                select.Dispatch(new AngleSharp.Dom.Events.Event("change"));
             }
         }
 

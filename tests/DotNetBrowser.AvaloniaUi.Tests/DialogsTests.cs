@@ -1,10 +1,13 @@
 using System.Linq;
+using System.Reflection;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Input;
 using Avalonia.Interactivity;
+using Avalonia.VisualTree;
 using DotNetBrowser.AvaloniaUi.Dialogs;
 using DotNetBrowser.AvaloniaUi.Dialogs.ViewModels;
+using DotNetBrowser.AvaloniaUi.Dropdown;
 using DotNetBrowser.AvaloniaUi.Tests.Helpers;
 using Xunit;
 
@@ -16,6 +19,8 @@ namespace DotNetBrowser.AvaloniaUi.Tests
     /// </summary>
     public class DialogsTests : ViewFixture
     {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
         [Fact]
         public void AlertConfirmAndPromptOpenDialogsWhoseAnswersGoBack()
         {
@@ -59,6 +64,28 @@ namespace DotNetBrowser.AvaloniaUi.Tests
             Until(() => AvaloniaApp.Run(() => menu.IsOpen).Result, open => open);
             Assert.NotEmpty(AvaloniaApp.Run(() => menu.Items.Cast<object>().ToList()).Result);
             AvaloniaApp.Run(() => menu.Close()).Wait();
+        }
+
+        [Fact]
+        public void SelectOpensTheDropdownAndTheChosenItemGoesBack()
+        {
+            Browser.Navigation.LoadUrl(Html("<select id='colour'><option>red</option><option>green</option></select>" +
+                "<script>var colour = document.getElementById('colour');" +
+                "colour.addEventListener('change', function () { console.log('chosen ' + colour.value); });" +
+                "colour.showPicker();</script>"));
+            var renderView = AvaloniaApp.Run(() => View.GetVisualDescendants().OfType<RenderView>().Single()).Result;
+            var dropdownView = (DropdownView) typeof(RenderView).GetField("dropdownView", Private).GetValue(renderView);
+
+            var dropdown = Until(() => (DropdownPopup) typeof(DropdownView).GetField("dropdownPopup", Private).GetValue(dropdownView),
+                                 popup => popup != null && AvaloniaApp.Run(() => popup.IsOpen).Result);
+            AvaloniaApp.Run(() =>
+            {
+                Assert.Equal(new[] { "red", "green" }, dropdown.Items.Select(item => item.Label));
+                dropdown.DropdownComboBox.SelectedIndex = 1;
+                dropdown.DropdownComboBox.RaiseEvent(new KeyEventArgs { RoutedEvent = InputElement.KeyDownEvent, Key = Key.Enter });
+            }).Wait();
+
+            Assert.Equal("chosen green", Next());
         }
 
         /// <summary>
