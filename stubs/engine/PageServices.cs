@@ -1,5 +1,6 @@
 // Stand-in for the engine process (see Program.cs): the rpc.TextFinder, rpc.FullScreen, rpc.Zoom,
-// rpc.BrowserSettings and rpc.context_menu.ContextMenuService services of a browser's page.
+// rpc.BrowserSettings and rpc.context_menu.ContextMenuService services of a browser's page, and the
+// select dropdown it asks rpc.BrowserWidget to show.
 using System;
 using System.Collections.Generic;
 using System.Linq;
