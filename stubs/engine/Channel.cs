@@ -5,6 +5,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
 using DotNetBrowser.Internal.Rpc.Rpc;
 using Google.Protobuf;
 
@@ -57,11 +58,17 @@ namespace DotNetBrowser.Stubs.Engine
             created.WriteDelimitedTo(stream);
 
             // The library opens the socket as it takes the connection and may send requests on it
-            // before it acknowledges, so the connection is served before the acknowledgement.
-            var channel = new Channel(type, id, listener.Accept(), dispatcher);
-            File.Delete(path);
-            new Thread(channel.Read) { IsBackground = true, Name = type + " reader" }.Start();
+            // before it acknowledges, so the connection is served while the acknowledgement is awaited.
+            Task<Channel> serving = Task.Run(() =>
+            {
+                var served = new Channel(type, id, listener.Accept(), dispatcher);
+                new Thread(served.Read) { IsBackground = true, Name = type + " reader" }.Start();
+                return served;
+            });
             ConnectionCreated.Parser.ParseDelimitedFrom(stream);
+
+            Channel channel = serving.Result;
+            File.Delete(path);
             Log.Info("Connected " + type + " " + id);
             new Thread(() => channel.WatchHandshakeConnection(tcp)) { IsBackground = true }.Start();
             return channel;
