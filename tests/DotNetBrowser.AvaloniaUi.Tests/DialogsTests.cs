@@ -1,0 +1,106 @@
+using System.Linq;
+using System.Reflection;
+using Avalonia;
+using Avalonia.Controls;
+using Avalonia.Input;
+using Avalonia.Interactivity;
+using Avalonia.VisualTree;
+using DotNetBrowser.AvaloniaUi.Dialogs;
+using DotNetBrowser.AvaloniaUi.Dialogs.ViewModels;
+using DotNetBrowser.AvaloniaUi.Dropdown;
+using DotNetBrowser.AvaloniaUi.Tests.Helpers;
+using Xunit;
+
+namespace DotNetBrowser.AvaloniaUi.Tests
+{
+    /// <summary>
+    /// The view's default dialogs, popup windows and context menu open for the page, and the
+    /// dialogs' answers go back.
+    /// </summary>
+    public class DialogsTests : ViewFixture
+    {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        [Fact]
+        public void AlertConfirmAndPromptOpenDialogsWhoseAnswersGoBack()
+        {
+            var loaded = Browser.Navigation.LoadUrl(Html(
+                "<script>alert('hello'); document.title = confirm('sure?') + ' ' + prompt('name?', 'Mary');</script>"));
+
+            Answer("hello", dialog => { });
+            Answer("sure?", dialog => { });
+            Answer("name?", dialog =>
+            {
+                var input = dialog.FindControl<TextBox>("InputField");
+                Assert.Equal("Mary", input.Text);
+                input.Text = "Ann";
+            });
+
+            Assert.True(loaded.Wait(Timeout));
+            Assert.Equal("true Ann", Browser.Title);
+        }
+
+        [Fact]
+        public void PopupOpensInANewWindow()
+        {
+            Browser.Navigation.LoadUrl(Html($"<script>open('{Html("<title>Popup</title>")}');</script>"));
+
+            var popup = NextWindow<Window>();
+            var view = Assert.IsType<BrowserView>(AvaloniaApp.Run(() => popup.Content).Result);
+            // The popup's browser paints its white page into the view.
+            Until(() => AvaloniaApp.Run(() => PixelAt(view, 10, 10)).Result, pixel => pixel == 0xFFFFFFFF);
+            AvaloniaApp.Run(() => popup.Close()).Wait();
+        }
+
+        [Fact]
+        public void RightClickOpensTheContextMenu()
+        {
+            Browser.Navigation.LoadUrl(Html("<p>menu</p>")).Wait(Timeout);
+            var content = AvaloniaApp.Run(() => (Control) View.Content).Result;
+
+            Click(content, new Point(20, 20), MouseButton.Right);
+
+            var menu = Until(() => AvaloniaApp.Run(() => content.ContextMenu).Result, m => m != null);
+            Until(() => AvaloniaApp.Run(() => menu.IsOpen).Result, open => open);
+            Assert.NotEmpty(AvaloniaApp.Run(() => menu.Items.Cast<object>().ToList()).Result);
+            AvaloniaApp.Run(() => menu.Close()).Wait();
+        }
+
+        [Fact]
+        public void SelectOpensTheDropdownAndTheChosenItemGoesBack()
+        {
+            Browser.Navigation.LoadUrl(Html("<select id='colour'><option>red</option><option>green</option></select>" +
+                "<script>var colour = document.getElementById('colour');" +
+                "colour.addEventListener('change', function () { console.log('chosen ' + colour.value); });" +
+                "colour.showPicker();</script>"));
+            var renderView = AvaloniaApp.Run(() => View.GetVisualDescendants().OfType<RenderView>().Single()).Result;
+            var dropdownView = (DropdownView) typeof(RenderView).GetField("dropdownView", Private).GetValue(renderView);
+
+            var dropdown = Until(() => (DropdownPopup) typeof(DropdownView).GetField("dropdownPopup", Private).GetValue(dropdownView),
+                                 popup => popup != null && AvaloniaApp.Run(() => popup.IsOpen).Result);
+            AvaloniaApp.Run(() =>
+            {
+                Assert.Equal(new[] { "red", "green" }, dropdown.Items.Select(item => item.Label));
+                dropdown.DropdownComboBox.SelectedIndex = 1;
+                dropdown.DropdownComboBox.RaiseEvent(new KeyEventArgs { RoutedEvent = InputElement.KeyDownEvent, Key = Key.Enter });
+            }).Wait();
+
+            Assert.Equal("chosen green", Next());
+        }
+
+        /// <summary>
+        /// Waits for the next dialog, checks its message, lets <paramref name="fill"/> fill it in and
+        /// presses its OK button.
+        /// </summary>
+        private void Answer(string message, System.Action<CustomizableDialog> fill)
+        {
+            var dialog = NextWindow<CustomizableDialog>();
+            AvaloniaApp.Run(() =>
+            {
+                Assert.Equal(message, ((CustomizableDialogViewModel) dialog.DataContext).Message);
+                fill(dialog);
+                dialog.FindControl<Button>("OkButton").RaiseEvent(new RoutedEventArgs(Button.ClickEvent));
+            }).Wait();
+        }
+    }
+}
