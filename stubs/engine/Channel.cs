@@ -55,12 +55,14 @@ namespace DotNetBrowser.Stubs.Engine
                 ConnectionData = ByteString.CopyFromUtf8((int) type + "|" + id + "|" + path)
             };
             created.WriteDelimitedTo(stream);
-            ConnectionCreated.Parser.ParseDelimitedFrom(stream);
 
+            // The library echoes only after its handlers of the new connection ran, and they may
+            // call the engine on it, so the connection is served before the echo is read.
             var channel = new Channel(type, id, listener.Accept(), dispatcher);
             File.Delete(path);
-            Log.Info("Connected " + type + " " + id);
             new Thread(channel.Read) { IsBackground = true, Name = type + " reader" }.Start();
+            ConnectionCreated.Parser.ParseDelimitedFrom(stream);
+            Log.Info("Connected " + type + " " + id);
             new Thread(() => channel.WatchHandshakeConnection(tcp)) { IsBackground = true }.Start();
             return channel;
         }
