@@ -1,8 +1,12 @@
 using System;
 using System.Linq;
+using System.Text;
+using DotNetBrowser.Browser;
 using DotNetBrowser.Engine;
+using DotNetBrowser.Handlers;
 using DotNetBrowser.Net;
 using DotNetBrowser.Plugins;
+using DotNetBrowser.Plugins.Handlers;
 using DotNetBrowser.Tests.Helpers;
 using Xunit;
 
@@ -34,6 +38,29 @@ namespace DotNetBrowser.Tests.Stores
             Assert.True(settings.PdfViewerEnabled);
             settings.PdfViewerEnabled = false;
             Assert.False(settings.PdfViewerEnabled);
+        }
+
+        [Fact]
+        public void AllowPluginHandlerDecidesOnEmbeddedPdf()
+        {
+            IPlugins plugins = engine.Profiles.Default.Plugins;
+            IBrowser browser = engine.Profiles.Default.CreateBrowser();
+            string url = "data:text/html;base64," + Convert.ToBase64String(Encoding.UTF8.GetBytes(
+                "<embed type='application/pdf' src='doc.pdf'>"));
+            Plugins.Plugin asked = null;
+            plugins.AllowPluginHandler = new Handler<AllowPluginParameters, AllowPluginResponse>(p =>
+            {
+                asked = p.Plugin;
+                return AllowPluginResponse.Deny();
+            });
+
+            browser.Navigation.LoadUrl(url).Wait();
+            Assert.Equal(PluginType.BrowserInternalPlugin, asked.PluginType);
+            Assert.Null(browser.MainFrame.Document.GetElementByTagName("embed"));
+
+            plugins.AllowPluginHandler = new Handler<AllowPluginParameters, AllowPluginResponse>(p => AllowPluginResponse.Allow());
+            browser.Navigation.LoadUrl(url).Wait();
+            Assert.NotNull(browser.MainFrame.Document.GetElementByTagName("embed"));
         }
     }
 }
