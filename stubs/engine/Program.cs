@@ -68,11 +68,12 @@ namespace DotNetBrowser.Stubs.Engine
             new ProxyService(dispatcher);
             var passwordStore = new PasswordStoreService(dispatcher);
             dom.FormSubmitted += new PasswordsService(dispatcher.Streams, passwordStore).Submitted;
-            new CreditCardsService(dispatcher);
-            new UserDataProfilesService(dispatcher);
+            var cards = new CreditCardsService(dispatcher);
+            var profiles = new UserDataProfilesService(dispatcher);
+            dom.FormSubmitted += new AutofillService(dispatcher.Streams, cards, profiles).Submitted;
             new ExtensionsService(dispatcher);
-            new SpellCheckService(dispatcher);
-            new PluginsService(dispatcher);
+            new SpellCheckEditsService(pages, new SpellCheckService(dispatcher));
+            new PdfEmbedsService(pages, new PluginsService(dispatcher));
             new WidgetService(dispatcher, pages);
             new DownloadService(dispatcher, pages);
             new PrintService(dispatcher, pages);

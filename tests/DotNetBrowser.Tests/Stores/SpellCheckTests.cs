@@ -1,5 +1,10 @@
 using System;
+using System.Text;
+using System.Threading;
+using DotNetBrowser.Browser;
+using DotNetBrowser.Browser.Events;
 using DotNetBrowser.Engine;
+using DotNetBrowser.Input.Keyboard.Events;
 using DotNetBrowser.SpellCheck;
 using DotNetBrowser.Tests.Helpers;
 using Xunit;
@@ -52,6 +57,30 @@ namespace DotNetBrowser.Tests.Stores
             Assert.True(dictionary.Remove("Teamwork"));
             Assert.False(dictionary.Remove("Teamwork"));
             Assert.False(dictionary.Contains("Teamwork"));
+        }
+
+        [Fact]
+        public void TypedTextReportsMisspelledWords()
+        {
+            engine.Profiles.Default.SpellChecker.CustomDictionary.Add("Oslo");
+            IBrowser browser = engine.Profiles.Default.CreateBrowser();
+            SpellCheckCompletedEventArgs completed = null;
+            browser.SpellCheckCompleted += (sender, e) => completed = e;
+            browser.Navigation.LoadUrl("data:text/html;base64,"
+                                       + Convert.ToBase64String(Encoding.UTF8.GetBytes("<input autofocus>"))).Wait();
+
+            // Keys are sent without waiting, so each waits for the check of the one before.
+            foreach (char key in "Oslo is teh")
+            {
+                int typed = completed?.CheckedText.Length ?? 0;
+                browser.Keyboard.KeyTyped.Raise(new KeyTypedEventArgs {KeyChar = key.ToString(), VirtualKey = KeyCode.A});
+                Assert.True(SpinWait.SpinUntil(() => completed?.CheckedText.Length > typed, TimeSpan.FromSeconds(10)));
+            }
+
+            Assert.Equal("Oslo is teh", completed.CheckedText);
+            SpellCheck.SpellCheckingResult misspelled = Assert.Single(completed.Results);
+            Assert.Equal(8u, misspelled.Location);
+            Assert.Equal(3u, misspelled.Length);
         }
     }
 }
