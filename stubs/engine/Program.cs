@@ -70,7 +70,7 @@ namespace DotNetBrowser.Stubs.Engine
             dom.FormSubmitted += new PasswordsService(dispatcher.Streams, passwordStore).Submitted;
             var cards = new CreditCardsService(dispatcher);
             var profiles = new UserDataProfilesService(dispatcher);
-            dom.FormSubmitted += new AutofillService(dispatcher.Streams, cards, profiles).Submitted;
+            dom.FormSubmitted += new AutofillService(pages, cards, profiles).Submitted;
             new ExtensionsService(dispatcher);
             new SpellCheckEditsService(pages, new SpellCheckService(dispatcher));
             new PdfEmbedsService(pages, new PluginsService(dispatcher));

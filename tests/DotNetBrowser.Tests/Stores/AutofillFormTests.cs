@@ -1,5 +1,8 @@
 using System;
+using System.Linq;
 using System.Text;
+using DotNetBrowser.Autofill;
+using DotNetBrowser.Autofill.Handlers;
 using DotNetBrowser.Browser;
 using DotNetBrowser.Card;
 using DotNetBrowser.Card.Handlers;
@@ -14,7 +17,8 @@ using Xunit;
 namespace DotNetBrowser.Tests.Stores
 {
     /// <summary>
-    /// The save credit card and save user data profile prompts of a browser, behind the license check.
+    /// The save credit card and save user data profile prompts of a browser and the suggestions it
+    /// shows for a field, behind the license check.
     /// </summary>
     public class AutofillFormTests : IDisposable
     {
@@ -51,6 +55,27 @@ namespace DotNetBrowser.Tests.Stores
             Assert.Equal("Oslo", profileAsked.Address.City);
             Assert.Equal("Ann Lee", Assert.Single(engine.Profiles.Default.CreditCardStore.All).Cardholder);
             Assert.Empty(engine.Profiles.Default.UserDataProfileStore.All);
+        }
+
+        [Fact]
+        public void StoredCardsAreSuggestedForACardField()
+        {
+            engine.Profiles.Default.CreditCardStore.Add(new CreditCard.Builder("4111111111111111", 12, 2030).Build());
+            var browser = (IBrowserImpl) engine.Profiles.Default.CreateBrowser();
+            ShowSuggestionsParameters shown = null;
+            browser.RenderWidget.Autofill.ShowSuggestionsHandler = new Handler<ShowSuggestionsParameters, ShowSuggestionsResponse>(p =>
+            {
+                shown = p;
+                return ShowSuggestionsResponse.Accept(p.Suggestions[0]);
+            });
+            browser.Navigation.LoadUrl("data:text/html;base64," + Convert.ToBase64String(Encoding.UTF8.GetBytes(
+                "<input autocomplete='cc-number'>"))).Wait();
+            var field = (IFormControlElement) browser.MainFrame.Document.GetElementByTagName("input");
+
+            field.Click();
+            Assert.Equal(SuggestionsPopupType.CreditCards, shown.PopupType);
+            Assert.Equal(new[] {"4111111111111111"}, shown.Suggestions.Select(s => s.Value));
+            Assert.Equal("4111111111111111", field.Value);
         }
     }
 }
