@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Concurrent;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using DotNetBrowser.Browser;
+using DotNetBrowser.Engine;
+using DotNetBrowser.Tests.Helpers;
+using DotNetBrowser.WinForms.Tests.Helpers;
+using Xunit;
+
+namespace DotNetBrowser.WinForms.Tests
+{
+    /// <summary>
+    /// A browser view on a form, initialised from a browser of the stand-in engine. The page logs
+    /// what reaches it to the console.
+    /// </summary>
+    public class BrowserViewTests : IDisposable
+    {
+        private const string Page = "<html><body><input id='field' autofocus>" +
+                                    "<script>var field = document.getElementById('field');" +
+                                    "field.addEventListener('input', function () { console.log('input ' + field.value); });" +
+                                    "document.body.addEventListener('click', function () { console.log('click'); });" +
+                                    "</script></body></html>";
+
+        private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
+
+        private readonly IEngineImpl engine = TestEngine.Create();
+        private readonly IBrowser browser;
+        private readonly BlockingCollection<string> console = new BlockingCollection<string>();
+        private readonly FormThread form;
+        private readonly BrowserView view;
+
+        public BrowserViewTests()
+        {
+            browser = engine.Profiles.Default.CreateBrowser();
+            browser.ConsoleMessageReceived += (sender, args) => console.Add(args.Message);
+            browser.Navigation.LoadUrl("data:text/html," + Uri.EscapeDataString(Page)).Wait(Timeout);
+            var browserView = new BrowserView[1];
+            form = new FormThread(() =>
+            {
+                var host = new Form { ClientSize = new System.Drawing.Size(120, 80) };
+                browserView[0] = new BrowserView { Dock = DockStyle.Fill };
+                host.Controls.Add(browserView[0]);
+                return host;
+            });
+            view = browserView[0];
+            form.Invoke(() => view.InitializeFrom(browser));
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+            engine.Dispose();
+        }
+
+        [Fact]
+        public void PaintsFramesAndSendsMouseAndKeyboardInput()
+        {
+            var renderView = RenderView();
+            Assert.Equal(new Geometry.Size(120, 80), browser.Size);
+            // The stand-in's frames are white; the control's own background is not.
+            Assert.True(Eventually(() => form.Invoke(() => DrawnPixel(renderView)) == Color.White.ToArgb()));
+
+            form.Invoke(() =>
+            {
+                Raise(renderView, "OnKeyDown", new KeyEventArgs(Keys.A));
+                Raise(renderView, "OnKeyPress", new KeyPressEventArgs('a'));
+            });
+            Assert.Equal("input a", Next());
+
+            form.Invoke(() =>
+            {
+                Raise(renderView, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Raise(renderView, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            });
+            Assert.Equal("click", Next());
+        }
+
+        private RenderView RenderView()
+        {
+            RenderView renderView = null;
+            Assert.True(Eventually(() => (renderView = form.Invoke(() =>
+                view.Controls.Count > 0 && view.Controls[0].Controls.Count > 0 ? view.Controls[0].Controls[0] as RenderView : null)) != null));
+            return renderView;
+        }
+
+        private static int DrawnPixel(Control control)
+        {
+            using (var bitmap = new System.Drawing.Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, control.Width, control.Height));
+                return bitmap.GetPixel(5, 5).ToArgb();
+            }
+        }
+
+        /// <summary>
+        /// Calls the control's own handler of an input event, as Windows Forms does when the event
+        /// comes.
+        /// </summary>
+        private static void Raise(Control control, string handler, EventArgs args)
+        {
+            control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                   .Invoke(control, new object[] { args });
+        }
+
+        private static bool Eventually(Func<bool> condition)
+        {
+            var deadline = DateTime.UtcNow + Timeout;
+            while (!condition())
+            {
+                if (DateTime.UtcNow > deadline)
+                {
+                    return false;
+                }
+
+                System.Threading.Thread.Sleep(50);
+            }
+
+            return true;
+        }
+
+        private string Next()
+        {
+            Assert.True(console.TryTake(out var message, Timeout));
+            return message;
+        }
+    }
+}
