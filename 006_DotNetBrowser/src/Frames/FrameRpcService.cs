@@ -345,10 +345,7 @@ namespace DotNetBrowser.Frames
 
         public FinishFrameLoad.Types.Response OnFinishFrameLoad(FinishFrameLoad.Types.Request request)
         {
-            // The result of a load that this frame started; the browser-level result comes with the
-            // navigation events.
-            SetLoadingResult(new NavigationResult(LoadResult.Completed), nameof(FinishFrameLoad),
-                             LoadRequestsQueue.GetTimestamp());
+            // The load's result comes with the navigation events, in their order.
             return new FinishFrameLoad.Types.Response();
         }
 

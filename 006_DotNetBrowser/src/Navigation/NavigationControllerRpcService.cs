@@ -703,10 +703,12 @@ namespace DotNetBrowser.Navigation
             // For example, 2.4 s gives 2, 2.5 s gives 2, 3.5 s gives 4, and 400 ms gives 0.
             request.TimeoutInSeconds = (long) Math.Round(timeout.TotalSeconds);
             // Loading a URL does not go through loadRequestsQueue. The reply is converted on the
-            // thread pool rather than the caller's context, and a faulted command rethrows when
+            // navigation events thread, after the events that arrived before it, so a load started
+            // next never takes their results for its own; a faulted command rethrows when
             // t.Result is read.
             return Commands.Load(request)
-                           .ContinueWith(t => t.Result.ToLoadResult(), TaskScheduler.Default);
+                           .ContinueWith(t => t.Result.ToLoadResult(),
+                                         navigationEventsTaskFactoryProvider.EventTaskFactory.Scheduler);
         }
 
         private INavigationEntry GetCurrentEntry()
