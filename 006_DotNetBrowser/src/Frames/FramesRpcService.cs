@@ -97,10 +97,6 @@ namespace DotNetBrowser.Frames
 
         public event EventHandler<FrameDeletedEventArgs> FrameDeleted;
 
-        public event EventHandler<PrintPreviewOpenedEventArgs> PrintPreviewOpened;
-
-        public event EventHandler<PrintPreviewClosedEventArgs> PrintPreviewClosed;
-
         public event EventHandler<SpellCheckCompletedEventArgs> SpellCheckCompleted;
 
         public IFrameImpl GetById(FrameId id) => frames.GetById(id);
