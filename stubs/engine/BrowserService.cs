@@ -50,7 +50,8 @@ namespace DotNetBrowser.Stubs.Engine
             dispatcher.Command<LoadUrlRequest>("rpc.Frame", "LoadUrl", LoadUrl);
             dispatcher.Command<BrowserId>(Navigation, "IsLoading", id => new BoolValue { Value = pages.Find(id).IsLoading });
             dispatcher.Command<BrowserId>(Navigation, "Stop", id => new Empty());
-            dispatcher.Command<ReloadRequest>(Navigation, "Reload", request => Empty(pages.Reload(pages.Find(request.BrowserId))));
+            dispatcher.Command<ReloadRequest>(Navigation, "Reload",
+                request => Empty(pages.Reload(pages.Find(request.BrowserId), request.CheckForRepost)));
             dispatcher.Command<BrowserId>(Navigation, "CanGoBack", id => new BoolValue { Value = pages.Find(id).Index > 0 });
             dispatcher.Command<BrowserId>(Navigation, "GoBack", id => Empty(pages.GoTo(pages.Find(id), pages.Find(id).Index - 1)));
             dispatcher.Command<BrowserId>(Navigation, "CanGoForward", id => new BoolValue

@@ -110,7 +110,8 @@ namespace DotNetBrowser.Stubs.Engine
                 Method = load.PostData == null ? "GET" : "POST", Url = url.AbsoluteUri, BrowserId = browser.Id,
                 ProfileId = browser.Profile, ResourceType = ResourceType.MainFrame
             };
-            Pages.Content content = Load(browser, request, url, load);
+            UploadData postData = load.PostData;
+            Pages.Content content = Load(browser, request, url, load) with { PostData = postData };
             Push(browser, "WhenRequestCompleted", new RequestCompleted
             {
                 ProfileId = browser.Profile, UrlRequest = request, ResponseCode = content.Status, ErrorCode = content.Error,

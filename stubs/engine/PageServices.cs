@@ -1,11 +1,12 @@
 // Stand-in for the engine process (see Program.cs): the rpc.TextFinder, rpc.FullScreen, rpc.Zoom,
 // rpc.BrowserSettings and rpc.context_menu.ContextMenuService services of a browser's page, and the
-// select dropdown it asks rpc.BrowserWidget to show.
+// select dropdown it asks rpc.BrowserWidget to show and the colour chooser it asks rpc.Dialogs for.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using AngleSharp.Dom;
 using AngleSharp.Html.Dom;
+using DotNetBrowser.Browser.Dialogs.Internal.Rpc;
 using DotNetBrowser.Browser.Internal.Rpc;
 using DotNetBrowser.ContextMenu.Internal.Rpc;
 using DotNetBrowser.FullScreen.Internal.Rpc;
@@ -317,6 +318,42 @@ namespace DotNetBrowser.Stubs.Engine
             {
                 select.Options[answer.Response.SelectItem.Index].IsSelected = true;
                 select.Dispatch(new AngleSharp.Dom.Events.Event("change"));
+            }
+        }
+
+        /// <summary>
+        /// A colour input's showPicker asks the library for a colour, starting from the input's value, and
+        /// sets the colour chosen. The library may ask for the engine's own picker instead: the stand-in
+        /// has none, so the value stays.
+        /// </summary>
+        public static void ShowPicker(this IHtmlInputElement input)
+        {
+            FrameState frame = Pages.FrameOf(input.Owner);
+            if (frame == null || input.Type != "color")
+            {
+                return;
+            }
+
+            int rgb = input.Value.Length == 7 && int.TryParse(input.Value.Substring(1),
+                System.Globalization.NumberStyles.HexNumber, null, out int value) ? value : 0;
+            SelectColor answer = frame.Pages.Streams.Call("rpc.Dialogs", "OnSelectColor", new SelectColor
+            {
+                Target = frame.Browser.Id,
+                Request = new SelectColor.Types.Request
+                {
+                    DefaultColor = new Color
+                    {
+                        Red = (rgb >> 16) / 255f, Green = (rgb >> 8 & 255) / 255f, Blue = (rgb & 255) / 255f, Alpha = 1
+                    }
+                }
+            });
+            Color color = answer?.Response?.SelectColor;
+            if (color != null)
+            {
+                input.Value = "#" + string.Concat(new[] { color.Red, color.Green, color.Blue }
+                    .Select(part => ((int) Math.Round(part * 255)).ToString("x2")));
+                input.Dispatch(new AngleSharp.Dom.Events.Event("input", true, false));
+                input.Dispatch(new AngleSharp.Dom.Events.Event("change", true, false));
             }
         }
 

@@ -10,6 +10,7 @@ using System.Threading.Tasks;
 using AngleSharp;
 using AngleSharp.Dom;
 using AngleSharp.Html.Dom;
+using DotNetBrowser.Browser.Dialogs.Internal.Rpc;
 using DotNetBrowser.Browser.Internal.Rpc;
 using DotNetBrowser.Frame.Internal.Rpc;
 using DotNetBrowser.Internal.Rpc;
@@ -30,7 +31,8 @@ namespace DotNetBrowser.Stubs.Engine
     /// The browsers of the engine: per browser its size, URL, title and history, and its main frame
     /// with the page's AngleSharp document and the Jint engine that runs the page's scripts. A load
     /// fires the navigation and load events in the engine's order and calls back into the library
-    /// for navigation, JavaScript dialogs, popups and console messages.
+    /// for navigation, JavaScript dialogs, form reposts, external applications, popups and console
+    /// messages.
     /// </summary>
     internal sealed class Pages
     {
@@ -140,13 +142,44 @@ namespace DotNetBrowser.Stubs.Engine
             }
         }
 
-        public LoadResponse Reload(BrowserState browser)
+        /// <summary>
+        /// Reloads the current entry; a page loaded with POST data is posted again, after the library
+        /// agrees to it when <paramref name="checkForRepost"/>.
+        /// </summary>
+        public LoadResponse Reload(BrowserState browser, bool checkForRepost)
         {
             lock (browser)
             {
-                return browser.Index < 0
-                    ? new LoadResponse { Error = NetError.Aborted }
-                    : Navigate(browser, browser.History[browser.Index].Url, browser.Index, false, true);
+                if (browser.Index < 0)
+                {
+                    return new LoadResponse { Error = NetError.Aborted };
+                }
+
+                HistoryEntry entry = browser.History[browser.Index];
+                if (entry.PostData != null && checkForRepost && Streams.Call("rpc.Dialogs", "OnBeforeFormRepost",
+                        new BeforeFormRepost
+                        {
+                            Target = browser.Id,
+                            Request = new BeforeFormRepost.Types.Request
+                            {
+                                Title = "Send the form again?",
+                                Message = "This page was loaded with data you sent. Reloading it sends that data again, " +
+                                          "which may repeat an action such as a payment.",
+                                RepostActionText = "Send again",
+                                CancelActionText = "Cancel"
+                            }
+                        })?.Response?.Repost != true)
+                {
+                    Push(browser, "WhenNavigationFinished", new NavigationFinished
+                    {
+                        BrowserId = browser.Id, FrameId = browser.MainFrame.Id, Url = entry.Url, Error = NetError.Aborted,
+                        IsMainFrame = true
+                    });
+                    return new LoadResponse { Error = NetError.Aborted };
+                }
+
+                network.Prepare(browser.Id, entry.PostData, Enumerable.Empty<HttpHeader>());
+                return Navigate(browser, entry.Url, browser.Index, false, true);
             }
         }
 
@@ -191,6 +224,32 @@ namespace DotNetBrowser.Stubs.Engine
             browser.IsLoading = true;
             Push(browser, "WhenLoadStarted", new LoadStarted { BrowserId = browser.Id });
             Content content = Fetch(browser, url);
+            if (content.Error == NetError.UnknownUrlScheme)
+            {
+                // A scheme that no loader and no interceptor serves belongs to an external application: the
+                // library is asked whether to open it, and the page stays. The stand-in launches nothing on
+                // "open" (it has no such applications, and the machine may have none).
+                Streams.Call("rpc.Dialogs", "OnOpenExternalApp", new OpenExternalApp
+                {
+                    Target = browser.Id,
+                    Request = new OpenExternalApp.Types.Request
+                    {
+                        Title = "Open an external application?",
+                        Message = "This page wants to open an application for this link.",
+                        OpenActionText = "Open",
+                        CancelActionText = "Cancel",
+                        Url = url
+                    }
+                });
+                Push(browser, "WhenNavigationFinished", new NavigationFinished
+                {
+                    BrowserId = browser.Id, FrameId = frame.Id, Url = url, Error = NetError.Aborted, IsMainFrame = true
+                });
+                browser.IsLoading = false;
+                Push(browser, "WhenLoadFinished", new LoadFinished { BrowserId = browser.Id });
+                return new LoadResponse { Error = NetError.Aborted };
+            }
+
             string html = content.Html;
             if (content.Error != NetError.Ok)
             {
@@ -203,7 +262,7 @@ namespace DotNetBrowser.Stubs.Engine
             }
 
             var entry = new HistoryEntry(url, content.Error == NetError.Ok ? PageType.Normal : PageType.Error,
-                content.Status);
+                content.Status) { PostData = content.PostData };
             if (newEntry)
             {
                 browser.History.RemoveRange(index, browser.History.Count - index);
@@ -566,7 +625,10 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
                 : Uri.UnescapeDataString(data);
         }
 
-        internal sealed record Content(string Html, int Status, NetError Error);
+        /// <summary>
+        /// A page read: its HTML, HTTP status and error, and the POST data sent for it.
+        /// </summary>
+        internal sealed record Content(string Html, int Status, NetError Error, UploadData PostData = null);
     }
 
     internal sealed class BrowserState
@@ -611,6 +673,11 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
         public int HttpStatus { get; }
         public DateTimeOffset Timestamp { get; }
         public string Title { get; set; } = string.Empty;
+
+        /// <summary>
+        /// The POST data the page was loaded with (null: none), sent again when it is reloaded.
+        /// </summary>
+        public UploadData PostData { get; set; }
     }
 
     /// <summary>

@@ -1,11 +1,14 @@
 // Stand-in for the engine process (see Program.cs): printing (rpc.PrintService and rpc.PrintJob). There is no
-// system printer; the PDF printer writes the text of the page to a small PDF file.
+// system printer; the PDF printer writes the text of the page to a small PDF file, asking rpc.Dialogs where
+// when it has no file path.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using DotNetBrowser.Browser.Dialogs.Internal.Rpc;
 using DotNetBrowser.Internal.Rpc;
+using DotNetBrowser.Io.Internal.Rpc;
 using DotNetBrowser.Print.Internal.Rpc;
 using Google.Protobuf.WellKnownTypes;
 
@@ -53,6 +56,9 @@ namespace DotNetBrowser.Stubs.Engine
             {
                 case PrintAction.ShowPreview:
                     pages.Streams.Push(Service, "WhenPrintPreviewOpened", browser, new PrintPreviewOpened { BrowserId = browser });
+                    // The preview's only destination is the PDF printer (there is no system printer). The stand-in
+                    // saves from it before it closes, so the library is asked where, as for a job with no file path.
+                    SavePdf(browser, frame, null);
                     pages.Streams.Push(Service, "WhenPrintPreviewClosed", browser, new PrintPreviewClosed { BrowserId = browser });
                     break;
                 case PrintAction.Print:
@@ -87,23 +93,52 @@ namespace DotNetBrowser.Stubs.Engine
                 return;
             }
 
+            bool success = SavePdf(browser, frame, Settings(pdfPrinter.PrintJobId).PdfFilePath?.Value);
+            pages.Streams.Push(Jobs, "WhenPrintCompleted", pdfPrinter.PrintJobId, new PrintCompleted { Success = success });
+        }
+
+        /// <summary>
+        /// Writes the frame as a PDF file. With no path the library is asked where to save it; false when it
+        /// cancels or the file cannot be written.
+        /// </summary>
+        private bool SavePdf(BrowserId browser, FrameState frame, string path)
+        {
+            if (string.IsNullOrEmpty(path))
+            {
+                SaveAsPdf answer = pages.Streams.Call("rpc.Dialogs", "OnSaveAsPdf", new SaveAsPdf
+                {
+                    Target = browser,
+                    Request = new SaveAsPdf.Types.Request
+                    {
+                        SuggestedFileName = new FileName { Value = frame.Browser.Title + ".pdf" },
+                        SuggestedDirectory = new FolderPath
+                        {
+                            Value = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile)
+                        }
+                    }
+                });
+                path = answer?.Response?.SaveFile?.Value;
+                if (path == null)
+                {
+                    return false;
+                }
+            }
+
             string text;
             lock (frame.Browser)
             {
                 text = frame.Document?.Body?.TextContent ?? string.Empty;
             }
 
-            var success = true;
             try
             {
-                File.WriteAllBytes(Settings(pdfPrinter.PrintJobId).PdfFilePath.Value, Pdf(text));
+                File.WriteAllBytes(path, Pdf(text));
+                return true;
             }
             catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
             {
-                success = false;
+                return false;
             }
-
-            pages.Streams.Push(Jobs, "WhenPrintCompleted", pdfPrinter.PrintJobId, new PrintCompleted { Success = success });
         }
 
         private PrintSettings Settings(PrintJobId id)
