@@ -1,15 +1,19 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Threading.Tasks;
 using DotNetBrowser.Browser.Dialogs.Handlers;
 using DotNetBrowser.Handlers;
 using DotNetBrowser.Navigation;
+using DotNetBrowser.Net;
+using DotNetBrowser.Tests.Net;
+using DotNetBrowser.Ui;
 using Xunit;
 
 namespace DotNetBrowser.Tests.Browser
 {
     /// <summary>
-    /// The page's JavaScript dialogs and file choosers reach the browser's handlers, and their
-    /// answers go back to the page.
+    /// The page's JavaScript dialogs, file and colour choosers, form repost and external application
+    /// questions reach the browser's handlers, and their answers go back to the page.
     /// </summary>
     public class DialogsTests : BrowserFixture
     {
@@ -62,6 +66,62 @@ namespace DotNetBrowser.Tests.Browser
                 "showDirectoryPicker().then(take);</script>"));
 
             Assert.Equal($"{file} {Path.Combine(directory, "out.txt")} {directory}", Browser.Title);
+        }
+
+        [Fact]
+        public async Task ColourInputTakesTheColourSelected()
+        {
+            Color offered = null;
+            Browser.Dialogs.SelectColorHandler = new Handler<SelectColorParameters, SelectColorResponse>(parameters =>
+            {
+                offered = parameters.DefaultColor;
+                return SelectColorResponse.SelectColor(new Color(1, 0.5f, 0));
+            });
+
+            await Browser.Navigation.LoadUrl(Html("<input id='c' type='color' value='#336699'><script>" +
+                "var c = document.getElementById('c');" +
+                "c.addEventListener('change', function () { document.title = c.value; }); c.showPicker();</script>"));
+
+            Assert.Equal("336699", offered.ToHexRGB());
+            Assert.Equal("#ff8000", Browser.Title);
+        }
+
+        [Fact]
+        public async Task ReloadOfAPostedPageRepostsOnlyWhenTheHandlerSays()
+        {
+            var bodies = new List<string>();
+            using var server = new LoopbackServer(context =>
+            {
+                bodies.Add(new StreamReader(context.Request.InputStream).ReadToEnd());
+                return "<p>posted</p>";
+            });
+            await Browser.Navigation.LoadUrl(new LoadUrlParameters(server.Url) { UploadData = new TextData("a=1") });
+            var repost = false;
+            Browser.Dialogs.RepostFormHandler = new Handler<RepostFormParameters, RepostFormResponse>(
+                parameters => repost ? RepostFormResponse.Repost() : RepostFormResponse.Cancel());
+
+            Assert.Equal(LoadResult.Stopped, (await Browser.Navigation.ReloadAndCheckForRepost().WaitAsync(Timeout)).LoadResult);
+            repost = true;
+            Assert.Equal(LoadResult.Completed, (await Browser.Navigation.ReloadAndCheckForRepost().WaitAsync(Timeout)).LoadResult);
+            Assert.Equal(new[] { "a=1", "a=1" }, bodies);
+        }
+
+        [Fact]
+        public async Task ExternalSchemeAsksToOpenItsApplicationAndThePageStays()
+        {
+            string page = Html("<p>stay</p>");
+            await Browser.Navigation.LoadUrl(page);
+            string asked = null;
+            Browser.Dialogs.OpenExternalAppHandler = new Handler<OpenExternalAppParameters, OpenExternalAppResponse>(
+                parameters =>
+                {
+                    asked = parameters.Url;
+                    return OpenExternalAppResponse.Open();
+                });
+
+            Assert.Equal(LoadResult.Stopped, (await Browser.Navigation.LoadUrl("mailto:someone@example.com")).LoadResult);
+            Assert.Equal("mailto:someone@example.com", asked);
+            Assert.Equal(page, Browser.Url);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using System.Threading.Tasks;
+using DotNetBrowser.Browser.Dialogs.Handlers;
 using DotNetBrowser.Browser.Events;
 using DotNetBrowser.Browser.Handlers;
 using DotNetBrowser.Handlers;
@@ -15,7 +16,8 @@ using Xunit;
 namespace DotNetBrowser.Tests.Media
 {
     /// <summary>
-    /// Printing a page through the print handlers: to PDF with the PDF printer's settings, and the preview.
+    /// Printing a page through the print handlers: to PDF with the PDF printer's settings, and the preview,
+    /// saved as PDF where the save as PDF handler says.
     /// </summary>
     public class PrintTests : BrowserFixture
     {
@@ -46,9 +48,16 @@ namespace DotNetBrowser.Tests.Media
         }
 
         [Fact]
-        public async Task ShowsAndClosesThePrintPreview()
+        public async Task ShowsThePrintPreviewAndSavesItAsPdf()
         {
-            await Browser.Navigation.LoadUrl(Html("<p>Preview</p>"));
+            await Browser.Navigation.LoadUrl(Html("<title>Report</title><p>Preview</p>"));
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+            string suggested = null;
+            Browser.Dialogs.SaveAsPdfHandler = new Handler<SaveAsPdfParameters, SaveAsPdfResponse>(parameters =>
+            {
+                suggested = parameters.SuggestedFileName;
+                return SaveAsPdfResponse.SaveToFile(path);
+            });
             var opened = new TaskCompletionSource<PrintPreviewOpenedEventArgs>();
             var closed = new TaskCompletionSource<PrintPreviewClosedEventArgs>();
             Browser.PrintPreviewOpened += (s, e) => opened.TrySetResult(e);
@@ -60,6 +69,8 @@ namespace DotNetBrowser.Tests.Media
 
             Assert.Same(Browser, (await opened.Task.WaitAsync(Timeout)).Browser);
             await closed.Task.WaitAsync(Timeout);
+            Assert.Equal("Report.pdf", suggested);
+            Assert.Contains("(Preview)", Encoding.Latin1.GetString(File.ReadAllBytes(path)));
         }
     }
 }
