@@ -170,12 +170,7 @@ namespace DotNetBrowser.Stubs.Engine
                             }
                         })?.Response?.Repost != true)
                 {
-                    Push(browser, "WhenNavigationFinished", new NavigationFinished
-                    {
-                        BrowserId = browser.Id, FrameId = browser.MainFrame.Id, Url = entry.Url, Error = NetError.Aborted,
-                        IsMainFrame = true
-                    });
-                    return new LoadResponse { Error = NetError.Aborted };
+                    return Abort(browser, entry.Url);
                 }
 
                 network.Prepare(browser.Id, entry.PostData, Enumerable.Empty<HttpHeader>());
@@ -196,13 +191,25 @@ namespace DotNetBrowser.Stubs.Engine
             }
         }
 
+        /// <summary>
+        /// Ends a main frame navigation that did not commit, as aborted: the page stays.
+        /// </summary>
+        private LoadResponse Abort(BrowserState browser, string url)
+        {
+            Push(browser, "WhenNavigationFinished", new NavigationFinished
+            {
+                BrowserId = browser.Id, FrameId = browser.MainFrame.Id, Url = url, Error = NetError.Aborted, IsMainFrame = true
+            });
+            return new LoadResponse { Error = NetError.Aborted };
+        }
+
         private LoadResponse Navigate(BrowserState browser, string url, int index, bool newEntry, bool reload)
         {
             EnsureMainFrame(browser);
             if (browser.Index >= 0 && !ConfirmUnload(browser, reload))
             {
                 Push(browser, "WhenNavigationStopped", new NavigationStopped { BrowserId = browser.Id });
-                return new LoadResponse { Error = NetError.Aborted };
+                return Abort(browser, url);
             }
 
             FrameState frame = browser.MainFrame;
@@ -241,13 +248,10 @@ namespace DotNetBrowser.Stubs.Engine
                         Url = url
                     }
                 });
-                Push(browser, "WhenNavigationFinished", new NavigationFinished
-                {
-                    BrowserId = browser.Id, FrameId = frame.Id, Url = url, Error = NetError.Aborted, IsMainFrame = true
-                });
+                LoadResponse aborted = Abort(browser, url);
                 browser.IsLoading = false;
                 Push(browser, "WhenLoadFinished", new LoadFinished { BrowserId = browser.Id });
-                return new LoadResponse { Error = NetError.Aborted };
+                return aborted;
             }
 
             string html = content.Html;

@@ -44,6 +44,7 @@ namespace DotNetBrowser.Tests.Browser
 
             Assert.Equal(LoadResult.Stopped, (await Browser.Navigation.LoadUrl(Html("<p>next</p>"))).LoadResult);
             Assert.Equal(page, Browser.Url);
+            Assert.Equal(LoadResult.Stopped, (await Browser.Navigation.Reload().WaitAsync(Timeout)).LoadResult);
             leave = true;
             Assert.Equal(LoadResult.Completed, (await Browser.Navigation.LoadUrl(Html("<p>next</p>"))).LoadResult);
         }
