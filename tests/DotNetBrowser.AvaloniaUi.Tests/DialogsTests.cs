@@ -1,5 +1,9 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Input;
@@ -38,6 +42,26 @@ namespace DotNetBrowser.AvaloniaUi.Tests
 
             Assert.True(loaded.Wait(Timeout));
             Assert.Equal("true Ann", Browser.Title);
+        }
+
+        [Fact]
+        public void FileChooserOpensItsDialogAndTheChosenFileGoesBack()
+        {
+            var file = Path.Combine(Directory.CreateTempSubdirectory().FullName, "chosen.txt");
+            File.WriteAllText(file, "");
+            Browser.Navigation.LoadUrl(Html("<script>showOpenFilePicker().then(function (files) { console.log('chosen ' + files[0]); });</script>"));
+
+            // The picker is GTK's file chooser, the one window of this process that names its process
+            // id; the user types the path into its location field (opened by "/") and presses Return.
+            var chooser = Until(() => Xdotool($"search --onlyvisible --pid {Environment.ProcessId}"), id => id.Length > 0);
+            Xdotool($"windowfocus --sync {chooser}");
+            Xdotool("type /");
+            Thread.Sleep(500);
+            Xdotool($"type --delay 0 {file.Substring(1)}");
+            Thread.Sleep(500);
+            Xdotool("key Return");
+
+            Assert.Equal("chosen " + file, Next());
         }
 
         [Fact]
@@ -86,6 +110,17 @@ namespace DotNetBrowser.AvaloniaUi.Tests
             }).Wait();
 
             Assert.Equal("chosen green", Next());
+        }
+
+        /// <summary>
+        /// Runs xdotool on the display with <paramref name="arguments"/> and returns what it printed.
+        /// </summary>
+        private static string Xdotool(string arguments)
+        {
+            using var xdotool = Process.Start(new ProcessStartInfo("xdotool", arguments) { RedirectStandardOutput = true });
+            var output = xdotool.StandardOutput.ReadToEnd();
+            xdotool.WaitForExit();
+            return output.Trim();
         }
 
         /// <summary>
