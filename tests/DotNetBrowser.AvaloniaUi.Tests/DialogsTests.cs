@@ -51,17 +51,26 @@ namespace DotNetBrowser.AvaloniaUi.Tests
             File.WriteAllText(file, "");
             Browser.Navigation.LoadUrl(Html("<script>showOpenFilePicker().then(function (files) { console.log('chosen ' + files[0]); });</script>"));
 
-            // The picker is GTK's file chooser, the one window of this process that names its process
-            // id; the user types the path into its location field (opened by "/") and presses Return.
-            var chooser = Until(() => Xdotool($"search --onlyvisible --pid {Environment.ProcessId}"), id => id.Length > 0);
-            Xdotool($"windowfocus --sync {chooser}");
-            Xdotool("type /");
-            Thread.Sleep(500);
-            Xdotool($"type --delay 0 {file.Substring(1)}");
-            Thread.Sleep(500);
-            Xdotool("key Return");
+            Choose(file);
 
             Assert.Equal("chosen " + file, Next());
+            Directory.Delete(Path.GetDirectoryName(file), true);
+        }
+
+        [Fact]
+        public void SaveAndFolderChoosersOpenTheirDialogsAndTheAnswersGoBack()
+        {
+            var directory = Directory.CreateTempSubdirectory().FullName;
+            Browser.Navigation.LoadUrl(Html("<script>function log(kind) { return function (paths) { console.log(kind + ' ' + paths[0]); }; }" +
+                "showSaveFilePicker({ suggestedName: 'saved.txt' }).then(log('save')); showDirectoryPicker().then(log('folder'));</script>"));
+
+            // The save dialog offers the page's suggested name; Return takes it.
+            Choose(null);
+            Choose(directory);
+
+            Assert.Equal("saved.txt", Path.GetFileName(Next().Substring("save ".Length)));
+            Assert.Equal(directory, Path.TrimEndingDirectorySeparator(Next().Substring("folder ".Length)));
+            Directory.Delete(directory);
         }
 
         [Fact]
@@ -110,6 +119,29 @@ namespace DotNetBrowser.AvaloniaUi.Tests
             }).Wait();
 
             Assert.Equal("chosen green", Next());
+        }
+
+        /// <summary>
+        /// Waits for GTK's file chooser, the one window of this process that names its process id, and
+        /// answers it as the user would: types <paramref name="path"/> (if any) into its location field,
+        /// which "/" opens, and presses Return; then waits for it to close.
+        /// </summary>
+        private static void Choose(string path)
+        {
+            var pid = $"search --onlyvisible --pid {Environment.ProcessId}";
+            Xdotool($"windowfocus --sync {Until(() => Xdotool(pid), id => id.Length > 0)}");
+            if (path != null)
+            {
+                // The field takes keys once shown; the rest goes in at once, before the field's
+                // completion lists a folder and swallows keys.
+                Xdotool("type /");
+                Thread.Sleep(500);
+                Xdotool($"type --delay 0 {path.Substring(1)}");
+            }
+
+            Thread.Sleep(500);
+            Xdotool("key Return");
+            Until(() => Xdotool(pid), id => id.Length == 0);
         }
 
         /// <summary>
