@@ -60,7 +60,7 @@ namespace DotNetBrowser.WinForms.Tests
             var renderView = RenderView();
             Assert.Equal(new Geometry.Size(120, 80), browser.Size);
             // The stand-in's frames are white; the control's own background is not.
-            Assert.True(Eventually(() => form.Invoke(() => DrawnPixel(renderView)) == Color.White.ToArgb()));
+            Assert.True(Eventually(() => form.Invoke(() => FormThread.DrawnPixel(renderView)) == Color.White.ToArgb()));
 
             form.Invoke(() =>
             {
@@ -83,15 +83,6 @@ namespace DotNetBrowser.WinForms.Tests
             Assert.True(Eventually(() => (renderView = form.Invoke(() =>
                 view.Controls.Count > 0 && view.Controls[0].Controls.Count > 0 ? view.Controls[0].Controls[0] as RenderView : null)) != null));
             return renderView;
-        }
-
-        private static int DrawnPixel(Control control)
-        {
-            using (var bitmap = new System.Drawing.Bitmap(control.Width, control.Height))
-            {
-                control.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, control.Width, control.Height));
-                return bitmap.GetPixel(5, 5).ToArgb();
-            }
         }
 
         /// <summary>

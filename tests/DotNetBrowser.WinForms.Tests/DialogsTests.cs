@@ -1,16 +1,25 @@
 using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using DotNetBrowser.Browser;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Navigation;
 using DotNetBrowser.Tests.Helpers;
+using DotNetBrowser.Tests.Ipc;
+using DotNetBrowser.Tests.Net;
+using DotNetBrowser.WinForms.Dialogs;
+using DotNetBrowser.WinForms.Dropdown;
 using DotNetBrowser.WinForms.Tests.Helpers;
 using Xunit;
 
 namespace DotNetBrowser.WinForms.Tests
 {
     /// <summary>
-    /// The view's default dialogs answer the page: the test clicks them as the user would.
+    /// The view's default dialogs, popup forms and dropdown answer the page: the test clicks them
+    /// as the user would.
     /// </summary>
     public class DialogsTests : IDisposable
     {
@@ -18,11 +27,13 @@ namespace DotNetBrowser.WinForms.Tests
 
         private readonly IEngineImpl engine = TestEngine.Create();
         private readonly IBrowser browser;
+        private readonly BlockingCollection<string> console = new BlockingCollection<string>();
         private readonly FormThread form;
 
         public DialogsTests()
         {
             browser = engine.Profiles.Default.CreateBrowser();
+            browser.ConsoleMessageReceived += (sender, args) => console.Add(args.Message);
             browser.Navigation.LoadUrl(Html("<p>page</p>")).Wait(Timeout);
             form = new FormThread(() =>
             {
@@ -56,6 +67,134 @@ namespace DotNetBrowser.WinForms.Tests
             form.Answer("Changes that you made may not be saved.", "CancelButton");
             Assert.True(leaving.Wait(Timeout));
             Assert.Equal(LoadResult.Stopped, leaving.Result.LoadResult);
+        }
+
+        [Fact]
+        public void FileAndFolderChoosersGiveThePageThePathsChosen()
+        {
+            var folder = StandIn.TemporaryDirectory();
+            var first = Path.Combine(folder, "first.txt");
+            var second = Path.Combine(folder, "second.txt");
+            File.WriteAllText(first, "1");
+            File.WriteAllText(second, "2");
+
+            Choose("showOpenFilePicker()", "Open", first);
+            Assert.Equal("picked " + first, Next());
+            Choose("showOpenFilePicker({ multiple: true })", "Open", $"\"{first}\" \"{second}\"");
+            Assert.Equal("picked " + first + "," + second, Next());
+            Choose("showSaveFilePicker({ suggestedName: 'saved.txt' })", "Save", Path.Combine(folder, "saved.txt"));
+            Assert.Equal("picked " + Path.Combine(folder, "saved.txt"), Next());
+
+            // The folder chooser is a tree: the user selects the home folder.
+            Pick("showDirectoryPicker()");
+            var chooser = form.Next<Form>(d => d.Text == "Browse For Folder");
+            form.Invoke(() =>
+            {
+                var tree = chooser.Controls.OfType<TreeView>().Single();
+                tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(node => node.Text == "Personal");
+                Click(chooser, "OK");
+            });
+            Assert.Equal("picked " + Environment.GetFolderPath(Environment.SpecialFolder.Personal), Next());
+        }
+
+        [Fact]
+        public void AuthenticationDialogSendsTheCredentialsTyped()
+        {
+            var expected = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("user:secret"));
+            using (var server = new LoopbackServer(context =>
+            {
+                if (context.Request.Headers["Authorization"] == expected)
+                {
+                    return "<title>welcome</title>";
+                }
+
+                context.Response.StatusCode = 401;
+                context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"tests\"");
+                return "<title>denied</title>";
+            }))
+            {
+                engine.Profiles.Default.Network.AuthenticateHandler = new DefaultAuthenticationHandler(form.Form.Controls[0]);
+                var loaded = browser.Navigation.LoadUrl(server.Url);
+
+                var dialog = form.Next<AuthenticationDialog>(d => true);
+                form.Invoke(() =>
+                {
+                    dialog.Controls.Find("UserNameInput", true).Single().Text = "user";
+                    dialog.Controls.Find("PasswordInput", true).Single().Text = "secret";
+                    ((Button) dialog.Controls.Find("LoginButton", true).Single()).PerformClick();
+                });
+
+                Assert.True(loaded.Wait(Timeout));
+                Assert.Equal("welcome", browser.Title);
+            }
+        }
+
+        [Fact]
+        public void PopupOpensInANewForm()
+        {
+            browser.Navigation.LoadUrl(Html($"<script>open('{Html("<title>Popup</title>")}');</script>"));
+
+            var popup = form.Next<Form>(f => f != form.Form && f.Controls.OfType<BrowserView>().Any());
+            var renderView = form.Until(() => popup.Controls[0].Controls.OfType<OffScreenView>().SingleOrDefault()?.ActiveView,
+                                        view => view != null);
+            // The popup's browser paints its white page into the view.
+            form.Until(() => FormThread.DrawnPixel(renderView), pixel => pixel == System.Drawing.Color.White.ToArgb());
+            form.Invoke(popup.Close);
+        }
+
+        [Fact]
+        public void SelectOpensTheDropdownAndTheChosenItemGoesBack()
+        {
+            var offScreenView = (OffScreenView) form.Form.Controls[0].Controls[0];
+            form.Until(() => offScreenView.ActiveView, view => view != null);
+            browser.Navigation.LoadUrl(Html("<select id='colour'><option>red</option><option>green</option></select>" +
+                "<script>var colour = document.getElementById('colour');" +
+                "colour.addEventListener('change', function () { console.log('chosen ' + colour.value); });" +
+                "colour.showPicker();</script>"));
+
+            var dropdown = form.Until(() => offScreenView.Controls.OfType<DropdownControl>().SingleOrDefault(),
+                                      control => control != null && control.DroppedDown);
+            form.Invoke(() =>
+            {
+                Assert.Equal(new[] { "red", "green" }, dropdown.Items.Cast<DotNetBrowser.Browser.Widgets.Dropdown.DropdownItem>().Select(item => item.Label));
+                dropdown.SelectedIndex = 1;
+                dropdown.DroppedDown = false;
+            });
+
+            Assert.Equal("chosen green", Next());
+        }
+
+        /// <summary>
+        /// Runs the page's script that opens a chooser and logs the paths it gives.
+        /// </summary>
+        private void Pick(string chooser)
+        {
+            browser.MainFrame.ExecuteJavaScript<object>(chooser + ".then(function (paths) { console.log('picked ' + paths.join(',')); }," +
+                                                        " function (error) { console.log(error.message); })");
+        }
+
+        /// <summary>
+        /// Opens a file chooser, types the name into its file name box and clicks its button.
+        /// </summary>
+        private void Choose(string chooser, string button, string name)
+        {
+            Pick(chooser);
+            var dialog = form.Next<Form>(d => d.Controls.OfType<Button>().Any(b => b.Text == button));
+            form.Invoke(() =>
+            {
+                var label = dialog.Controls.OfType<Label>().Single(l => l.Text == "File name:");
+                dialog.Controls.OfType<ComboBox>().Single(box => box.Top == label.Top).Text = name;
+                Click(dialog, button);
+            });
+        }
+
+        private static void Click(Form dialog, string button) =>
+            dialog.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+
+        private string Next()
+        {
+            Assert.True(console.TryTake(out var message, Timeout));
+            return message;
         }
 
         private static string Html(string html) => "data:text/html," + Uri.EscapeDataString(html);

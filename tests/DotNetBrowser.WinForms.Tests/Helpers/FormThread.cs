@@ -37,19 +37,7 @@ namespace DotNetBrowser.WinForms.Tests.Helpers
         /// </summary>
         public void Answer(string message, string button, string input = null)
         {
-            var deadline = DateTime.UtcNow + TimeSpan.FromSeconds(30);
-            CustomizableDialog dialog;
-            while ((dialog = Invoke(() => Application.OpenForms.OfType<CustomizableDialog>()
-                                                    .FirstOrDefault(d => d.Visible && d.Message == message))) == null)
-            {
-                if (DateTime.UtcNow > deadline)
-                {
-                    throw new TimeoutException("No dialog shows " + message);
-                }
-
-                Thread.Sleep(50);
-            }
-
+            var dialog = Next<CustomizableDialog>(d => d.Message == message);
             Invoke(() =>
             {
                 if (input != null)
@@ -61,7 +49,54 @@ namespace DotNetBrowser.WinForms.Tests.Helpers
             });
         }
 
-        public void Dispose() => Invoke(Form.Dispose);
+        /// <summary>
+        /// Waits for a shown form of the type that matches.
+        /// </summary>
+        public T Next<T>(Func<T, bool> match) where T : Form =>
+            Until(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && match(f)), f => f != null);
+
+        /// <summary>
+        /// Runs the function on the UI thread until its value is done.
+        /// </summary>
+        public T Until<T>(Func<T> function, Func<T, bool> done)
+        {
+            var deadline = DateTime.UtcNow + TimeSpan.FromSeconds(30);
+            T value;
+            while (!done(value = Invoke(function)))
+            {
+                if (DateTime.UtcNow > deadline)
+                {
+                    throw new TimeoutException("Still " + value);
+                }
+
+                Thread.Sleep(50);
+            }
+
+            return value;
+        }
+
+        /// <summary>
+        /// The colour the control draws at (5, 5); called on the UI thread.
+        /// </summary>
+        public static int DrawnPixel(Control control)
+        {
+            using (var bitmap = new System.Drawing.Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, control.Width, control.Height));
+                return bitmap.GetPixel(5, 5).ToArgb();
+            }
+        }
+
+        /// <summary>
+        /// Disposes the form and every form the test left open (dialogs, popups).
+        /// </summary>
+        public void Dispose() => Invoke(() =>
+        {
+            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
+        });
 
         private static Control StartUiThread()
         {
