@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using DotNetBrowser.Browser;
 using DotNetBrowser.Engine;
@@ -64,15 +63,15 @@ namespace DotNetBrowser.WinForms.Tests
 
             form.Invoke(() =>
             {
-                Raise(renderView, "OnKeyDown", new KeyEventArgs(Keys.A));
-                Raise(renderView, "OnKeyPress", new KeyPressEventArgs('a'));
+                FormThread.Raise(renderView, "OnKeyDown", new KeyEventArgs(Keys.A));
+                FormThread.Raise(renderView, "OnKeyPress", new KeyPressEventArgs('a'));
             });
             Assert.Equal("input a", Next());
 
             form.Invoke(() =>
             {
-                Raise(renderView, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-                Raise(renderView, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                FormThread.Raise(renderView, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                FormThread.Raise(renderView, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             });
             Assert.Equal("click", Next());
         }
@@ -83,16 +82,6 @@ namespace DotNetBrowser.WinForms.Tests
             Assert.True(Eventually(() => (renderView = form.Invoke(() =>
                 view.Controls.Count > 0 && view.Controls[0].Controls.Count > 0 ? view.Controls[0].Controls[0] as RenderView : null)) != null));
             return renderView;
-        }
-
-        /// <summary>
-        /// Calls the control's own handler of an input event, as Windows Forms does when the event
-        /// comes.
-        /// </summary>
-        private static void Raise(Control control, string handler, EventArgs args)
-        {
-            control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                   .Invoke(control, new object[] { args });
         }
 
         private static bool Eventually(Func<bool> condition)

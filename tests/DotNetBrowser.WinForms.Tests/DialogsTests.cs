@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DotNetBrowser.Browser;
+using DotNetBrowser.Browser.Widgets.Dropdown;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Navigation;
 using DotNetBrowser.Tests.Helpers;
@@ -95,6 +96,7 @@ namespace DotNetBrowser.WinForms.Tests
                 Click(chooser, "OK");
             });
             Assert.Equal("picked " + Environment.GetFolderPath(Environment.SpecialFolder.Personal), Next());
+            Directory.Delete(folder, true);
         }
 
         [Fact]
@@ -143,25 +145,40 @@ namespace DotNetBrowser.WinForms.Tests
         }
 
         [Fact]
-        public void SelectOpensTheDropdownAndTheChosenItemGoesBack()
+        public void SelectOpensTheDropdownAndTheChosenItemGoesBackOrTheWheelCancelsIt()
         {
             var offScreenView = (OffScreenView) form.Form.Controls[0].Controls[0];
-            form.Until(() => offScreenView.ActiveView, view => view != null);
+            var renderView = form.Until(() => offScreenView.ActiveView, view => view != null);
             browser.Navigation.LoadUrl(Html("<select id='colour'><option>red</option><option>green</option></select>" +
                 "<script>var colour = document.getElementById('colour');" +
                 "colour.addEventListener('change', function () { console.log('chosen ' + colour.value); });" +
-                "colour.showPicker();</script>"));
+                "colour.showPicker(); colour.showPicker(); console.log('kept ' + colour.value); colour.showPicker();</script>"));
 
+            Assert.Equal(new[] { "red", "green" }, Choose(offScreenView, 1));
+            Assert.Equal("chosen green", Next());
+            // Each showing closes with no choice when the wheel turns over the page.
+            form.Until(() => offScreenView.Controls.OfType<DropdownControl>().SingleOrDefault()?.DroppedDown, open => open == true);
+            form.Invoke(() => FormThread.Raise(renderView, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 5, 5, -120)));
+            Assert.Equal("kept green", Next());
+            Choose(offScreenView, 0);
+            Assert.Equal("chosen red", Next());
+        }
+
+        /// <summary>
+        /// Waits for the dropdown to open, then picks the item and closes it, as a click on the item
+        /// does; gives the items it showed.
+        /// </summary>
+        private string[] Choose(OffScreenView offScreenView, int index)
+        {
             var dropdown = form.Until(() => offScreenView.Controls.OfType<DropdownControl>().SingleOrDefault(),
                                       control => control != null && control.DroppedDown);
-            form.Invoke(() =>
+            return form.Invoke(() =>
             {
-                Assert.Equal(new[] { "red", "green" }, dropdown.Items.Cast<DotNetBrowser.Browser.Widgets.Dropdown.DropdownItem>().Select(item => item.Label));
-                dropdown.SelectedIndex = 1;
+                var labels = dropdown.Items.Cast<DropdownItem>().Select(item => item.Label).ToArray();
+                dropdown.SelectedIndex = index;
                 dropdown.DroppedDown = false;
+                return labels;
             });
-
-            Assert.Equal("chosen green", Next());
         }
 
         /// <summary>

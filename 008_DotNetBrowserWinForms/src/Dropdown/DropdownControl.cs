@@ -52,9 +52,6 @@ namespace DotNetBrowser.WinForms.Dropdown
             };
             DrawItem += OnDrawItemEventHandler;
             SelectedIndexChanged += OnSelectedIndexChanged;
-            // This subscription is made only once here but removed on every close, so after the
-            // first close the wheel no longer cancels later showings.
-            parentView.MouseWheel += OnParentViewOnMouseWheel;
         }
 
         public async Task<ShowDropdownResponse> ShowAsync(ShowDropdownParameters parameters)
@@ -66,6 +63,7 @@ namespace DotNetBrowser.WinForms.Dropdown
 
             var itemTcs = new TaskCompletionSource<DropdownItem>();
             selectedItemTcs = itemTcs;
+            cancelDropdown = false;
             Items.Clear();
             Items.AddRange(parameters.Items.ToArray());
             // FindIndex returns -1 when no item is checked, and the selection is then left as it
@@ -89,6 +87,8 @@ namespace DotNetBrowser.WinForms.Dropdown
                     (int) parameters.Bounds.Origin.Y);
                 var parent = parentView.Parent;
                 parent.Controls.Add(this);
+                // The wheel over the view cancels this showing; the subscription ends at its close.
+                parentView.MouseWheel += OnParentViewOnMouseWheel;
 
                 parentView.BeginInvokeInUIThread(() =>
                 {

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DotNetBrowser.WinForms.Dialogs;
@@ -85,6 +86,16 @@ namespace DotNetBrowser.WinForms.Tests.Helpers
                 control.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, control.Width, control.Height));
                 return bitmap.GetPixel(5, 5).ToArgb();
             }
+        }
+
+        /// <summary>
+        /// Calls the control's own handler of an input event, as Windows Forms does when the event
+        /// comes.
+        /// </summary>
+        public static void Raise(Control control, string handler, EventArgs args)
+        {
+            control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                   .Invoke(control, new object[] { args });
         }
 
         /// <summary>
