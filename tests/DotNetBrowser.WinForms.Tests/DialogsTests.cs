@@ -47,8 +47,8 @@ namespace DotNetBrowser.WinForms.Tests
 
         public void Dispose()
         {
-            form.Dispose();
             engine.Dispose();
+            form.Dispose();
         }
 
         [Fact]

@@ -64,18 +64,18 @@ namespace DotNetBrowser.WinForms.Dropdown
             var itemTcs = new TaskCompletionSource<DropdownItem>();
             selectedItemTcs = itemTcs;
             cancelDropdown = false;
-            Items.Clear();
-            Items.AddRange(parameters.Items.ToArray());
             // FindIndex returns -1 when no item is checked, and the selection is then left as it
             // is.
             var selectedIndex = parameters.Items.FindIndex(i => i.IsChecked);
 
-            // A new bold font is made on every show, taken from the current font before SetHeight
-            // replaces it.
-            optionGroupFont = new Font(Font.FontFamily, Font.Size, FontStyle.Bold);
-
             parentView.InvokeInUIThread(() =>
             {
+                Items.Clear();
+                Items.AddRange(parameters.Items.ToArray());
+                // A new bold font is made on every show, taken from the current font before
+                // SetHeight replaces it.
+                optionGroupFont = new Font(Font.FontFamily, Font.Size, FontStyle.Bold);
+
                 if (selectedIndex >= 0)
                 {
                     SelectedIndex = selectedIndex;
