@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using DotNetBrowser.Browser;
 using DotNetBrowser.Engine;
@@ -50,8 +49,8 @@ namespace DotNetBrowser.WinForms.Tests
 
         public void Dispose()
         {
-            form.Dispose();
             engine.Dispose();
+            form.Dispose();
         }
 
         [Fact]
@@ -60,19 +59,19 @@ namespace DotNetBrowser.WinForms.Tests
             var renderView = RenderView();
             Assert.Equal(new Geometry.Size(120, 80), browser.Size);
             // The stand-in's frames are white; the control's own background is not.
-            Assert.True(Eventually(() => form.Invoke(() => DrawnPixel(renderView)) == Color.White.ToArgb()));
+            Assert.True(Eventually(() => form.Invoke(() => FormThread.DrawnPixel(renderView)) == Color.White.ToArgb()));
 
             form.Invoke(() =>
             {
-                Raise(renderView, "OnKeyDown", new KeyEventArgs(Keys.A));
-                Raise(renderView, "OnKeyPress", new KeyPressEventArgs('a'));
+                FormThread.Raise(renderView, "OnKeyDown", new KeyEventArgs(Keys.A));
+                FormThread.Raise(renderView, "OnKeyPress", new KeyPressEventArgs('a'));
             });
             Assert.Equal("input a", Next());
 
             form.Invoke(() =>
             {
-                Raise(renderView, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-                Raise(renderView, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                FormThread.Raise(renderView, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                FormThread.Raise(renderView, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             });
             Assert.Equal("click", Next());
         }
@@ -83,25 +82,6 @@ namespace DotNetBrowser.WinForms.Tests
             Assert.True(Eventually(() => (renderView = form.Invoke(() =>
                 view.Controls.Count > 0 && view.Controls[0].Controls.Count > 0 ? view.Controls[0].Controls[0] as RenderView : null)) != null));
             return renderView;
-        }
-
-        private static int DrawnPixel(Control control)
-        {
-            using (var bitmap = new System.Drawing.Bitmap(control.Width, control.Height))
-            {
-                control.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, control.Width, control.Height));
-                return bitmap.GetPixel(5, 5).ToArgb();
-            }
-        }
-
-        /// <summary>
-        /// Calls the control's own handler of an input event, as Windows Forms does when the event
-        /// comes.
-        /// </summary>
-        private static void Raise(Control control, string handler, EventArgs args)
-        {
-            control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                   .Invoke(control, new object[] { args });
         }
 
         private static bool Eventually(Func<bool> condition)
