@@ -8,6 +8,7 @@ using DotNetBrowser.Browser;
 using DotNetBrowser.Browser.Widgets.Dropdown;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Navigation;
+using DotNetBrowser.Net;
 using DotNetBrowser.Tests.Helpers;
 using DotNetBrowser.Tests.Ipc;
 using DotNetBrowser.Tests.Net;
@@ -97,6 +98,44 @@ namespace DotNetBrowser.WinForms.Tests
             });
             Assert.Equal("picked " + Environment.GetFolderPath(Environment.SpecialFolder.Personal), Next());
             Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void EngineQuestionsAskThroughTheViewsDialogs()
+        {
+            var bodies = new ConcurrentQueue<string>();
+            using (var server = new LoopbackServer(context =>
+            {
+                bodies.Enqueue(new StreamReader(context.Request.InputStream).ReadToEnd());
+                return "<title>Report</title><p>posted</p>";
+            }))
+            {
+                browser.Navigation.LoadUrl(new LoadUrlParameters(server.Url) { UploadData = new TextData("a=1") }).Wait(Timeout);
+                var reposting = browser.Navigation.ReloadAndCheckForRepost();
+                form.Answer("This page was loaded with data you sent. Reloading it sends that data again, " +
+                            "which may repeat an action such as a payment.", "OkButton");
+                Assert.True(reposting.Wait(Timeout));
+                Assert.Equal(LoadResult.Completed, reposting.Result.LoadResult);
+                Assert.Equal(new[] { "a=1", "a=1" }, bodies);
+            }
+
+            // The print preview saves the page as PDF where the user says.
+            var pdf = Path.Combine(StandIn.TemporaryDirectory(), "report.pdf");
+            var printing = System.Threading.Tasks.Task.Run(() => browser.MainFrame.Print());
+            Fill("Save", pdf);
+            Assert.True(printing.Wait(Timeout));
+            Assert.Contains("(posted)", File.ReadAllText(pdf));
+
+            var page = browser.Url;
+            var opening = browser.Navigation.LoadUrl("mailto:someone@example.com");
+            form.Answer("This page wants to open an application for this link.", "OkButton");
+            Assert.True(opening.Wait(Timeout));
+            Assert.Equal(page, browser.Url);
+
+            // The view leaves the colour to the engine's own picker, which the stand-in lacks.
+            browser.MainFrame.ExecuteJavaScript<object>("var c = document.createElement('input'); c.type = 'color';" +
+                                                        " c.value = '#336699'; c.showPicker(); console.log('kept ' + c.value);");
+            Assert.Equal("kept #336699", Next());
         }
 
         [Fact]
@@ -196,6 +235,14 @@ namespace DotNetBrowser.WinForms.Tests
         private void Choose(string chooser, string button, string name)
         {
             Pick(chooser);
+            Fill(button, name);
+        }
+
+        /// <summary>
+        /// Waits for a file chooser, types the name into its file name box and clicks its button.
+        /// </summary>
+        private void Fill(string button, string name)
+        {
             var dialog = form.Next<Form>(d => d.Controls.OfType<Button>().Any(b => b.Text == button));
             form.Invoke(() =>
             {
