@@ -1,4 +1,5 @@
 // Stand-in for the engine process (see Program.cs): its event and callback streams.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -25,13 +26,20 @@ namespace DotNetBrowser.Stubs.Engine
         private readonly Dictionary<long, Pending> pending = new Dictionary<long, Pending>();
         private long lastMessageId;
 
+        /// <summary>
+        /// Raised after a stream subscribed to a target, with the stream's service and method.
+        /// </summary>
+        public event Action<string, string, ByteString> SubscriptionAdded;
+
         public void Handle(Channel channel, RpcRequest request, MethodDescriptor method)
         {
             StreamData data = request.StreamData;
             var reply = new StreamData { Status = Status.Ok };
+            Stream stream;
+            ByteString subscribed = null;
             lock (sync)
             {
-                Stream stream = Find(channel, request);
+                stream = Find(channel, request);
                 switch (data.StageCase)
                 {
                     case StreamData.StageOneofCase.OpenStream:
@@ -49,7 +57,7 @@ namespace DotNetBrowser.Stubs.Engine
                         }
                         else
                         {
-                            stream.Targets.Add(Target(method, data.Subscribe.Bytes));
+                            stream.Targets.Add(subscribed = Target(method, data.Subscribe.Bytes));
                         }
 
                         reply.Subscribe = data.Subscribe;
@@ -74,6 +82,10 @@ namespace DotNetBrowser.Stubs.Engine
             }
 
             channel.Send(new RpcResponse { RequestId = request.Id, StreamData = reply });
+            if (subscribed != null)
+            {
+                SubscriptionAdded?.Invoke(stream.Service, stream.Method, subscribed);
+            }
         }
 
         /// <summary>

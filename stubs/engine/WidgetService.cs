@@ -46,6 +46,14 @@ namespace DotNetBrowser.Stubs.Engine
         {
             this.pages = pages;
             pages.Resized += browser => Task.Run(() => Paint(browser));
+            // As an engine's next frame does, a frame reaches the library once it asks for a browser's frames.
+            pages.Streams.SubscriptionAdded += (service, method, target) =>
+            {
+                if (service == "rpc.Gpu" && method == "OnPaint" && !target.IsEmpty)
+                {
+                    Task.Run(() => Paint(pages.Find(BrowserId.Parser.ParseFrom(target))));
+                }
+            };
 
             dispatcher.Command<BrowserId>(Browser, "GetBitmap", id =>
             {

@@ -55,15 +55,28 @@ namespace DotNetBrowser.Tests.Widgets
             ((IOffScreenRenderProvider) browser).PaintHandler = new Handler<PaintParameters>(frames.Add);
 
             browser.Size = new Size(64, 48);
-            Assert.True(frames.TryTake(out var frame, Timeout));
-            Assert.Equal(new Size(64, 48), frame.View.Size);
+            var frame = NextOfSize(frames, new Size(64, 48));
             Assert.Equal(new Rectangle(0, 0, 64, 48), frame.DirtyRect);
             Assert.Equal(64 * 48 * 4, frame.View.Pixels.Count);
             Assert.All(frame.View.Pixels, pixel => Assert.Equal(0xFF, pixel));
 
             browser.Size = new Size(32, 20);
-            Assert.True(frames.TryTake(out frame, Timeout));
-            Assert.Equal(new Size(32, 20), frame.View.Size);
+            NextOfSize(frames, new Size(32, 20));
+        }
+
+        /// <summary>
+        /// The next frame of the size; frames painted before the size took effect come first.
+        /// </summary>
+        private static PaintParameters NextOfSize(BlockingCollection<PaintParameters> frames, Size size)
+        {
+            PaintParameters frame;
+            do
+            {
+                Assert.True(frames.TryTake(out frame, Timeout));
+            }
+            while (!frame.View.Size.Equals(size));
+
+            return frame;
         }
 
         [Fact]
