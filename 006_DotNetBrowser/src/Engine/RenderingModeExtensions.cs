@@ -2,8 +2,8 @@ using System;
 
 namespace DotNetBrowser.Engine {
     /// <summary>
-    /// Maps the rendering mode one-to-one between the public enum and the RPC enum. Both directions
-    /// throw on a value that has no counterpart.
+    /// Maps the public rendering mode to the RPC enum one-to-one; a value that has no counterpart
+    /// throws.
     /// </summary>
     internal static class RenderingModeExtensions {
         internal static DotNetBrowser.Engine.Internal.Rpc.RenderingMode ToRpc(this DotNetBrowser.Engine.RenderingMode value) {
@@ -19,23 +19,6 @@ namespace DotNetBrowser.Engine {
             default:
             {
                 throw new InvalidOperationException($"Unable to convert global::DotNetBrowser.Engine.RenderingMode to global::DotNetBrowser.Engine.Internal.Rpc.RenderingMode. Value: {value}");
-            }
-            }
-        }
-
-        internal static DotNetBrowser.Engine.RenderingMode ToPublic(this DotNetBrowser.Engine.Internal.Rpc.RenderingMode value) {
-            switch (value) {
-            case DotNetBrowser.Engine.Internal.Rpc.RenderingMode.HardwareAccelerated:
-            {
-                return DotNetBrowser.Engine.RenderingMode.HardwareAccelerated;
-            }
-            case DotNetBrowser.Engine.Internal.Rpc.RenderingMode.OffScreen:
-            {
-                return DotNetBrowser.Engine.RenderingMode.OffScreen;
-            }
-            default:
-            {
-                throw new InvalidOperationException($"Unable to convert global::DotNetBrowser.Engine.Internal.Rpc.RenderingMode to global::DotNetBrowser.Engine.RenderingMode. Value: {value}");
             }
             }
         }

@@ -57,40 +57,48 @@ namespace DotNetBrowser.Net
             return result;
         }
 
-        private static MultipartFormDataKeyValuePair ToPublic(MultipartFormDataPair pair)
+        /// <summary>
+        /// A file of a form or of a drop: its path when the engine gives one, else its bytes.
+        /// </summary>
+        internal static FileValue ToFileValue(this File file)
         {
-            if (pair.ValueCase != MultipartFormDataPair.ValueOneofCase.FileValue)
+            MimeType contentType = MimeType.Create(file.ContentType);
+            return file.ValueCase == File.ValueOneofCase.FilePath
+                       ? new FileValue(file.FileName, contentType, file.FilePath)
+                       : new FileValue(file.FileName, contentType, file.Bytes.ToByteArray());
+        }
+
+        internal static File ToFileRpc(this IFileValue file)
+        {
+            var fileRpc = new File
             {
-                return new MultipartFormDataKeyValuePair(pair.Key, pair.StringValue);
+                FileName = file.FileName,
+                ContentType = file.ContentType?.Value ?? string.Empty
+            };
+            if (file.Bytes != null)
+            {
+                fileRpc.Bytes = ByteString.CopyFrom(file.Bytes);
+            }
+            else
+            {
+                fileRpc.FilePath = file.FilePath;
             }
 
-            File file = pair.FileValue;
-            MimeType contentType = MimeType.Create(file.ContentType);
-            return new MultipartFormDataKeyValuePair(pair.Key, file.ValueCase == File.ValueOneofCase.FilePath
-                                                                   ? new FileValue(file.FileName, contentType,
-                                                                                   file.FilePath)
-                                                                   : new FileValue(file.FileName, contentType,
-                                                                                   file.Bytes.ToByteArray()));
+            return fileRpc;
+        }
+
+        private static MultipartFormDataKeyValuePair ToPublic(MultipartFormDataPair pair)
+        {
+            return pair.ValueCase != MultipartFormDataPair.ValueOneofCase.FileValue
+                       ? new MultipartFormDataKeyValuePair(pair.Key, pair.StringValue)
+                       : new MultipartFormDataKeyValuePair(pair.Key, pair.FileValue.ToFileValue());
         }
 
         private static MultipartFormDataPair ToRpc(MultipartFormDataKeyValuePair pair)
         {
-            if (pair.FileValue == null)
-            {
-                return new MultipartFormDataPair {Key = pair.Key, StringValue = pair.StringValue};
-            }
-
-            var file = new File {FileName = pair.FileValue.FileName, ContentType = pair.FileValue.ContentType.Value};
-            if (string.IsNullOrEmpty(pair.FileValue.FilePath))
-            {
-                file.Bytes = ByteString.CopyFrom(pair.FileValue.Bytes);
-            }
-            else
-            {
-                file.FilePath = pair.FileValue.FilePath;
-            }
-
-            return new MultipartFormDataPair {Key = pair.Key, FileValue = file};
+            return pair.FileValue == null
+                       ? new MultipartFormDataPair {Key = pair.Key, StringValue = pair.StringValue}
+                       : new MultipartFormDataPair {Key = pair.Key, FileValue = pair.FileValue.ToFileRpc()};
         }
     }
 }

@@ -22,7 +22,7 @@ namespace DotNetBrowser.Input.DragAndDrop
                 Text = dropData.Text,
                 Html = dropData.Html,
                 HtmlBaseUrl = dropData.HtmlBaseUrl,
-                Files = dropData.File.Select(ToFileValue).ToList(),
+                Files = dropData.File.Select(file => file.ToFileValue()).ToList(),
                 CustomData = dropData.CustomData?.AsBytes.ToByteArray(),
                 CustomTypes = dropData.CustomData?.Types_.ToList() ?? new System.Collections.Generic.List<string>()
             }.Build();
@@ -42,7 +42,7 @@ namespace DotNetBrowser.Input.DragAndDrop
                     Types_ = {dropData.CustomTypes ?? Enumerable.Empty<string>()}
                 }
             };
-            dropDataRpc.File.AddRange((dropData.Files ?? Enumerable.Empty<IFileValue>()).Select(ToFileRpc));
+            dropDataRpc.File.AddRange((dropData.Files ?? Enumerable.Empty<IFileValue>()).Select(file => file.ToFileRpc()));
             return dropDataRpc;
         }
 
@@ -112,30 +112,6 @@ namespace DotNetBrowser.Input.DragAndDrop
 
             throw new InvalidOperationException(
                 $"Unable to convert global::DotNetBrowser.Browser.Internal.Rpc.DragOperation to global::DotNetBrowser.Input.DragAndDrop.Events.DragOperation. Value: {value}");
-        }
-
-        private static IFileValue ToFileValue(Net.Internal.Rpc.File file) =>
-            file.ValueCase == Net.Internal.Rpc.File.ValueOneofCase.Bytes
-                ? new FileValue(file.FileName, MimeType.Create(file.ContentType), file.Bytes.ToByteArray())
-                : new FileValue(file.FileName, MimeType.Create(file.ContentType), file.FilePath);
-
-        private static Net.Internal.Rpc.File ToFileRpc(IFileValue file)
-        {
-            var fileRpc = new Net.Internal.Rpc.File
-            {
-                FileName = file.FileName,
-                ContentType = file.ContentType?.Value ?? string.Empty
-            };
-            if (file.Bytes != null)
-            {
-                fileRpc.Bytes = ByteString.CopyFrom(file.Bytes);
-            }
-            else
-            {
-                fileRpc.FilePath = file.FilePath;
-            }
-
-            return fileRpc;
         }
     }
 }
