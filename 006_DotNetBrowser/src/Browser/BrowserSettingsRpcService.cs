@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using DotNetBrowser.Browser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
@@ -165,10 +164,10 @@ namespace DotNetBrowser.Browser
         }
 
         internal IReadOnlyList<Font> GetFontList() =>
-            Commands.GetFontList(browser.Id).WaitResult().Fonts.Select(ToFont).ToList();
+            Commands.GetFontList(browser.Id).WaitResult().Fonts.ToFonts();
 
         internal Font GetFont(Rpc.FontFamily family) =>
-            ToFont(Commands.GetFont(new FontFamilySetting { BrowserId = browser.Id, FontFamily = family }).WaitResult());
+            Commands.GetFont(new FontFamilySetting { BrowserId = browser.Id, FontFamily = family }).WaitResult().ToFont();
 
         internal void SetFont(Rpc.FontFamily family, Font font)
         {
@@ -176,8 +175,6 @@ namespace DotNetBrowser.Browser
             Commands.SetFont(new FontSetting { BrowserId = browser.Id, FontFamily = family, Value = font.Name })
                     .WaitResult();
         }
-
-        private static Font ToFont(Rpc.Font font) => new Font(font.FontName, font.DisplayName);
 
         private BoolSetting Bool(bool value) => new BoolSetting { BrowserId = browser.Id, Value = value };
     }
