@@ -44,6 +44,9 @@ namespace DotNetBrowser.Stubs.Engine
         {
             string id = Guid.NewGuid().ToString();
             string path = Path.Combine(Path.GetTempPath(), "chromium-" + id + ".sock");
+            // The socket file goes once the library is connected, or with the process if it ends before.
+            EventHandler removeSocketFile = (sender, e) => File.Delete(path);
+            AppDomain.CurrentDomain.ProcessExit += removeSocketFile;
             using var listener = new Socket(AddressFamily.Unix, SocketType.Stream, ProtocolType.Unspecified);
             listener.Bind(new UnixDomainSocketEndPoint(path));
             listener.Listen(1);
@@ -69,6 +72,7 @@ namespace DotNetBrowser.Stubs.Engine
 
             Channel channel = serving.Result;
             File.Delete(path);
+            AppDomain.CurrentDomain.ProcessExit -= removeSocketFile;
             Log.Info("Connected " + type + " " + id);
             new Thread(() => channel.WatchHandshakeConnection(tcp)) { IsBackground = true }.Start();
             return channel;
@@ -147,6 +151,7 @@ namespace DotNetBrowser.Stubs.Engine
             }
 
             socket.Dispose();
+            tcp.Dispose();
         }
     }
 }
