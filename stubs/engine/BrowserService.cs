@@ -48,8 +48,6 @@ namespace DotNetBrowser.Stubs.Engine
 
             dispatcher.Command<LoadRequest>(Navigation, "Load", Load);
             dispatcher.Command<LoadUrlRequest>("rpc.Frame", "LoadUrl", LoadUrl);
-            dispatcher.Command<BrowserId>(Navigation, "IsLoading", id => new BoolValue { Value = pages.Find(id).IsLoading });
-            dispatcher.Command<BrowserId>(Navigation, "Stop", id => new Empty());
             dispatcher.Command<ReloadRequest>(Navigation, "Reload",
                 request => Empty(pages.Reload(pages.Find(request.BrowserId), request.CheckForRepost)));
             dispatcher.Command<BrowserId>(Navigation, "CanGoBack", id => new BoolValue { Value = pages.Find(id).Index > 0 });

@@ -77,7 +77,6 @@ namespace DotNetBrowser.Stubs.Engine
                     .Select(flag => (DocumentPosition) flag));
                 return value;
             });
-            dispatcher.Command<CloseNodeRequest>(node, "Close", r => new Empty());
 
             const string element = "rpc.dom.Element";
             dispatcher.Command<GetAttributeRequest>(element, "GetAttribute",
@@ -116,7 +115,6 @@ namespace DotNetBrowser.Stubs.Engine
             });
             dispatcher.Command<FocusRequest>(element, "Focus", r => Done(() => (Element(r.NodeId) as IHtmlElement)?.DoFocus()));
             dispatcher.Command<BlurRequest>(element, "Blur", r => Done(() => (Element(r.NodeId) as IHtmlElement)?.DoBlur()));
-            dispatcher.Command<ScrollIntoViewRequest>(element, "ScrollIntoView", r => new Empty());
             dispatcher.Command<GetOwnerElementRequest>("rpc.dom.Attribute", "GetOwnerElement",
                 r => Page(r.NodeId).NodeInfo(Node<IAttr>(r.NodeId).OwnerElement));
 
@@ -131,9 +129,6 @@ namespace DotNetBrowser.Stubs.Engine
                 r => Frame(r.FrameId, out IDocument d).NodeInfo(d.CreateElement(r.TagName)));
             dispatcher.Command<CreateEventRequest>(document, "CreateDomEvent", r => CreateEvent(r.FrameId,
                 new DomEvent(r.EventType.Value, r.EventParams.Bubbles, r.EventParams.Cancelable)));
-            dispatcher.Command<CreateCustomEventRequest>(document, "CreateDomCustomEvent", r => CreateEvent(r.FrameId,
-                new CustomEvent(r.EventType.Value, r.EventParams.EventParams?.Bubbles ?? false,
-                    r.EventParams.EventParams?.Cancelable ?? false, null)));
             dispatcher.Command<CreateMouseEventRequest>(document, "CreateDomMouseEvent", r => CreateEvent(r.FrameId,
                 new MouseEvent(r.EventType.Value,
                     r.MouseEventParams.UiEventModifiersParams?.EventParams?.Bubbles ?? false,
@@ -190,7 +185,6 @@ namespace DotNetBrowser.Stubs.Engine
                 }
             }));
             dispatcher.Command<GetFilesRequest>(input, "GetFiles", r => new FilePathList());
-            dispatcher.Command<SetFileRequest>(input, "SetFile", r => new Empty());
 
             const string select = "rpc.dom.SelectElement";
             dispatcher.Command<GetOptionsRequest>(select, "GetOptions",

@@ -39,11 +39,9 @@ namespace DotNetBrowser.Stubs.Engine
             dispatcher.Command<ExtensionId>(Name, "Uninstall", Uninstall);
 
             dispatcher.Command<ExtensionId>(ExtensionName, "GetName", id => new StringValue { Value = Find(id).Name });
-            dispatcher.Command<ExtensionId>(ExtensionName, "GetVersion", id => new StringValue { Value = Find(id).Version });
             dispatcher.Command<ExtensionId>(ExtensionName, "HasAction",
                 id => new BoolValue { Value = Find(id).Action != ExtensionActionType.Unspecified });
 
-            dispatcher.Command<ExtensionActionId>(ActionName, "GetBadge", id => new StringValue());
             dispatcher.Command<ExtensionActionId>(ActionName, "GetTooltip",
                 id => new StringValue { Value = Find(id.ExtensionId).Title });
             dispatcher.Command<ExtensionActionId>(ActionName, "GetIcon", id => new Bitmap

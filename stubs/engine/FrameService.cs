@@ -45,7 +45,6 @@ namespace DotNetBrowser.Stubs.Engine
             dispatcher.Command<FrameId>(Name, "GetText",
                 id => new StringValue { Value = Find(id).Document.Body?.TextContent ?? string.Empty });
             dispatcher.Command<FrameId>(Name, "GetName", id => new StringValue { Value = FrameName(id) });
-            dispatcher.Command<FrameId>(Name, "HasSelection", id => new BoolValue { Value = Selected(id) != null });
             dispatcher.Command<FrameId>(Name, "GetSelectionAsText",
                 id => new StringValue { Value = Selected(id)?.TextContent ?? string.Empty });
             dispatcher.Command<FrameId>(Name, "GetSelectionAsMarkup",
@@ -59,7 +58,6 @@ namespace DotNetBrowser.Stubs.Engine
                 scripts.Get(Find(request.FrameId)).CreateProxy(request.IsFunction, request.Fields, request.Methods));
             // Nothing is laid out, so frame and view coordinates are the same.
             dispatcher.Command<PointInFrame>(Name, "TransformFramePointToRootViewPoint", request => request.Point);
-            dispatcher.Command<Location>(Name, "TransformRootPointToFramePoint", request => request.Point);
             dispatcher.Command<Location>(Name, "Inspect",
                 request => new PointInspection { FrameId = request.FrameId, LocalPoint = request.Point ?? new Point() });
 

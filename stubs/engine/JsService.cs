@@ -53,7 +53,6 @@ namespace DotNetBrowser.Stubs.Engine
                 return Call(page, () => page.Js.Invoke(o.Get(request.MethodName), o,
                     request.Args.Select(page.FromRpc).Cast<object>().ToArray()));
             });
-            dispatcher.Command<JsObjectId>(jsObject, "Close", id => new Empty());
 
             dispatcher.Command<InvokeJsFunctionRequest>("rpc.JsFunction", "Invoke", request =>
             {
@@ -72,7 +71,6 @@ namespace DotNetBrowser.Stubs.Engine
                 handler => Then(handler.PromiseId, "finally", handler.HandlerId, null));
             dispatcher.Command<PromiseCompletionRequest>(promise, "Resolve", request => Settle(request, true));
             dispatcher.Command<PromiseCompletionRequest>(promise, "Reject", request => Settle(request, false));
-            dispatcher.Command<OwnedJsPromiseId>(promise, "Close", id => new Empty());
 
             dispatcher.Command<JsObjectId>("rpc.JsArray", "GetLength",
                 id => new UInt64Value { Value = ((JsArray) Value(id, out _)).Length });

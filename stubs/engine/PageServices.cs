@@ -40,7 +40,6 @@ namespace DotNetBrowser.Stubs.Engine
         {
             this.pages = pages;
             dispatcher.Command<FindRequest>("rpc.TextFinder", "Find", Find);
-            dispatcher.Command<StopFindingRequest>("rpc.TextFinder", "StopFinding", request => new Empty());
 
             dispatcher.Command<BrowserId>("rpc.FullScreen", "Exit", id =>
             {
@@ -74,7 +73,7 @@ namespace DotNetBrowser.Stubs.Engine
                      {
                          "JavaScriptEnabled", "ImagesEnabled", "PluginsEnabled", "LocalStorageEnabled",
                          "AllowLoadingImagesAutomatically", "AllowScriptsToCloseWindows", "AllowRunningInsecureContent",
-                         "AllowJavaScriptAccessClipboard", "HideScrollbars", "CookieEnabled", "OverscrollHistoryNavigationEnabled"
+                         "AllowJavaScriptAccessClipboard", "HideScrollbars", "OverscrollHistoryNavigationEnabled"
                      })
             {
                 bool enabled = name.EndsWith("Enabled") || name == "AllowLoadingImagesAutomatically";

@@ -228,7 +228,6 @@ namespace DotNetBrowser.Stubs.Engine
                 return new LoadResponse { Error = NetError.Aborted };
             }
 
-            browser.IsLoading = true;
             Push(browser, "WhenLoadStarted", new LoadStarted { BrowserId = browser.Id });
             Content content = Fetch(browser, url);
             if (content.Error == NetError.UnknownUrlScheme)
@@ -249,7 +248,6 @@ namespace DotNetBrowser.Stubs.Engine
                     }
                 });
                 LoadResponse aborted = Abort(browser, url);
-                browser.IsLoading = false;
                 Push(browser, "WhenLoadFinished", new LoadFinished { BrowserId = browser.Id });
                 return aborted;
             }
@@ -306,7 +304,6 @@ namespace DotNetBrowser.Stubs.Engine
                 });
             }
 
-            browser.IsLoading = false;
             Push(browser, "WhenLoadFinished", new LoadFinished { BrowserId = browser.Id });
             return content.Error == NetError.Ok
                 ? new LoadResponse { Success = new Empty() }
@@ -651,7 +648,6 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
         public string Url => Index < 0 ? string.Empty : History[Index].Url;
         public List<HistoryEntry> History { get; } = new List<HistoryEntry>();
         public int Index { get; set; } = -1;
-        public bool IsLoading { get; set; }
         public bool IsFullScreen { get; set; }
         public Dictionary<string, Google.Protobuf.IMessage> Settings { get; } = new Dictionary<string, Google.Protobuf.IMessage>();
         public FrameState MainFrame { get; set; }

@@ -48,7 +48,6 @@ namespace DotNetBrowser.Stubs.Engine
             dispatcher.Command<ProfileId>(Name, "GetAcceptLanguage",
                 id => new StringValue { Value = Find(id).AcceptLanguage });
             dispatcher.Command<SetAcceptLanguageRequest>(Name, "SetAcceptLanguage", SetAcceptLanguage);
-            dispatcher.Command<ProfileId>(Name, "ClearAllBrowsingData", id => new Empty());
         }
 
         private IMessage GetProfiles()

@@ -66,11 +66,6 @@ namespace DotNetBrowser.Stubs.Engine
                 return new Empty();
             });
             dispatcher.Command<ViewBounds>(Widget, "SetViewBounds", SetViewBounds);
-            dispatcher.Command<BrowserId>("rpc.Gpu", "ResendLastFrame", id =>
-            {
-                Task.Run(() => Paint(pages.Find(id)));
-                return new Empty();
-            });
 
             dispatcher.Command<KeyPressRequest>(Widget, "ForwardKeyPress", request => Input(request.BrowserId,
                 "OnPressKey", new PressKey { Target = request.BrowserId, Request = new PressKey.Types.Request { Event = request.KeyPressed } },
