@@ -37,7 +37,8 @@ namespace DotNetBrowser.Stubs.Engine
                 id => new Size { Width = pages.Find(id).Width, Height = pages.Find(id).Height });
             dispatcher.Command<BrowserId>(Name, "GetMainFrame", id => pages.Find(id).MainFrame?.Id ?? new FrameId());
             dispatcher.Command<BrowserId>(Name, "GetFocusedFrame", id => pages.Find(id).MainFrame?.Id ?? new FrameId());
-            dispatcher.Command<BrowserId>(Name, "GetAllFrames", id => Frames(pages.Find(id)));
+            dispatcher.Command<BrowserId>(Name, "GetAllFrames",
+                id => new FrameIdList { FrameId = { pages.Find(id).Frames().Select(frame => frame.Id) } });
             dispatcher.Command<CloseOptions>(Name, "Close",
                 options => new BoolValue { Value = pages.Close(pages.Find(options.BrowserId), options.FireBeforeunload) });
             dispatcher.Command<BrowserId>(Name, "GetRemoteDebuggingUrl", GetRemoteDebuggingUrl);
@@ -89,22 +90,6 @@ namespace DotNetBrowser.Stubs.Engine
             browser.Height = request.Size.Height;
             pages.OnResized(browser);
             return new Empty();
-        }
-
-        private static IMessage Frames(BrowserState browser)
-        {
-            var list = new FrameIdList();
-            if (browser.MainFrame != null)
-            {
-                list.FrameId.Add(browser.MainFrame.Id);
-            }
-
-            lock (browser.ChildFrames)
-            {
-                list.FrameId.AddRange(browser.ChildFrames.Select(frame => frame.Id));
-            }
-
-            return list;
         }
 
         private IMessage LoadUrl(LoadUrlRequest request)

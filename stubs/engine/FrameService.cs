@@ -80,21 +80,7 @@ namespace DotNetBrowser.Stubs.Engine
             });
         }
 
-        /// <summary>
-        /// A frame by id: a child frame, or the main frame of a page.
-        /// </summary>
-        public FrameState Find(FrameId id)
-        {
-            lock (children)
-            {
-                if (children.TryGetValue(id, out FrameState child))
-                {
-                    return child;
-                }
-            }
-
-            return pages.FindFrame(id);
-        }
+        public FrameState Find(FrameId id) => pages.FindFrame(id);
 
         private string FrameName(FrameId id)
         {

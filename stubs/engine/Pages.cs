@@ -101,11 +101,14 @@ namespace DotNetBrowser.Stubs.Engine
             }
         }
 
+        /// <summary>
+        /// A frame of any browser: a main frame or the frame of an iframe. An unknown id fails the call.
+        /// </summary>
         public FrameState FindFrame(FrameId id)
         {
             lock (sync)
             {
-                return browsers.Values.Select(browser => browser.MainFrame).First(frame => frame?.Id.Equals(id) == true);
+                return browsers.Values.SelectMany(browser => browser.Frames()).First(frame => frame.Id.Equals(id));
             }
         }
 
@@ -656,6 +659,17 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
         /// The frames of the page's iframes, kept by the frame service.
         /// </summary>
         public List<FrameState> ChildFrames { get; } = new List<FrameState>();
+
+        /// <summary>
+        /// The main frame (once the first load made it) and the frames of the page's iframes.
+        /// </summary>
+        public List<FrameState> Frames()
+        {
+            lock (ChildFrames)
+            {
+                return (MainFrame == null ? ChildFrames : ChildFrames.Prepend(MainFrame)).ToList();
+            }
+        }
     }
 
     internal sealed class HistoryEntry
