@@ -92,9 +92,18 @@ namespace DotNetBrowser.Stubs.Engine
             return new Empty();
         }
 
+        /// <summary>
+        /// The stand-in loads pages into main frames only; loading into an iframe fails the call.
+        /// </summary>
         private IMessage LoadUrl(LoadUrlRequest request)
         {
-            pages.Load(pages.FindFrame(request.FrameId).Browser, request.Url);
+            FrameState frame = pages.FindFrame(request.FrameId);
+            if (frame != frame.Browser.MainFrame)
+            {
+                throw new NotSupportedException("The stand-in loads no page into an iframe");
+            }
+
+            pages.Load(frame.Browser, request.Url);
             return new Empty();
         }
 
