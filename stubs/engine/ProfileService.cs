@@ -32,10 +32,10 @@ namespace DotNetBrowser.Stubs.Engine
             userDataDir = switches["user-data-dir"];
             userAgent = switches.TryGetValue("user-agent", out string agent) && agent.Length > 0 ? agent : DefaultUserAgent;
             language = switches.TryGetValue("lang", out string lang) && lang.Length > 0 ? lang : "en-US";
-            Add("Default", false, true);
+            ProfileId defaultProfile = Add("Default", false, true).Id;
 
             dispatcher.Command<Empty>(ManagerName, "GetProfiles", request => GetProfiles());
-            dispatcher.Command<Empty>(ManagerName, "GetDefaultProfile", request => profiles[0].Id);
+            dispatcher.Command<Empty>(ManagerName, "GetDefaultProfile", request => defaultProfile);
             dispatcher.Command<ProfileOptions>(ManagerName, "CreateProfile",
                 options => Add(options.Name, options.Incognito, false).Id);
             dispatcher.Command<ProfileId>(ManagerName, "DeleteProfile", DeleteProfile);
