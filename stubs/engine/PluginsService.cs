@@ -1,10 +1,8 @@
 // Stand-in for the engine process (see Program.cs): its rpc.PluginManager and rpc.PluginSettings
 // services.
-using System.Collections.Generic;
 using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Net.Internal.Rpc;
 using DotNetBrowser.Plugin.Internal.Rpc;
-using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
 
 namespace DotNetBrowser.Stubs.Engine
@@ -16,14 +14,14 @@ namespace DotNetBrowser.Stubs.Engine
     {
         private const string ManagerName = "rpc.PluginManager";
         private const string SettingsName = "rpc.PluginSettings";
-        private readonly HashSet<ProfileId> pdfViewerDisabled = new HashSet<ProfileId>();
+        private readonly ProfileSwitch pdfViewer = new ProfileSwitch();
 
         public PluginsService(Dispatcher dispatcher)
         {
             dispatcher.Command<Empty>(ManagerName, "GetPlugins", request => new PluginList { Plugin = { PdfViewer } });
-            dispatcher.Command<SetPdfViewerEnabledRequest>(SettingsName, "SetPdfViewerEnabled", SetPdfViewerEnabled);
-            dispatcher.Command<ProfileId>(SettingsName, "IsPdfViewerEnabled",
-                id => new BoolValue { Value = IsPdfViewerEnabled(id) });
+            dispatcher.Command<SetPdfViewerEnabledRequest>(SettingsName, "SetPdfViewerEnabled",
+                request => pdfViewer.Set(request.ProfileId, request.Enabled));
+            dispatcher.Command<ProfileId>(SettingsName, "IsPdfViewerEnabled", id => new BoolValue { Value = pdfViewer.IsOn(id) });
         }
 
         public static Plugin.Internal.Rpc.Plugin PdfViewer { get; } = new Plugin.Internal.Rpc.Plugin
@@ -35,29 +33,6 @@ namespace DotNetBrowser.Stubs.Engine
             Type = PluginType.BrowserInternalPlugin
         };
 
-        public bool IsPdfViewerEnabled(ProfileId profile)
-        {
-            lock (pdfViewerDisabled)
-            {
-                return !pdfViewerDisabled.Contains(profile);
-            }
-        }
-
-        private IMessage SetPdfViewerEnabled(SetPdfViewerEnabledRequest request)
-        {
-            lock (pdfViewerDisabled)
-            {
-                if (request.Enabled == true)
-                {
-                    pdfViewerDisabled.Remove(request.ProfileId);
-                }
-                else
-                {
-                    pdfViewerDisabled.Add(request.ProfileId);
-                }
-            }
-
-            return new Empty();
-        }
+        public bool IsPdfViewerEnabled(ProfileId profile) => pdfViewer.IsOn(profile);
     }
 }

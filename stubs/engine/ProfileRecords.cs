@@ -1,7 +1,9 @@
-// Stand-in for the engine process (see Program.cs): the records its stores keep for each profile.
+// Stand-in for the engine process (see Program.cs): the records and switches its stores keep for each profile.
 using System;
 using System.Collections.Generic;
 using DotNetBrowser.Internal.Rpc;
+using Google.Protobuf;
+using Google.Protobuf.WellKnownTypes;
 
 namespace DotNetBrowser.Stubs.Engine
 {
@@ -68,6 +70,39 @@ namespace DotNetBrowser.Stubs.Engine
             }
 
             return records;
+        }
+    }
+
+    /// <summary>
+    /// A setting of each profile that is on until the library turns it off (spell checking, the PDF viewer).
+    /// </summary>
+    internal sealed class ProfileSwitch
+    {
+        private readonly HashSet<ProfileId> off = new HashSet<ProfileId>();
+
+        public bool IsOn(ProfileId profile)
+        {
+            lock (off)
+            {
+                return !off.Contains(profile);
+            }
+        }
+
+        public IMessage Set(ProfileId profile, bool? on)
+        {
+            lock (off)
+            {
+                if (on == true)
+                {
+                    off.Remove(profile);
+                }
+                else
+                {
+                    off.Add(profile);
+                }
+            }
+
+            return new Empty();
         }
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for the engine process (see Program.cs): its rpc.SpellChecker and rpc.SpellCheckDictionary
 // services.
-using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using DotNetBrowser.Internal.Rpc;
@@ -20,13 +19,13 @@ namespace DotNetBrowser.Stubs.Engine
         private const string Name = "rpc.SpellChecker";
         private const string DictionaryName = "rpc.SpellCheckDictionary";
         private static readonly Regex Dictionary = new Regex("^[a-z]{2,3}(-[A-Z]{2})?$");
-        private readonly HashSet<ProfileId> disabled = new HashSet<ProfileId>();
+        private readonly ProfileSwitch enabled = new ProfileSwitch();
         private readonly ProfileRecords<string> languages = new ProfileRecords<string>();
 
         public SpellCheckService(Dispatcher dispatcher)
         {
-            dispatcher.Command<SetSpellCheckEnabledRequest>(Name, "SetEnabled", SetEnabled);
-            dispatcher.Command<ProfileId>(Name, "GetEnabled", id => new BoolValue { Value = IsEnabled(id) });
+            dispatcher.Command<SetSpellCheckEnabledRequest>(Name, "SetEnabled", request => enabled.Set(request.ProfileId, request.Enabled));
+            dispatcher.Command<ProfileId>(Name, "GetEnabled", id => new BoolValue { Value = enabled.IsOn(id) });
             dispatcher.Command<AddLanguageRequest>(Name, "AddLanguage", AddLanguage);
             dispatcher.Command<RemoveLanguageRequest>(Name, "RemoveLanguage", request =>
             {
@@ -51,30 +50,7 @@ namespace DotNetBrowser.Stubs.Engine
 
         public ProfileRecords<string> Words { get; } = new ProfileRecords<string>();
 
-        public bool IsEnabled(ProfileId profile)
-        {
-            lock (disabled)
-            {
-                return !disabled.Contains(profile);
-            }
-        }
-
-        private IMessage SetEnabled(SetSpellCheckEnabledRequest request)
-        {
-            lock (disabled)
-            {
-                if (request.Enabled == true)
-                {
-                    disabled.Remove(request.ProfileId);
-                }
-                else
-                {
-                    disabled.Add(request.ProfileId);
-                }
-            }
-
-            return new Empty();
-        }
+        public bool IsEnabled(ProfileId profile) => enabled.IsOn(profile);
 
         /// <summary>
         /// Answers whether a dictionary for the language exists.
