@@ -454,7 +454,8 @@ namespace DotNetBrowser.Stubs.Engine
         }
 
         /// <summary>
-        /// The response the library writes to its job, once it completes or fails it.
+        /// The response the library writes to its job, once it completes or fails it; a job that ended is
+        /// forgotten.
         /// </summary>
         private Pages.Content FromJob(BrowserState browser, UrlRequest request, UrlRequestJobId id)
         {
@@ -464,7 +465,16 @@ namespace DotNetBrowser.Stubs.Engine
                 job = jobs.GetValueOrDefault(id.Uuid);
             }
 
-            if (job == null || !job.Done.Wait(JobTimeout) || job.Failed)
+            bool ended = job != null && job.Done.Wait(JobTimeout);
+            if (ended)
+            {
+                lock (jobs)
+                {
+                    jobs.Remove(id.Uuid);
+                }
+            }
+
+            if (!ended || job.Failed)
             {
                 return new Pages.Content(null, 0, NetError.Failed);
             }
