@@ -68,6 +68,11 @@ namespace DotNetBrowser.Stubs.Engine
             var download = new Download();
             try
             {
+                if (!new Uri(url).IsLoopback)
+                {
+                    throw new HttpRequestException("The stand-in downloads from loopback only");
+                }
+
                 using HttpResponseMessage response = Http.GetAsync(new Uri(url), HttpCompletionOption.ResponseHeadersRead).Result;
                 string fileName = response.Content.Headers.ContentDisposition?.FileName?.Trim('"') ??
                                   Path.GetFileName(new Uri(url).LocalPath);
