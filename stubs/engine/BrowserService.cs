@@ -37,7 +37,8 @@ namespace DotNetBrowser.Stubs.Engine
                 id => new Size { Width = pages.Find(id).Width, Height = pages.Find(id).Height });
             dispatcher.Command<BrowserId>(Name, "GetMainFrame", id => pages.Find(id).MainFrame?.Id ?? new FrameId());
             dispatcher.Command<BrowserId>(Name, "GetFocusedFrame", id => pages.Find(id).MainFrame?.Id ?? new FrameId());
-            dispatcher.Command<BrowserId>(Name, "GetAllFrames", id => Frames(pages.Find(id)));
+            dispatcher.Command<BrowserId>(Name, "GetAllFrames",
+                id => new FrameIdList { FrameId = { pages.Find(id).Frames().Select(frame => frame.Id) } });
             dispatcher.Command<CloseOptions>(Name, "Close",
                 options => new BoolValue { Value = pages.Close(pages.Find(options.BrowserId), options.FireBeforeunload) });
             dispatcher.Command<BrowserId>(Name, "GetRemoteDebuggingUrl", GetRemoteDebuggingUrl);
@@ -48,8 +49,6 @@ namespace DotNetBrowser.Stubs.Engine
 
             dispatcher.Command<LoadRequest>(Navigation, "Load", Load);
             dispatcher.Command<LoadUrlRequest>("rpc.Frame", "LoadUrl", LoadUrl);
-            dispatcher.Command<BrowserId>(Navigation, "IsLoading", id => new BoolValue { Value = pages.Find(id).IsLoading });
-            dispatcher.Command<BrowserId>(Navigation, "Stop", id => new Empty());
             dispatcher.Command<ReloadRequest>(Navigation, "Reload",
                 request => Empty(pages.Reload(pages.Find(request.BrowserId), request.CheckForRepost)));
             dispatcher.Command<BrowserId>(Navigation, "CanGoBack", id => new BoolValue { Value = pages.Find(id).Index > 0 });
@@ -93,25 +92,18 @@ namespace DotNetBrowser.Stubs.Engine
             return new Empty();
         }
 
-        private static IMessage Frames(BrowserState browser)
-        {
-            var list = new FrameIdList();
-            if (browser.MainFrame != null)
-            {
-                list.FrameId.Add(browser.MainFrame.Id);
-            }
-
-            lock (browser.ChildFrames)
-            {
-                list.FrameId.AddRange(browser.ChildFrames.Select(frame => frame.Id));
-            }
-
-            return list;
-        }
-
+        /// <summary>
+        /// The stand-in loads pages into main frames only; loading into an iframe fails the call.
+        /// </summary>
         private IMessage LoadUrl(LoadUrlRequest request)
         {
-            pages.Load(pages.FindFrame(request.FrameId).Browser, request.Url);
+            FrameState frame = pages.FindFrame(request.FrameId);
+            if (frame != frame.Browser.MainFrame)
+            {
+                throw new NotSupportedException("The stand-in loads no page into an iframe");
+            }
+
+            pages.Load(frame.Browser, request.Url);
             return new Empty();
         }
 

@@ -101,11 +101,14 @@ namespace DotNetBrowser.Stubs.Engine
             }
         }
 
+        /// <summary>
+        /// A frame of any browser: a main frame or the frame of an iframe. An unknown id fails the call.
+        /// </summary>
         public FrameState FindFrame(FrameId id)
         {
             lock (sync)
             {
-                return browsers.Values.Select(browser => browser.MainFrame).First(frame => frame?.Id.Equals(id) == true);
+                return browsers.Values.SelectMany(browser => browser.Frames()).First(frame => frame.Id.Equals(id));
             }
         }
 
@@ -228,7 +231,6 @@ namespace DotNetBrowser.Stubs.Engine
                 return new LoadResponse { Error = NetError.Aborted };
             }
 
-            browser.IsLoading = true;
             Push(browser, "WhenLoadStarted", new LoadStarted { BrowserId = browser.Id });
             Content content = Fetch(browser, url);
             if (content.Error == NetError.UnknownUrlScheme)
@@ -249,7 +251,6 @@ namespace DotNetBrowser.Stubs.Engine
                     }
                 });
                 LoadResponse aborted = Abort(browser, url);
-                browser.IsLoading = false;
                 Push(browser, "WhenLoadFinished", new LoadFinished { BrowserId = browser.Id });
                 return aborted;
             }
@@ -306,7 +307,6 @@ namespace DotNetBrowser.Stubs.Engine
                 });
             }
 
-            browser.IsLoading = false;
             Push(browser, "WhenLoadFinished", new LoadFinished { BrowserId = browser.Id });
             return content.Error == NetError.Ok
                 ? new LoadResponse { Success = new Empty() }
@@ -651,7 +651,6 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
         public string Url => Index < 0 ? string.Empty : History[Index].Url;
         public List<HistoryEntry> History { get; } = new List<HistoryEntry>();
         public int Index { get; set; } = -1;
-        public bool IsLoading { get; set; }
         public bool IsFullScreen { get; set; }
         public Dictionary<string, Google.Protobuf.IMessage> Settings { get; } = new Dictionary<string, Google.Protobuf.IMessage>();
         public FrameState MainFrame { get; set; }
@@ -660,6 +659,17 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
         /// The frames of the page's iframes, kept by the frame service.
         /// </summary>
         public List<FrameState> ChildFrames { get; } = new List<FrameState>();
+
+        /// <summary>
+        /// The main frame (once the first load made it) and the frames of the page's iframes.
+        /// </summary>
+        public List<FrameState> Frames()
+        {
+            lock (ChildFrames)
+            {
+                return (MainFrame == null ? ChildFrames : ChildFrames.Prepend(MainFrame)).ToList();
+            }
+        }
     }
 
     internal sealed class HistoryEntry
