@@ -97,11 +97,15 @@ namespace DotNetBrowser.WinForms.Focus
             OnClosed(this, e);
         }
 
+        /// <summary>
+        /// The click comes in the form's client coordinates and is passed on in screen coordinates.
+        /// </summary>
         private void WndProc(object sender, WndProcHook.WndProcEventArgs e)
         {
             if (e.Msg == WmParentNotify && NativeMethods.IsMouseClick(e.WParam))
             {
-                OnMouseClicked(this, new MouseClickEventArgs(NativeMethods.ToPoint(e.LParam)));
+                OnMouseClicked(this, new MouseClickEventArgs(
+                    NativeMethods.ClientToScreen(Handle, NativeMethods.ToPoint(e.LParam))));
             }
         }
     }

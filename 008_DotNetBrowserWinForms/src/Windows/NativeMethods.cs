@@ -70,6 +70,9 @@ namespace DotNetBrowser.Windows
         internal static extern IntPtr SetFocus(IntPtr hWnd);
 
         [DllImport("user32.dll")]
+        private static extern bool ClientToScreen(IntPtr hWnd, ref NativePoint point);
+
+        [DllImport("user32.dll")]
         private static extern bool ScreenToClient(IntPtr hWnd, ref NativePoint point);
 
         [DllImport("user32.dll", EntryPoint = "SetWindowLongPtr")]
@@ -92,6 +95,16 @@ namespace DotNetBrowser.Windows
             var message = (int) (wParam.ToInt64() & 0xFFFF);
             return message == WmLButtonDown || message == WmRButtonDown || message == WmMButtonDown ||
                    message == WmXButtonDown;
+        }
+
+        /// <summary>
+        /// Coordinates in the client area of the given window converted to the screen.
+        /// </summary>
+        internal static Point ClientToScreen(IntPtr hWnd, Point clientPoint)
+        {
+            var point = new NativePoint {X = clientPoint.X, Y = clientPoint.Y};
+            ClientToScreen(hWnd, ref point);
+            return new Point(point.X, point.Y);
         }
 
         /// <summary>

@@ -81,9 +81,12 @@ namespace DotNetBrowser.Windows.Focus
                     OnClosed(this, EventArgs.Empty);
                     break;
                 case WmParentNotify:
+                    // The click comes in the window's client coordinates and is passed on in
+                    // screen coordinates.
                     if (NativeMethods.IsMouseClick(e.WParam))
                     {
-                        OnMouseClicked(this, new MouseClickEventArgs(NativeMethods.ToPoint(e.LParam)));
+                        OnMouseClicked(this, new MouseClickEventArgs(
+                            NativeMethods.ClientToScreen(Handle, NativeMethods.ToPoint(e.LParam))));
                     }
 
                     break;
