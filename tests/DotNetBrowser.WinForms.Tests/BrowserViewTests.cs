@@ -76,6 +76,28 @@ namespace DotNetBrowser.WinForms.Tests
             Assert.Equal("click", Next());
         }
 
+        [Fact]
+        public void ShownAgainTheViewShowsTheWidget()
+        {
+            var renderView = RenderView();
+            var widget = form.Invoke(() => renderView.Widget);
+            var painted = new System.Threading.ManualResetEventSlim();
+            var paint = widget.PaintHandler;
+            widget.PaintHandler = new Handlers.Handler<Browser.Widgets.Handlers.PaintParameters>(p =>
+            {
+                painted.Set();
+                paint.Handle(p);
+            });
+            form.Invoke(() => view.Visible = false);
+            System.Threading.Thread.Sleep(500);
+            painted.Reset();
+
+            // The stand-in paints a browser when its widget is shown, as an engine paints a widget
+            // it shows again.
+            form.Invoke(() => view.Visible = true);
+            Assert.True(painted.Wait(Timeout));
+        }
+
         private RenderView RenderView()
         {
             RenderView renderView = null;
