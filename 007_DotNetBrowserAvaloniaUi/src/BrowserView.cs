@@ -449,6 +449,7 @@ namespace DotNetBrowser.AvaloniaUi
                 cm.PlacementGravity = PopupGravity.BottomRight;
                 cm.HorizontalOffset = parameters.Location.X;
                 cm.VerticalOffset = parameters.Location.Y;
+                EventHandler<FocusRequestedEventArgs> onFocusRequested = (sender, args) => OnContextMenuFocusRequested(cm, args);
                 EventHandler<RoutedEventArgs> onClosed = null;
                 onClosed = (o, routedEventArgs) =>
                 {
@@ -464,16 +465,17 @@ namespace DotNetBrowser.AvaloniaUi
                         cancellationTokenSource.Cancel();
                     }
 
-                    // The handler removes itself so a reused resource menu does not collect a
-                    // handler on every show.
+                    // The handler removes itself and the focus request handler, so neither a
+                    // reused resource menu nor the browser collects a handler on every show.
                     cm.Closed -= onClosed;
+                    browser.FocusRequested -= onFocusRequested;
                     // The menu is attached to the content only while it is shown.
                     content.ContextMenu = null;
                     // Focus goes back to the browser after the menu closes.
                     browser.Focus();
                 };
                 cm.Closed += onClosed;
-                browser.FocusRequested += (sender, args) => OnContextMenuFocusRequested(cm, args);
+                browser.FocusRequested += onFocusRequested;
 
                 ConfigureInputHandlers(browser, cm);
                 if (cm is not DefaultContextMenu)

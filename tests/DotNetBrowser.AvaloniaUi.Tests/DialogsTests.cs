@@ -90,6 +90,8 @@ namespace DotNetBrowser.AvaloniaUi.Tests
         {
             Browser.Navigation.LoadUrl(Html("<p>menu</p>")).Wait(Timeout);
             var content = AvaloniaApp.Run(() => (Control) View.Content).Result;
+            var focusRequested = typeof(DotNetBrowser.Browser.BrowserRpcService).GetField("FocusRequested", Private);
+            var handlers = ((Delegate) focusRequested.GetValue(Browser)).GetInvocationList().Length;
 
             Click(content, new Point(20, 20), MouseButton.Right);
 
@@ -97,6 +99,8 @@ namespace DotNetBrowser.AvaloniaUi.Tests
             Until(() => AvaloniaApp.Run(() => menu.IsOpen).Result, open => open);
             Assert.NotEmpty(AvaloniaApp.Run(() => menu.Items.Cast<object>().ToList()).Result);
             AvaloniaApp.Run(() => menu.Close()).Wait();
+            // The menu's focus request handler goes with the menu.
+            Assert.Equal(handlers, ((Delegate) focusRequested.GetValue(Browser)).GetInvocationList().Length);
         }
 
         [Fact]
