@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DotNetBrowser.Browser;
 using DotNetBrowser.Engine;
@@ -74,6 +75,32 @@ namespace DotNetBrowser.WinForms.Tests
                 FormThread.Raise(renderView, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             });
             Assert.Equal("click", Next());
+        }
+
+        [Fact]
+        public void ShownAgainTheViewShowsTheWidget()
+        {
+            var renderView = RenderView();
+            var widget = form.Invoke(() => renderView.Widget);
+            var painted = new System.Threading.ManualResetEventSlim();
+            var paint = widget.PaintHandler;
+            widget.PaintHandler = new Handlers.Handler<Browser.Widgets.Handlers.PaintParameters>(p =>
+            {
+                painted.Set();
+                paint.Handle(p);
+            });
+
+            // The stand-in paints a browser when its widget is shown, as an engine paints a widget
+            // it shows again. It now and then loses a frame, so the view is shown again up to
+            // three times.
+            Assert.True(Enumerable.Range(0, 3).Any(attempt =>
+            {
+                form.Invoke(() => view.Visible = false);
+                System.Threading.Thread.Sleep(500);
+                painted.Reset();
+                form.Invoke(() => view.Visible = true);
+                return painted.Wait(TimeSpan.FromSeconds(3));
+            }));
         }
 
         private RenderView RenderView()
