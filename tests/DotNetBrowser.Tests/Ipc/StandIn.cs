@@ -28,7 +28,8 @@ namespace DotNetBrowser.Tests.Ipc
 
         public static string TemporaryDirectory()
         {
-            string directory = Path.Combine(Path.GetTempPath(), "dnb-tests-" + Guid.NewGuid().ToString("N"));
+            // One folder in the temporary folder holds them all, so that the runs do not fill it.
+            string directory = Path.Combine(Path.GetTempPath(), "dnb-tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(directory);
             return directory;
         }
