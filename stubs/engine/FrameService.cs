@@ -24,7 +24,6 @@ namespace DotNetBrowser.Stubs.Engine
         private const string Name = "rpc.Frame";
         private readonly Pages pages;
         private readonly Scripts scripts;
-        private readonly Dictionary<FrameId, FrameState> children = new Dictionary<FrameId, FrameState>();
         private readonly Dictionary<FrameId, FrameState> parents = new Dictionary<FrameId, FrameState>();
         private readonly Dictionary<FrameId, string> names = new Dictionary<FrameId, string>();
         private readonly HashSet<FrameId> selections = new HashSet<FrameId>();
@@ -64,7 +63,7 @@ namespace DotNetBrowser.Stubs.Engine
             dispatcher.Command<TargetFrame>("rpc.Browser", "GetChildFrames", request =>
             {
                 var list = new FrameIdList();
-                lock (children)
+                lock (parents)
                 {
                     list.FrameId.AddRange(parents.Where(p => p.Value.Id.Equals(request.TargetFrameId)).Select(p => p.Key));
                 }
@@ -73,7 +72,7 @@ namespace DotNetBrowser.Stubs.Engine
             });
             dispatcher.Command<TargetFrame>("rpc.Browser", "GetParentFrame", request =>
             {
-                lock (children)
+                lock (parents)
                 {
                     return parents.TryGetValue(request.TargetFrameId, out FrameState parent) ? parent.Id : new FrameId();
                 }
@@ -84,7 +83,7 @@ namespace DotNetBrowser.Stubs.Engine
 
         private string FrameName(FrameId id)
         {
-            lock (children)
+            lock (parents)
             {
                 return names.TryGetValue(id, out string name) ? name : string.Empty;
             }
@@ -160,9 +159,8 @@ namespace DotNetBrowser.Stubs.Engine
         private void CreateChild(FrameState parent, IHtmlInlineFrameElement element, int index)
         {
             var child = new FrameState(pages, Key(parent, index), parent.Browser, parent.RenderProcess);
-            lock (children)
+            lock (parents)
             {
-                children[child.Id] = child;
                 parents[child.Id] = parent;
                 names[child.Id] = element.Name ?? string.Empty;
             }
@@ -211,12 +209,12 @@ namespace DotNetBrowser.Stubs.Engine
         private void RemoveChildren(FrameState parent)
         {
             List<FrameState> removed;
-            lock (children)
+            lock (parents)
             {
-                removed = parents.Where(p => p.Value == parent).Select(p => children[p.Key]).ToList();
+                removed = parent.Browser.Frames()
+                    .Where(frame => parents.TryGetValue(frame.Id, out FrameState owner) && owner == parent).ToList();
                 foreach (FrameState child in removed)
                 {
-                    children.Remove(child.Id);
                     parents.Remove(child.Id);
                     names.Remove(child.Id);
                 }
