@@ -56,6 +56,8 @@ namespace DotNetBrowser.Stubs.Engine
             new EngineFactoryService(dispatcher);
             new TestService(dispatcher);
             new EngineService(dispatcher);
+            new NativeThemeService(dispatcher);
+            new WidevineService(dispatcher);
             new ProfileService(dispatcher, switches);
             var pages = new Pages(dispatcher, int.Parse(port));
             new BrowserService(dispatcher, pages);

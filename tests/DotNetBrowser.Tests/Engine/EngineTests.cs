@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Threading;
+using DotNetBrowser.Engine;
 using DotNetBrowser.Engine.Events;
 using DotNetBrowser.Profile;
 using DotNetBrowser.Tests.Helpers;
@@ -12,6 +14,7 @@ namespace DotNetBrowser.Tests.Engine
     /// </summary>
     public class EngineTests : IDisposable
     {
+        private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
         private readonly DotNetBrowser.Engine.IEngineImpl engine = TestEngine.Create();
 
         public void Dispose() => engine.Dispose();
@@ -51,6 +54,20 @@ namespace DotNetBrowser.Tests.Engine
             Assert.False(string.IsNullOrEmpty(profile.UserAgent));
             profile.AcceptLanguage = "fr-CH, fr;q=0.9";
             Assert.Equal("fr-CH, fr;q=0.9", profile.AcceptLanguage);
+        }
+
+        [Fact]
+        public void EngineKeepsItsThemeAndHasNoWidevine()
+        {
+            Assert.Equal(Theme.System, engine.Theme);
+            // The theme is sent without waiting for the engine, so it is read until it arrives.
+            engine.Theme = Theme.Dark;
+            Assert.True(SpinWait.SpinUntil(() => engine.Theme == Theme.Dark, Timeout));
+            engine.Theme = Theme.Light;
+            Assert.True(SpinWait.SpinUntil(() => engine.Theme == Theme.Light, Timeout));
+
+            Assert.False(engine.Widevine.IsActivated);
+            Assert.Equal(WidevineActivationStatus.NotSupported, engine.Widevine.Activate().Result);
         }
 
         [Fact]
