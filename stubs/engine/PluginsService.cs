@@ -14,7 +14,7 @@ namespace DotNetBrowser.Stubs.Engine
     {
         private const string ManagerName = "rpc.PluginManager";
         private const string SettingsName = "rpc.PluginSettings";
-        private readonly ProfileSwitch pdfViewer = new ProfileSwitch();
+        private readonly Switch<ProfileId> pdfViewer = new Switch<ProfileId>();
 
         public PluginsService(Dispatcher dispatcher)
         {

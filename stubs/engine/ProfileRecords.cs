@@ -1,4 +1,4 @@
-// Stand-in for the engine process (see Program.cs): the records and switches its stores keep for each profile.
+// Stand-in for the engine process (see Program.cs): the records and switches its stores keep for each profile or browser.
 using System;
 using System.Collections.Generic;
 using DotNetBrowser.Internal.Rpc;
@@ -74,31 +74,38 @@ namespace DotNetBrowser.Stubs.Engine
     }
 
     /// <summary>
-    /// A setting of each profile that is on until the library turns it off (spell checking, the PDF viewer).
+    /// A setting of each profile or browser that stays as it starts until the library sets it (spell checking,
+    /// the PDF viewer, the profile preferences, drag and drop).
     /// </summary>
-    internal sealed class ProfileSwitch
+    internal sealed class Switch<TId>
     {
-        private readonly HashSet<ProfileId> off = new HashSet<ProfileId>();
+        private readonly HashSet<TId> changed = new HashSet<TId>();
+        private readonly bool initial;
 
-        public bool IsOn(ProfileId profile)
+        public Switch(bool initial = true)
         {
-            lock (off)
+            this.initial = initial;
+        }
+
+        public bool IsOn(TId id)
+        {
+            lock (changed)
             {
-                return !off.Contains(profile);
+                return changed.Contains(id) != initial;
             }
         }
 
-        public IMessage Set(ProfileId profile, bool? on)
+        public IMessage Set(TId id, bool? on)
         {
-            lock (off)
+            lock (changed)
             {
-                if (on == true)
+                if ((on == true) == initial)
                 {
-                    off.Remove(profile);
+                    changed.Remove(id);
                 }
                 else
                 {
-                    off.Add(profile);
+                    changed.Add(id);
                 }
             }
 

@@ -59,6 +59,7 @@ namespace DotNetBrowser.Stubs.Engine
             new NativeThemeService(dispatcher);
             new WidevineService(dispatcher);
             new ProfileService(dispatcher, switches);
+            new ProfilePreferencesService(dispatcher);
             var pages = new Pages(dispatcher, int.Parse(port));
             new BrowserService(dispatcher, pages);
             new PageServices(dispatcher, pages);

@@ -19,7 +19,7 @@ namespace DotNetBrowser.Stubs.Engine
         private const string Name = "rpc.SpellChecker";
         private const string DictionaryName = "rpc.SpellCheckDictionary";
         private static readonly Regex Dictionary = new Regex("^[a-z]{2,3}(-[A-Z]{2})?$");
-        private readonly ProfileSwitch enabled = new ProfileSwitch();
+        private readonly Switch<ProfileId> enabled = new Switch<ProfileId>();
         private readonly ProfileRecords<string> languages = new ProfileRecords<string>();
 
         public SpellCheckService(Dispatcher dispatcher)

@@ -71,6 +71,27 @@ namespace DotNetBrowser.Tests.Engine
         }
 
         [Fact]
+        public void EachProfileKeepsItsPreferences()
+        {
+            var preferences = engine.Profiles.Default.Preferences;
+            var other = engine.Profiles.Create("Other").Preferences;
+
+            // Preferences are sent without waiting for the engine, so they are read until they arrive.
+            preferences.AutofillEnabled = false;
+            preferences.CaretBrowsingEnabled = true;
+            preferences.NetworkPredictionEnabled = false;
+            preferences.ThirdPartyCookieMode = CookieControlsMode.BlockThirdParty;
+            Assert.True(SpinWait.SpinUntil(() => !preferences.AutofillEnabled && preferences.CaretBrowsingEnabled &&
+                                                 !preferences.NetworkPredictionEnabled &&
+                                                 preferences.ThirdPartyCookieMode == CookieControlsMode.BlockThirdParty, Timeout));
+
+            Assert.True(other.AutofillEnabled);
+            Assert.False(other.CaretBrowsingEnabled);
+            Assert.True(other.NetworkPredictionEnabled);
+            Assert.Equal(CookieControlsMode.IncognitoOnly, other.ThirdPartyCookieMode);
+        }
+
+        [Fact]
         public void ProfileClearsItsBrowsingData()
         {
             Assert.True(engine.Profiles.Default.ClearAllData().Wait(TimeSpan.FromSeconds(10)));
