@@ -18,7 +18,7 @@ using MimeType = DotNetBrowser.Net.Internal.Rpc.MimeType;
 namespace DotNetBrowser.Stubs.Engine
 {
     /// <summary>
-    /// Downloads a URL (loopback http only) for a browser, asked for by the library or by a click on a link the page
+    /// Downloads a URL (loopback http or data:) for a browser, asked for by the library or by a click on a link the page
     /// marks download: the library's start download handler chooses the file, the body is written there piece by
     /// piece with an update after each piece, and the download ends finished or canceled. Pause holds the writing
     /// until resume.
@@ -68,14 +68,17 @@ namespace DotNetBrowser.Stubs.Engine
             var download = new Download();
             try
             {
-                if (!new Uri(url).IsLoopback)
+                bool data = url.StartsWith("data:");
+                if (!data && !new Uri(url).IsLoopback)
                 {
-                    throw new HttpRequestException("The stand-in downloads from loopback only");
+                    throw new HttpRequestException("The stand-in downloads from loopback and data: URLs only");
                 }
 
-                using HttpResponseMessage response = Http.GetAsync(new Uri(url), HttpCompletionOption.ResponseHeadersRead).Result;
+                using HttpResponseMessage response = data
+                    ? new HttpResponseMessage { Content = new ByteArrayContent(Pages.DataBytes(url)) }
+                    : Http.GetAsync(new Uri(url), HttpCompletionOption.ResponseHeadersRead).Result;
                 string fileName = response.Content.Headers.ContentDisposition?.FileName?.Trim('"') ??
-                                  Path.GetFileName(new Uri(url).LocalPath);
+                                  (data ? "download" : Path.GetFileName(new Uri(url).LocalPath));
                 StartDownload answer = pages.Streams.Call("rpc.Browser", "OnStartDownload", new StartDownload
                 {
                     Target = browser.Id,

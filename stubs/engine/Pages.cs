@@ -619,14 +619,19 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
             }
         }
 
-        private static string ReadData(string url)
+        private static string ReadData(string url) => Encoding.UTF8.GetString(DataBytes(url));
+
+        /// <summary>
+        /// The bytes a <c>data:</c> URL holds.
+        /// </summary>
+        public static byte[] DataBytes(string url)
         {
             int comma = url.IndexOf(',');
             string header = url.Substring(5, Math.Max(comma - 5, 0));
             string data = comma < 0 ? string.Empty : url.Substring(comma + 1);
             return header.EndsWith(";base64")
-                ? Encoding.UTF8.GetString(Convert.FromBase64String(Uri.UnescapeDataString(data)))
-                : Uri.UnescapeDataString(data);
+                ? Convert.FromBase64String(Uri.UnescapeDataString(data))
+                : Encoding.UTF8.GetBytes(Uri.UnescapeDataString(data));
         }
 
         /// <summary>

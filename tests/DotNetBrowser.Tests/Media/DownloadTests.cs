@@ -14,7 +14,7 @@ using Xunit;
 namespace DotNetBrowser.Tests.Media
 {
     /// <summary>
-    /// Downloads from a loopback server, asked for by the library or by a link the page marks download,
+    /// Downloads from a loopback server or a data: URL, asked for by the library or by a link the page marks download,
     /// through the browser's start download handler.
     /// </summary>
     public class DownloadTests : BrowserFixture
@@ -45,6 +45,24 @@ namespace DotNetBrowser.Tests.Media
             Assert.Equal(Served, File.ReadAllBytes(path));
             Assert.Equal(DownloadState.Complete, download.State);
             Assert.Contains(download, Engine.Profiles.Default.Downloads.Items);
+        }
+
+        [Fact]
+        public async Task DownloadsTheDecodedBytesOfADataUrl()
+        {
+            byte[] bytes = Served[..300];
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bin");
+            var finished = new TaskCompletionSource<string>();
+            Browser.StartDownloadHandler = new Handler<StartDownloadParameters, StartDownloadResponse>(parameters =>
+            {
+                parameters.Download.Finished += (s, e) => finished.TrySetResult(parameters.Download.Info.SuggestedFileName);
+                return StartDownloadResponse.DownloadTo(path);
+            });
+
+            Browser.DownloadResource("data:text/plain;base64," + Convert.ToBase64String(bytes));
+
+            Assert.Equal("download", await finished.Task.WaitAsync(Timeout));
+            Assert.Equal(bytes, File.ReadAllBytes(path));
         }
 
         [Fact]
