@@ -19,7 +19,8 @@ namespace DotNetBrowser.Stubs.Engine
     /// <summary>
     /// The extensions of each profile, installed from an unpacked folder with a <c>manifest.json</c>.
     /// An extension's id is made from its folder path, as for unpacked extensions; installing the same
-    /// folder again updates it. Install and uninstall ask the library's handlers when they are set.
+    /// folder again updates it. Install and uninstall ask the library's handlers when they are set. A click on an
+    /// action whose manifest names a popup opens it: the browser's handler gets a popup browser that loads the page.
     /// </summary>
     internal sealed class ExtensionsService
     {
@@ -28,11 +29,13 @@ namespace DotNetBrowser.Stubs.Engine
         private const string ActionName = "rpc.ExtensionAction";
         private const int IconSize = 16;
         private readonly Streams streams;
+        private readonly Pages pages;
         private readonly ProfileRecords<Extension> extensions = new ProfileRecords<Extension>();
 
-        public ExtensionsService(Dispatcher dispatcher)
+        public ExtensionsService(Dispatcher dispatcher, Pages pages)
         {
             streams = dispatcher.Streams;
+            this.pages = pages;
             dispatcher.Command<ProfileId>(Name, "GetExtensions",
                 id => new ExtensionList { Extension = { extensions.All(id).Select(extension => extension.Id) } });
             dispatcher.Command<InstallExtensionRequest>(Name, "Install", Install);
@@ -52,6 +55,7 @@ namespace DotNetBrowser.Stubs.Engine
             dispatcher.Command<ExtensionActionId>(ActionName, "GetType",
                 id => new ExtensionActionTypeResponse { Type = Find(id.ExtensionId).Action });
             dispatcher.Command<ExtensionActionId>(ActionName, "IsEnabled", id => new BoolValue { Value = true });
+            dispatcher.Command<ExtensionActionId>(ActionName, "Click", Click);
         }
 
         private IMessage Install(InstallExtensionRequest request)
@@ -120,6 +124,26 @@ namespace DotNetBrowser.Stubs.Engine
             return new UninstallExtensionResponse { Success = new Empty() };
         }
 
+        private IMessage Click(ExtensionActionId id)
+        {
+            Extension extension = Find(id.ExtensionId);
+            if (extension.Popup != null)
+            {
+                BrowserState popup = pages.Create(id.ExtensionId.ProfileId);
+                OpenExtensionActionPopup answer = streams.Call("rpc.Browser", "OnOpenExtensionActionPopup", new OpenExtensionActionPopup
+                {
+                    Target = id.BrowserId,
+                    Request = new OpenExtensionActionPopup.Types.Request { PopupBrowserId = popup.Id, ExtensionId = id.ExtensionId }
+                });
+                if (answer != null)
+                {
+                    pages.Load(popup, new Uri(extension.Popup).AbsoluteUri);
+                }
+            }
+
+            return new Empty();
+        }
+
         /// <summary>
         /// An unknown id fails the call.
         /// </summary>
@@ -131,7 +155,7 @@ namespace DotNetBrowser.Stubs.Engine
 
         /// <summary>
         /// Reads the manifest of an unpacked extension: name, version, permissions, host permissions
-        /// and the kind and title of its toolbar action.
+        /// and the kind, title and popup page of its toolbar action.
         /// </summary>
         private static Extension Read(ProfileId profile, string folder)
         {
@@ -161,6 +185,9 @@ namespace DotNetBrowser.Stubs.Engine
                     extension.Title = action.TryGetProperty("default_title", out JsonElement title)
                         ? title.GetString()
                         : extension.Name;
+                    extension.Popup = action.TryGetProperty("default_popup", out JsonElement popup)
+                        ? Path.Combine(folder, popup.GetString())
+                        : null;
                 }
             }
 
@@ -209,6 +236,11 @@ namespace DotNetBrowser.Stubs.Engine
             public ExtensionActionType Action { get; set; }
 
             public string Title { get; set; } = string.Empty;
+
+            /// <summary>
+            /// The path of the action's popup page (null: none).
+            /// </summary>
+            public string Popup { get; set; }
         }
     }
 }

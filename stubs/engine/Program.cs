@@ -74,7 +74,7 @@ namespace DotNetBrowser.Stubs.Engine
             var cards = new CreditCardsService(dispatcher);
             var profiles = new UserDataProfilesService(dispatcher);
             dom.FormSubmitted += new AutofillService(pages, cards, profiles).Submitted;
-            new ExtensionsService(dispatcher);
+            new ExtensionsService(dispatcher, pages);
             new SpellCheckEditsService(pages, new SpellCheckService(dispatcher));
             new PdfEmbedsService(pages, new PluginsService(dispatcher));
             new WidgetService(dispatcher, pages);

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Threading;
+using DotNetBrowser.Browser;
+using DotNetBrowser.Browser.Handlers;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Extensions;
 using DotNetBrowser.Extensions.Handlers;
@@ -79,6 +82,28 @@ namespace DotNetBrowser.Tests.Stores
             Assert.Equal(ExtensionActionType.Action, action.Type);
             Assert.True(action.IsEnabled);
             Assert.Same(action, extension.GetAction(browser));
+        }
+
+        [Fact]
+        public void ClickOpensThePopupTheManifestNames()
+        {
+            string manifest = File.ReadAllText(Path.Combine(folder, "manifest.json"));
+            File.WriteAllText(Path.Combine(folder, "manifest.json"), manifest.Replace("\"default_title\"", "\"default_popup\": \"popup.html\", \"default_title\""));
+            File.WriteAllText(Path.Combine(folder, "popup.html"), "<title>Note popup</title>");
+            IExtension extension = engine.Profiles.Default.Extensions.Install(folder).Result;
+            var browser = engine.Profiles.Default.CreateBrowser();
+            var popups = new BlockingCollection<IBrowser>();
+            browser.OpenExtensionActionPopupHandler = new Handler<OpenExtensionActionPopupParameters>(p => popups.Add(p.PopupBrowser));
+
+            extension.GetAction(browser).Click();
+            Assert.True(popups.TryTake(out IBrowser popup, Timeout));
+            Assert.True(SpinWait.SpinUntil(() => popup.Title == "Note popup", Timeout));
+            Assert.Equal(new Uri(Path.Combine(folder, "popup.html")).AbsoluteUri, popup.Url);
+
+            File.WriteAllText(Path.Combine(folder, "manifest.json"), manifest);
+            extension = engine.Profiles.Default.Extensions.Install(folder).Result;
+            extension.GetAction(browser).Click();
+            Assert.False(popups.TryTake(out _, TimeSpan.FromSeconds(1)));
         }
 
         [Fact]
