@@ -77,7 +77,7 @@ namespace DotNetBrowser.Stubs.Engine
             new ExtensionsService(dispatcher, pages);
             new SpellCheckEditsService(pages, new SpellCheckService(dispatcher));
             new PdfEmbedsService(pages, new PluginsService(dispatcher));
-            new WidgetService(dispatcher, pages);
+            new WidgetService(dispatcher, pages, new DragAndDropService(dispatcher));
             new DownloadService(dispatcher, pages);
             new PrintService(dispatcher, pages);
             new CaptureService(dispatcher, pages);

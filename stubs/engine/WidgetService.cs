@@ -35,6 +35,7 @@ namespace DotNetBrowser.Stubs.Engine
         private const string Widget = "rpc.BrowserWidget";
 
         private readonly Pages pages;
+        private readonly DragAndDropService dragAndDrop;
 
         /// <summary>
         /// The tooltip and cursor last reported per browser; only changes are reported.
@@ -42,9 +43,10 @@ namespace DotNetBrowser.Stubs.Engine
         private readonly Dictionary<BrowserId, (string Tooltip, CursorType Cursor)> hovered =
             new Dictionary<BrowserId, (string Tooltip, CursorType Cursor)>();
 
-        public WidgetService(Dispatcher dispatcher, Pages pages)
+        public WidgetService(Dispatcher dispatcher, Pages pages, DragAndDropService dragAndDrop)
         {
             this.pages = pages;
+            this.dragAndDrop = dragAndDrop;
             pages.Resized += browser => Task.Run(() => Paint(browser));
             // As an engine's next frame does, a frame reaches the library once it asks for a browser's frames.
             pages.Streams.SubscriptionAdded += (service, method, target) =>
@@ -395,6 +397,11 @@ namespace DotNetBrowser.Stubs.Engine
         /// </summary>
         private IMessage Drop(DragDropRequest request)
         {
+            if (!dragAndDrop.IsEnabled(request.BrowserId))
+            {
+                return new Empty();
+            }
+
             pages.Streams.Call(DragAndDrop, "OnDrop", new Drop
             {
                 Target = request.BrowserId,

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using DotNetBrowser.Browser;
 using DotNetBrowser.Browser.Events;
@@ -172,6 +173,24 @@ namespace DotNetBrowser.Tests.Widgets
             Assert.True(imeEvents.TryTake(out _, Timeout));
             ime.CommitText("kana");
             Assert.Equal("input droppedkana", Next());
+        }
+
+        [Fact]
+        public void DropDoesNotReachThePageWhereDragAndDropIsOff()
+        {
+            var other = engine.Profiles.Default.CreateBrowser();
+            // The switch is sent without waiting for the engine, so it is read until it arrives.
+            browser.DragAndDrop.Enabled = false;
+            Assert.True(SpinWait.SpinUntil(() => !browser.DragAndDrop.Enabled, Timeout));
+            Assert.True(other.DragAndDrop.Enabled);
+
+            var dropData = new DropData.Builder {Text = "dropped"}.Build();
+            browser.RenderWidget.DragDrop.Dropped.Raise(new DroppedEventArgs {DropData = dropData, Location = new Point(4, 4)});
+            browser.Keyboard.KeyTyped.Raise(new KeyTypedEventArgs {KeyChar = "a", VirtualKey = KeyCode.A});
+            Assert.Equal("input a", Next());
+
+            browser.DragAndDrop.Enabled = true;
+            Assert.True(SpinWait.SpinUntil(() => browser.DragAndDrop.Enabled, Timeout));
         }
 
         [Fact]
