@@ -56,7 +56,10 @@ namespace DotNetBrowser.Stubs.Engine
             new EngineFactoryService(dispatcher);
             new TestService(dispatcher);
             new EngineService(dispatcher);
+            new NativeThemeService(dispatcher);
+            new WidevineService(dispatcher);
             new ProfileService(dispatcher, switches);
+            new ProfilePreferencesService(dispatcher);
             var pages = new Pages(dispatcher, int.Parse(port));
             new BrowserService(dispatcher, pages);
             new PageServices(dispatcher, pages);
@@ -71,10 +74,10 @@ namespace DotNetBrowser.Stubs.Engine
             var cards = new CreditCardsService(dispatcher);
             var profiles = new UserDataProfilesService(dispatcher);
             dom.FormSubmitted += new AutofillService(pages, cards, profiles).Submitted;
-            new ExtensionsService(dispatcher);
+            new ExtensionsService(dispatcher, pages);
             new SpellCheckEditsService(pages, new SpellCheckService(dispatcher));
             new PdfEmbedsService(pages, new PluginsService(dispatcher));
-            new WidgetService(dispatcher, pages);
+            new WidgetService(dispatcher, pages, new DragAndDropService(dispatcher));
             new DownloadService(dispatcher, pages);
             new PrintService(dispatcher, pages);
             new CaptureService(dispatcher, pages);
