@@ -159,7 +159,6 @@ namespace DotNetBrowser.Engine
                 try
                 {
                     Commands.Close(Id).WaitResult();
-                    processExited.Wait(ProcessExitTimeout);
                 }
                 catch (ConnectionClosedException)
                 {
@@ -167,6 +166,8 @@ namespace DotNetBrowser.Engine
                 }
             }
 
+            // A process that ended on its own closes the connection before its exit is reported.
+            processExited.Wait(ProcessExitTimeout);
             Ipc.ProcessExited -= OnProcessExited;
             Ipc.Dispose();
             base.PerformDisposing();

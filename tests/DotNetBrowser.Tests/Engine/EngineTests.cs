@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
+using System.Threading.Tasks;
 using DotNetBrowser.Engine.Events;
 using DotNetBrowser.Profile;
 using DotNetBrowser.Tests.Helpers;
@@ -71,6 +73,18 @@ namespace DotNetBrowser.Tests.Engine
             Assert.Same(engine, disposedArgs?.Engine);
             Assert.Equal(0, disposedArgs.ExitCode);
             Assert.False(TestEngine.IsProcessRunning(engine.Options.UserDataDirectory));
+        }
+
+        [Fact]
+        public void KilledProcessGivesItsExitCodeToDisposed()
+        {
+            var disposed = new TaskCompletionSource<EngineDisposedEventArgs>();
+            engine.Disposed += (sender, args) => disposed.TrySetResult(args);
+
+            Process.GetProcessById(TestEngine.ProcessId(engine.Options.UserDataDirectory).Value).Kill();
+
+            Assert.True(disposed.Task.Wait(TimeSpan.FromSeconds(10)));
+            Assert.Equal(137, disposed.Task.Result.ExitCode);
         }
     }
 }
