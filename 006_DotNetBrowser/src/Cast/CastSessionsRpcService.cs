@@ -84,7 +84,7 @@ namespace DotNetBrowser.Cast
 
         public void RemoveCastSession(CastSessionId sessionId)
         {
-            (sessions.Remove(sessionId) as IDisposable)?.Dispose();
+            sessions.Remove(sessionId);
         }
 
         public void WhenCastSessionDiscovered(CastSessionDiscovered request)

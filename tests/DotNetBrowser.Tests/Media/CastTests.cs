@@ -38,6 +38,8 @@ namespace DotNetBrowser.Tests.Media
             session.Stop();
 
             Assert.Same(session, (await stopped.Task.WaitAsync(Timeout)).CastSession);
+            Assert.False(session.IsAlive);
+            Assert.NotNull(session.Description);
             Assert.Empty(casting.CastSessions.AllAlive);
             Assert.Equal("Screen 1", casting.Screens.DefaultScreen.Name);
         }
