@@ -12,6 +12,15 @@ namespace DotNetBrowser.Stubs.Engine
     internal static class Log
     {
         private static readonly int ProcessId = Environment.ProcessId;
+        private static TextWriter logFile;
+
+        /// <summary>
+        /// Writes each line to the file of the --log-file switch as well.
+        /// </summary>
+        public static void WriteTo(string path)
+        {
+            logFile = TextWriter.Synchronized(new StreamWriter(path, true) { AutoFlush = true });
+        }
 
         public static void Info(string text, [CallerFilePath] string file = "", [CallerLineNumber] int line = 0)
         {
@@ -30,8 +39,10 @@ namespace DotNetBrowser.Stubs.Engine
 
         private static void Write(string level, string text, string file, int line)
         {
-            Console.Error.WriteLine("[{0}:{1}:{2:MMdd/HHmmss.fff}:{3}:{4}({5})] {6}", ProcessId,
+            string entry = string.Format("[{0}:{1}:{2:MMdd/HHmmss.fff}:{3}:{4}({5})] {6}", ProcessId,
                 Environment.CurrentManagedThreadId, DateTime.Now, level, Path.GetFileName(file), line, text);
+            Console.Error.WriteLine(entry);
+            logFile?.WriteLine(entry);
         }
     }
 }

@@ -18,6 +18,12 @@ namespace DotNetBrowser.Stubs.Engine
         private static int Main(string[] args)
         {
             Dictionary<string, string> switches = ParseSwitches(args);
+            if (switches.TryGetValue("log-file", out string logFile))
+            {
+                Log.WriteTo(logFile);
+                Log.Info("Command line: " + string.Join(" ", args));
+            }
+
             if (!switches.TryGetValue("ipc-port", out string port) ||
                 !switches.TryGetValue("user-data-dir", out string userDataDir))
             {

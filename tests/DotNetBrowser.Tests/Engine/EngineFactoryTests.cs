@@ -1,13 +1,19 @@
+using System.IO;
 using DotNetBrowser.Engine;
+using DotNetBrowser.Logging;
 using DotNetBrowser.Tests.Helpers;
+using DotNetBrowser.Tests.Ipc;
 using Xunit;
 
 namespace DotNetBrowser.Tests.Engine
 {
     /// <summary>
     /// The public start: the stand-in engine accepts no license, so it ends in the license
-    /// exception and the engine process is gone.
+    /// exception and the engine process is gone. The engine log file is set process-wide, so these
+    /// tests run alone.
     /// </summary>
+    [CollectionDefinition(nameof(EngineFactoryTests), DisableParallelization = true)]
+    [Collection(nameof(EngineFactoryTests))]
     public class EngineFactoryTests
     {
         [Fact]
@@ -28,6 +34,26 @@ namespace DotNetBrowser.Tests.Engine
 
             Assert.Throws<InvalidLicenseException>(() => EngineFactory.Create(options));
             Assert.False(TestEngine.IsProcessRunning(options.UserDataDirectory));
+        }
+
+        [Fact]
+        public void StartWritesTheEngineLogFileWhenOneIsSet()
+        {
+            var options = TestEngine.Options().Build();
+            var logFile = Path.Combine(StandIn.TemporaryDirectory(), "chromium.log");
+            LoggerProvider.Instance.ChromiumLogFile = logFile;
+            try
+            {
+                Assert.Throws<NoLicenseException>(() => EngineFactory.Create(options));
+            }
+            finally
+            {
+                LoggerProvider.Instance.ChromiumLogFile = null;
+            }
+
+            var log = File.ReadAllText(logFile);
+            Assert.Contains("--user-data-dir=" + options.UserDataDirectory, log);
+            Assert.Contains("Connected Browser", log);
         }
     }
 }

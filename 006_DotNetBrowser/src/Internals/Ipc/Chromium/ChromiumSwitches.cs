@@ -21,6 +21,8 @@ namespace DotNetBrowser.Internals.Ipc.Chromium
 
         public static string Language(string language) => $"--lang={language}";
 
+        public static string LogFile(string path) => $"--log-file={path}";
+
         public static string PasswordStore(string value) => $"--password-store={value}";
 
         public static string ProprietaryFeatures(ProprietaryFeatures features) =>
