@@ -42,6 +42,12 @@ namespace DotNetBrowser.Stubs.Engine
             dispatcher.Command<CloseOptions>(Name, "Close",
                 options => new BoolValue { Value = pages.Close(pages.Find(options.BrowserId), options.FireBeforeunload) });
             dispatcher.Command<BrowserId>(Name, "GetRemoteDebuggingUrl", GetRemoteDebuggingUrl);
+            dispatcher.Command<BrowserId>(Name, "GetUserAgent", id => new StringValue { Value = pages.Find(id).UserAgent });
+            dispatcher.Command<UserAgent>(Name, "SetUserAgent", request =>
+            {
+                pages.Find(request.BrowserId).UserAgent = request.UserAgent_;
+                return new Empty();
+            });
 
             dispatcher.Command<BrowserId>(WebPage, "GetUrl", id => new StringValue { Value = pages.Find(id).Url });
             dispatcher.Command<BrowserId>(WebPage, "GetTitle", id => new StringValue { Value = pages.Find(id).Title });

@@ -214,12 +214,13 @@ namespace DotNetBrowser.Stubs.Engine
         }
 
         /// <summary>
-        /// Sends the request with the profile's cookies (if the library lets it read them) and the headers
-        /// the library gives, and authenticates with the credentials of the auth cache or of the library.
+        /// Sends the request with the browser's user agent, the profile's cookies (if the library lets it
+        /// read them) and the headers the library gives, and authenticates with the credentials of the auth
+        /// cache or of the library.
         /// </summary>
         private HttpResponseMessage Send(HttpClient client, BrowserState browser, UrlRequest request, Uri url, LoadRequest load)
         {
-            var headers = new List<HttpHeader>(load.HttpHeader);
+            var headers = new List<HttpHeader>(load.HttpHeader.Prepend(Header("User-Agent", browser.UserAgent)));
             string cookieHeader = cookies.Header(browser.Profile, url);
             if (cookieHeader != null && CanGetCookies(browser.Profile, url))
             {

@@ -45,15 +45,17 @@ namespace DotNetBrowser.Stubs.Engine
         private readonly Dictionary<BrowserId, BrowserState> browsers = new Dictionary<BrowserId, BrowserState>();
         private readonly int port;
         private readonly Dispatcher dispatcher;
+        private readonly string userAgent;
         private int lastRenderProcessId;
 
         private readonly DialogsService dialogs;
         private readonly NetworkService network;
 
-        public Pages(Dispatcher dispatcher, int port)
+        public Pages(Dispatcher dispatcher, int port, string userAgent)
         {
             this.dispatcher = dispatcher;
             this.port = port;
+            this.userAgent = userAgent;
             dialogs = new DialogsService(dispatcher.Streams);
             network = new NetworkService(dispatcher);
         }
@@ -81,7 +83,7 @@ namespace DotNetBrowser.Stubs.Engine
 
         public BrowserState Create(ProfileId profile)
         {
-            var browser = new BrowserState(new BrowserId { Uuid = Guid.NewGuid().ToString() }, profile);
+            var browser = new BrowserState(new BrowserId { Uuid = Guid.NewGuid().ToString() }, profile) { UserAgent = userAgent };
             lock (sync)
             {
                 browsers.Add(browser.Id, browser);
@@ -439,6 +441,7 @@ namespace DotNetBrowser.Stubs.Engine
                 .AddExtensionMethods(typeof(PageExtensions)));
             BrowserState browser = frame.Browser;
             js.SetValue("document", frame.Document);
+            js.SetValue("__userAgent", browser.UserAgent);
             js.SetValue("__console", new Action<int, string>((level, message) =>
                 Console(frame, (ConsoleMessageLevel) level, message)));
             js.SetValue("__alert", new Action<string>(message => Streams.Call("rpc.JsDialogs", "OnShowAlert", new ShowAlert
@@ -469,7 +472,7 @@ namespace DotNetBrowser.Stubs.Engine
             js.SetValue("__open", new Action<string, string>((url, name) => OpenPopup(browser, url, name)));
             js.SetValue("__pick", new Func<string, string, string[]>((kind, name) => dialogs.Pick(browser, kind, name)));
             PermissionService.AddTo(js, frame, Streams);
-            js.Execute(@"var window = globalThis, self = globalThis;
+            js.Execute(@"var window = globalThis, self = globalThis, navigator = { userAgent: __userAgent };
 function __text(value) { return value === undefined ? '' : String(value); }
 function __log(level) { return function () { __console(level, Array.prototype.map.call(arguments, String).join(' ')); }; }
 var console = { debug: __log(1), log: __log(2), info: __log(2), warn: __log(3), error: __log(4) };
@@ -654,6 +657,11 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
         public bool IsFullScreen { get; set; }
         public Dictionary<string, Google.Protobuf.IMessage> Settings { get; } = new Dictionary<string, Google.Protobuf.IMessage>();
         public FrameState MainFrame { get; set; }
+
+        /// <summary>
+        /// The user agent of the browser's loads and pages: the profile's until one is set.
+        /// </summary>
+        public string UserAgent { get; set; }
 
         /// <summary>
         /// The frames of the page's iframes, kept by the frame service.

@@ -50,6 +50,11 @@ namespace DotNetBrowser.Stubs.Engine
             dispatcher.Command<SetAcceptLanguageRequest>(Name, "SetAcceptLanguage", SetAcceptLanguage);
         }
 
+        /// <summary>
+        /// The user agent of the profiles, which their browsers start with.
+        /// </summary>
+        public string UserAgent => userAgent;
+
         private IMessage GetProfiles()
         {
             var list = new ProfileList();

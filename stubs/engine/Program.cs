@@ -56,8 +56,8 @@ namespace DotNetBrowser.Stubs.Engine
             new EngineFactoryService(dispatcher);
             new TestService(dispatcher);
             new EngineService(dispatcher);
-            new ProfileService(dispatcher, switches);
-            var pages = new Pages(dispatcher, int.Parse(port));
+            string userAgent = new ProfileService(dispatcher, switches).UserAgent;
+            var pages = new Pages(dispatcher, int.Parse(port), userAgent);
             new BrowserService(dispatcher, pages);
             new PageServices(dispatcher, pages);
             var scripts = new Scripts(dispatcher.Streams);

@@ -108,6 +108,27 @@ namespace DotNetBrowser.Tests.Net
         }
 
         [Fact]
+        public void UserAgentSetOnBrowserIsSentAndSeenByPageWhileAnotherBrowserKeepsProfiles()
+        {
+            Start();
+            string sent = null;
+            using var server = new LoopbackServer(context =>
+            {
+                sent = context.Request.UserAgent;
+                return "<script>document.title = navigator.userAgent;</script>";
+            });
+            IBrowser other = profile.CreateBrowser();
+
+            browser.UserAgent = "Tests/1.0";
+            Load(server.Url);
+
+            Assert.Equal("Tests/1.0", browser.UserAgent);
+            Assert.Equal("Tests/1.0", sent);
+            Assert.Equal("Tests/1.0", browser.Title);
+            Assert.Equal(((IProfileImpl) profile).UserAgent, other.UserAgent);
+        }
+
+        [Fact]
         public void AuthenticateHandlerCredentialsAreUsedAndKeptUntilAuthCacheIsCleared()
         {
             Start();
