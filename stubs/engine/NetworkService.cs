@@ -207,7 +207,7 @@ namespace DotNetBrowser.Stubs.Engine
                 request.TotalBytesReceived += body.Length;
                 cache.Store(browser.Profile, request.Url, body);
                 Received(browser, request, response.Content.Headers.ContentType?.MediaType, body);
-                return new Pages.Content(Encoding.UTF8.GetString(body), status, NetError.Ok);
+                return new Pages.Content(Encoding.UTF8.GetString(body), status, NetError.Ok, Url: url.AbsoluteUri);
             }
 
             return new Pages.Content(null, 0, NetError.NameNotResolved);

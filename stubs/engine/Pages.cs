@@ -235,6 +235,7 @@ namespace DotNetBrowser.Stubs.Engine
 
             Push(browser, "WhenLoadStarted", new LoadStarted { BrowserId = browser.Id });
             Content content = Fetch(browser, url);
+            url = content.Url ?? url;
             if (content.Error == NetError.UnknownUrlScheme)
             {
                 // A scheme that no loader and no interceptor serves belongs to an external application: the
@@ -633,9 +634,10 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
         }
 
         /// <summary>
-        /// A page read: its HTML, HTTP status and error, and the POST data sent for it.
+        /// A page read: its HTML, HTTP status and error, the POST data sent for it and the URL it was read
+        /// from after redirects (null: the URL asked for).
         /// </summary>
-        internal sealed record Content(string Html, int Status, NetError Error, UploadData PostData = null);
+        internal sealed record Content(string Html, int Status, NetError Error, UploadData PostData = null, string Url = null);
     }
 
     internal sealed class BrowserState

@@ -99,6 +99,8 @@ namespace DotNetBrowser.Tests.Net
             Load(server.Url + "old");
 
             Assert.Equal("changed", browser.Title);
+            Assert.Equal(server.Url + "new", browser.Url);
+            Assert.Equal(server.Url + "new", browser.Navigation.CurrentEntry.Url);
             Assert.Contains(receivedHeaders, h => h.Name == "X-Server" && h.Values.Single() == "seen");
             Assert.Equal(server.Url + "new", Wait(redirected).NewUrl);
             Assert.Contains("<title>changed</title>", Encoding.UTF8.GetString(Wait(bytes).Data));
