@@ -55,6 +55,11 @@ namespace DotNetBrowser.Stubs.Engine
 
             dispatcher.Command<LoadRequest>(Navigation, "Load", Load);
             dispatcher.Command<LoadUrlRequest>("rpc.Frame", "LoadUrl", LoadUrl);
+            dispatcher.Command<BrowserId>(Navigation, "Stop", id =>
+            {
+                pages.Find(id).Loading.Cancel();
+                return new Empty();
+            });
             dispatcher.Command<ReloadRequest>(Navigation, "Reload",
                 request => Empty(pages.Reload(pages.Find(request.BrowserId), request.CheckForRepost)));
             dispatcher.Command<BrowserId>(Navigation, "CanGoBack", id => new BoolValue { Value = pages.Find(id).Index > 0 });

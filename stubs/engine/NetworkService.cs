@@ -178,6 +178,10 @@ namespace DotNetBrowser.Stubs.Engine
                 {
                     return new Pages.Content(null, 0, NetError.CertAuthorityInvalid);
                 }
+                catch (OperationCanceledException) when (browser.Loading.IsCancellationRequested)
+                {
+                    return new Pages.Content(null, 0, NetError.Aborted);
+                }
 
                 using HttpResponseMessage response = sent;
                 var status = (int) response.StatusCode;
@@ -215,8 +219,8 @@ namespace DotNetBrowser.Stubs.Engine
 
         /// <summary>
         /// Sends the request with the browser's user agent, the profile's cookies (if the library lets it
-        /// read them) and the headers the library gives, and authenticates with the credentials of the auth
-        /// cache or of the library.
+        /// read them) and the headers the library gives, until the browser's load is stopped, and
+        /// authenticates with the credentials of the auth cache or of the library.
         /// </summary>
         private HttpResponseMessage Send(HttpClient client, BrowserState browser, UrlRequest request, Uri url, LoadRequest load)
         {
@@ -253,7 +257,7 @@ namespace DotNetBrowser.Stubs.Engine
                         Convert.ToBase64String(Encoding.UTF8.GetBytes(credentials[0] + ":" + credentials[1])));
                 }
 
-                HttpResponseMessage response = client.Send(message);
+                HttpResponseMessage response = client.Send(message, browser.Loading.Token);
                 if (response.StatusCode != HttpStatusCode.Unauthorized || attempt > 0 ||
                     response.Headers.WwwAuthenticate.FirstOrDefault() is not { Scheme: "Basic" } challenge)
                 {

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Runtime.CompilerServices;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using AngleSharp;
 using AngleSharp.Dom;
@@ -211,6 +212,7 @@ namespace DotNetBrowser.Stubs.Engine
         private LoadResponse Navigate(BrowserState browser, string url, int index, bool newEntry, bool reload)
         {
             EnsureMainFrame(browser);
+            browser.Loading = new CancellationTokenSource();
             if (browser.Index >= 0 && !ConfirmUnload(browser, reload))
             {
                 Push(browser, "WhenNavigationStopped", new NavigationStopped { BrowserId = browser.Id });
@@ -236,7 +238,12 @@ namespace DotNetBrowser.Stubs.Engine
             Push(browser, "WhenLoadStarted", new LoadStarted { BrowserId = browser.Id });
             Content content = Fetch(browser, url);
             url = content.Url ?? url;
-            if (content.Error == NetError.UnknownUrlScheme)
+            if (content.Error == NetError.Aborted)
+            {
+                // Stopped (rpc.Navigation/Stop): the page stays.
+                Push(browser, "WhenNavigationStopped", new NavigationStopped { BrowserId = browser.Id });
+            }
+            else if (content.Error == NetError.UnknownUrlScheme)
             {
                 // A scheme that no loader and no interceptor serves belongs to an external application: the
                 // library is asked whether to open it, and the page stays. The stand-in launches nothing on
@@ -253,6 +260,10 @@ namespace DotNetBrowser.Stubs.Engine
                         Url = url
                     }
                 });
+            }
+
+            if (content.Error is NetError.Aborted or NetError.UnknownUrlScheme)
+            {
                 LoadResponse aborted = Abort(browser, url);
                 Push(browser, "WhenLoadFinished", new LoadFinished { BrowserId = browser.Id });
                 return aborted;
@@ -664,6 +675,11 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
         /// The user agent of the browser's loads and pages: the profile's until one is set.
         /// </summary>
         public string UserAgent { get; set; }
+
+        /// <summary>
+        /// Cancelled by rpc.Navigation/Stop: the network request of the load in progress.
+        /// </summary>
+        public CancellationTokenSource Loading { get; set; } = new CancellationTokenSource();
 
         /// <summary>
         /// The frames of the page's iframes, kept by the frame service.

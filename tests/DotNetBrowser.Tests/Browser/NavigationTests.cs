@@ -83,6 +83,23 @@ namespace DotNetBrowser.Tests.Browser
         }
 
         [Fact]
+        public async Task StopEndsLoadInProgressAndPageStays()
+        {
+            var started = new TaskCompletionSource<bool>();
+            using (Serve("<p>slow</p>", out string url, TimeSpan.FromSeconds(20)))
+            {
+                Browser.Navigation.NavigationStarted += (sender, args) => started.TrySetResult(args.Url == url);
+                Task<NavigationResult> load = Browser.Navigation.LoadUrl(url);
+                Assert.True(await started.Task.WaitAsync(Timeout));
+
+                Browser.Navigation.Stop();
+
+                Assert.Equal(LoadResult.Stopped, (await load.WaitAsync(Timeout)).LoadResult);
+                Assert.Equal("about:blank", Browser.Url);
+            }
+        }
+
+        [Fact]
         public async Task FailingLoadReportsItsError()
         {
             var failed = new TaskCompletionSource<FrameLoadFailedEventArgs>();
