@@ -104,17 +104,20 @@ namespace DotNetBrowser.Stubs.Engine
         }
 
         /// <summary>
-        /// The stand-in loads pages into main frames only; loading into an iframe fails the call.
+        /// The main frame loads as the browser does; an iframe's frame loads the page into its own document.
         /// </summary>
         private IMessage LoadUrl(LoadUrlRequest request)
         {
             FrameState frame = pages.FindFrame(request.FrameId);
             if (frame != frame.Browser.MainFrame)
             {
-                throw new NotSupportedException("The stand-in loads no page into an iframe");
+                pages.LoadFrame(frame, request.Url);
+            }
+            else
+            {
+                pages.Load(frame.Browser, request.Url);
             }
 
-            pages.Load(frame.Browser, request.Url);
             return new Empty();
         }
 

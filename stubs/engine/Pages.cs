@@ -149,6 +149,17 @@ namespace DotNetBrowser.Stubs.Engine
         }
 
         /// <summary>
+        /// Loads a URL into the document of an iframe's frame alone: the history stays.
+        /// </summary>
+        public void LoadFrame(FrameState frame, string url)
+        {
+            lock (frame.Browser)
+            {
+                Navigate(frame.Browser, url, frame.Browser.Index, false, false, frame);
+            }
+        }
+
+        /// <summary>
         /// Reloads the current entry; a page loaded with POST data is posted again, after the library
         /// agrees to it when <paramref name="checkForRepost"/>.
         /// </summary>
@@ -209,28 +220,33 @@ namespace DotNetBrowser.Stubs.Engine
             return new LoadResponse { Error = NetError.Aborted };
         }
 
-        private LoadResponse Navigate(BrowserState browser, string url, int index, bool newEntry, bool reload)
+        /// <summary>
+        /// Loads into the main frame, or into the frame of an iframe when <paramref name="child"/> is given.
+        /// </summary>
+        private LoadResponse Navigate(BrowserState browser, string url, int index, bool newEntry, bool reload,
+            FrameState child = null)
         {
             EnsureMainFrame(browser);
             browser.Loading = new CancellationTokenSource();
-            if (browser.Index >= 0 && !ConfirmUnload(browser, reload))
+            if (child == null && browser.Index >= 0 && !ConfirmUnload(browser, reload))
             {
                 Push(browser, "WhenNavigationStopped", new NavigationStopped { BrowserId = browser.Id });
                 return Abort(browser, url);
             }
 
-            FrameState frame = browser.MainFrame;
-            Push(browser, "WhenNavigationStarted", new NavigationStarted { BrowserId = browser.Id, Url = url, IsMainFrame = true });
+            FrameState frame = child ?? browser.MainFrame;
+            Push(browser, "WhenNavigationStarted",
+                new NavigationStarted { BrowserId = browser.Id, Url = url, IsMainFrame = child == null });
             StartNavigation answer = Streams.Call(Navigation, "OnStartNavigation", new StartNavigation
             {
                 Target = browser.Id,
-                Request = new StartNavigation.Types.Request { Url = url, IsMainFrame = true }
+                Request = new StartNavigation.Types.Request { Url = url, IsMainFrame = child == null }
             });
             if (answer?.Response?.Ignore == true)
             {
                 Push(browser, "WhenNavigationFinished", new NavigationFinished
                 {
-                    BrowserId = browser.Id, FrameId = frame.Id, Url = url, Error = NetError.Aborted, IsMainFrame = true
+                    BrowserId = browser.Id, FrameId = frame.Id, Url = url, Error = NetError.Aborted, IsMainFrame = child == null
                 });
                 return new LoadResponse { Error = NetError.Aborted };
             }
@@ -287,7 +303,7 @@ namespace DotNetBrowser.Stubs.Engine
                 browser.History.RemoveRange(index, browser.History.Count - index);
                 browser.History.Add(entry);
             }
-            else
+            else if (child == null)
             {
                 browser.History[index] = entry;
             }
@@ -296,7 +312,7 @@ namespace DotNetBrowser.Stubs.Engine
             Commit(frame, url, html);
             Push(browser, "WhenNavigationFinished", new NavigationFinished
             {
-                BrowserId = browser.Id, FrameId = frame.Id, Url = url, Committed = true, IsMainFrame = true,
+                BrowserId = browser.Id, FrameId = frame.Id, Url = url, Committed = true, IsMainFrame = child == null,
                 ErrorPage = content.Error != NetError.Ok, Error = content.Error, HttpStatus = content.Status
             });
             RunScripts(frame);
@@ -390,7 +406,7 @@ namespace DotNetBrowser.Stubs.Engine
                 .Content(html).Address(url.StartsWith("data:") ? "about:blank" : url)).Result;
             Documents.AddOrUpdate(frame.Document, frame);
             frame.Js = CreateScriptEngine(frame);
-            SetTitle(frame.Browser, frame.Document.Title ?? string.Empty);
+            SetTitle(frame.Browser);
             if (!first)
             {
                 frame.PageContextId = new PageContextId { Uuid = Guid.NewGuid().ToString() };
@@ -404,8 +420,12 @@ namespace DotNetBrowser.Stubs.Engine
             DocumentCreated?.Invoke(frame);
         }
 
-        private void SetTitle(BrowserState browser, string title)
+        /// <summary>
+        /// The browser's title is its main frame's.
+        /// </summary>
+        private void SetTitle(BrowserState browser)
         {
+            string title = browser.MainFrame.Document.Title ?? string.Empty;
             if (browser.Title == title)
             {
                 return;
@@ -426,7 +446,7 @@ namespace DotNetBrowser.Stubs.Engine
                 Execute(frame, script.Text);
             }
 
-            SetTitle(frame.Browser, frame.Document.Title ?? string.Empty);
+            SetTitle(frame.Browser);
         }
 
         /// <summary>

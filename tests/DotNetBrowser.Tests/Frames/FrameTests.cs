@@ -81,6 +81,22 @@ namespace DotNetBrowser.Tests.Frames
         }
 
         [Fact]
+        public void UrlLoadsIntoChildFrameAlone()
+        {
+            browser.Navigation.LoadUrl(DataUrl(PageWithIframe)).Wait();
+            IFrame child = browser.MainFrame.Children.Single();
+            var finished = new BlockingCollection<IFrame>();
+            browser.Navigation.FrameLoadFinished += (sender, e) => finished.Add(e.Frame);
+
+            Assert.Equal(LoadResult.Completed, child.LoadUrl(DataUrl("<p>Loaded</p>")).Result.LoadResult);
+
+            Assert.Equal("Loaded", child.Text);
+            Assert.Equal("Main", browser.MainFrame.Text);
+            Assert.True(finished.TryTake(out IFrame loaded, TimeSpan.FromSeconds(10)));
+            Assert.Same(child, loaded);
+        }
+
+        [Fact]
         public void FrameGivesItsHtmlTextAndSelection()
         {
             browser.Navigation.LoadUrl(DataUrl("<html><body><b>Bold</b> text</body></html>")).Wait();
