@@ -42,6 +42,12 @@ namespace DotNetBrowser.Stubs.Engine
             dispatcher.Command<CloseOptions>(Name, "Close",
                 options => new BoolValue { Value = pages.Close(pages.Find(options.BrowserId), options.FireBeforeunload) });
             dispatcher.Command<BrowserId>(Name, "GetRemoteDebuggingUrl", GetRemoteDebuggingUrl);
+            dispatcher.Command<BrowserId>(Name, "GetUserAgent", id => new StringValue { Value = pages.Find(id).UserAgent });
+            dispatcher.Command<UserAgent>(Name, "SetUserAgent", request =>
+            {
+                pages.Find(request.BrowserId).UserAgent = request.UserAgent_;
+                return new Empty();
+            });
 
             dispatcher.Command<BrowserId>(WebPage, "GetUrl", id => new StringValue { Value = pages.Find(id).Url });
             dispatcher.Command<BrowserId>(WebPage, "GetTitle", id => new StringValue { Value = pages.Find(id).Title });
@@ -49,6 +55,11 @@ namespace DotNetBrowser.Stubs.Engine
 
             dispatcher.Command<LoadRequest>(Navigation, "Load", Load);
             dispatcher.Command<LoadUrlRequest>("rpc.Frame", "LoadUrl", LoadUrl);
+            dispatcher.Command<BrowserId>(Navigation, "Stop", id =>
+            {
+                pages.Find(id).Loading.Cancel();
+                return new Empty();
+            });
             dispatcher.Command<ReloadRequest>(Navigation, "Reload",
                 request => Empty(pages.Reload(pages.Find(request.BrowserId), request.CheckForRepost)));
             dispatcher.Command<BrowserId>(Navigation, "CanGoBack", id => new BoolValue { Value = pages.Find(id).Index > 0 });
@@ -93,17 +104,20 @@ namespace DotNetBrowser.Stubs.Engine
         }
 
         /// <summary>
-        /// The stand-in loads pages into main frames only; loading into an iframe fails the call.
+        /// The main frame loads as the browser does; an iframe's frame loads the page into its own document.
         /// </summary>
         private IMessage LoadUrl(LoadUrlRequest request)
         {
             FrameState frame = pages.FindFrame(request.FrameId);
             if (frame != frame.Browser.MainFrame)
             {
-                throw new NotSupportedException("The stand-in loads no page into an iframe");
+                pages.LoadFrame(frame, request.Url);
+            }
+            else
+            {
+                pages.Load(frame.Browser, request.Url);
             }
 
-            pages.Load(frame.Browser, request.Url);
             return new Empty();
         }
 

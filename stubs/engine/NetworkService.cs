@@ -178,6 +178,10 @@ namespace DotNetBrowser.Stubs.Engine
                 {
                     return new Pages.Content(null, 0, NetError.CertAuthorityInvalid);
                 }
+                catch (OperationCanceledException) when (browser.Loading.IsCancellationRequested)
+                {
+                    return new Pages.Content(null, 0, NetError.Aborted);
+                }
 
                 using HttpResponseMessage response = sent;
                 var status = (int) response.StatusCode;
@@ -207,19 +211,20 @@ namespace DotNetBrowser.Stubs.Engine
                 request.TotalBytesReceived += body.Length;
                 cache.Store(browser.Profile, request.Url, body);
                 Received(browser, request, response.Content.Headers.ContentType?.MediaType, body);
-                return new Pages.Content(Encoding.UTF8.GetString(body), status, NetError.Ok);
+                return new Pages.Content(Encoding.UTF8.GetString(body), status, NetError.Ok, Url: url.AbsoluteUri);
             }
 
             return new Pages.Content(null, 0, NetError.NameNotResolved);
         }
 
         /// <summary>
-        /// Sends the request with the profile's cookies (if the library lets it read them) and the headers
-        /// the library gives, and authenticates with the credentials of the auth cache or of the library.
+        /// Sends the request with the browser's user agent, the profile's cookies (if the library lets it
+        /// read them) and the headers the library gives, until the browser's load is stopped, and
+        /// authenticates with the credentials of the auth cache or of the library.
         /// </summary>
         private HttpResponseMessage Send(HttpClient client, BrowserState browser, UrlRequest request, Uri url, LoadRequest load)
         {
-            var headers = new List<HttpHeader>(load.HttpHeader);
+            var headers = new List<HttpHeader>(load.HttpHeader.Prepend(Header("User-Agent", browser.UserAgent)));
             string cookieHeader = cookies.Header(browser.Profile, url);
             if (cookieHeader != null && CanGetCookies(browser.Profile, url))
             {
@@ -252,7 +257,7 @@ namespace DotNetBrowser.Stubs.Engine
                         Convert.ToBase64String(Encoding.UTF8.GetBytes(credentials[0] + ":" + credentials[1])));
                 }
 
-                HttpResponseMessage response = client.Send(message);
+                HttpResponseMessage response = client.Send(message, browser.Loading.Token);
                 if (response.StatusCode != HttpStatusCode.Unauthorized || attempt > 0 ||
                     response.Headers.WwwAuthenticate.FirstOrDefault() is not { Scheme: "Basic" } challenge)
                 {

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Runtime.CompilerServices;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using AngleSharp;
 using AngleSharp.Dom;
@@ -45,15 +46,17 @@ namespace DotNetBrowser.Stubs.Engine
         private readonly Dictionary<BrowserId, BrowserState> browsers = new Dictionary<BrowserId, BrowserState>();
         private readonly int port;
         private readonly Dispatcher dispatcher;
+        private readonly string userAgent;
         private int lastRenderProcessId;
 
         private readonly DialogsService dialogs;
         private readonly NetworkService network;
 
-        public Pages(Dispatcher dispatcher, int port)
+        public Pages(Dispatcher dispatcher, int port, string userAgent)
         {
             this.dispatcher = dispatcher;
             this.port = port;
+            this.userAgent = userAgent;
             dialogs = new DialogsService(dispatcher.Streams);
             network = new NetworkService(dispatcher);
         }
@@ -81,7 +84,7 @@ namespace DotNetBrowser.Stubs.Engine
 
         public BrowserState Create(ProfileId profile)
         {
-            var browser = new BrowserState(new BrowserId { Uuid = Guid.NewGuid().ToString() }, profile);
+            var browser = new BrowserState(new BrowserId { Uuid = Guid.NewGuid().ToString() }, profile) { UserAgent = userAgent };
             lock (sync)
             {
                 browsers.Add(browser.Id, browser);
@@ -146,6 +149,17 @@ namespace DotNetBrowser.Stubs.Engine
         }
 
         /// <summary>
+        /// Loads a URL into the document of an iframe's frame alone: the history stays.
+        /// </summary>
+        public void LoadFrame(FrameState frame, string url)
+        {
+            lock (frame.Browser)
+            {
+                Navigate(frame.Browser, url, frame.Browser.Index, false, false, frame);
+            }
+        }
+
+        /// <summary>
         /// Reloads the current entry; a page loaded with POST data is posted again, after the library
         /// agrees to it when <paramref name="checkForRepost"/>.
         /// </summary>
@@ -206,34 +220,46 @@ namespace DotNetBrowser.Stubs.Engine
             return new LoadResponse { Error = NetError.Aborted };
         }
 
-        private LoadResponse Navigate(BrowserState browser, string url, int index, bool newEntry, bool reload)
+        /// <summary>
+        /// Loads into the main frame, or into the frame of an iframe when <paramref name="child"/> is given.
+        /// </summary>
+        private LoadResponse Navigate(BrowserState browser, string url, int index, bool newEntry, bool reload,
+            FrameState child = null)
         {
             EnsureMainFrame(browser);
-            if (browser.Index >= 0 && !ConfirmUnload(browser, reload))
+            browser.Loading = new CancellationTokenSource();
+            if (child == null && browser.Index >= 0 && !ConfirmUnload(browser, reload))
             {
                 Push(browser, "WhenNavigationStopped", new NavigationStopped { BrowserId = browser.Id });
                 return Abort(browser, url);
             }
 
-            FrameState frame = browser.MainFrame;
-            Push(browser, "WhenNavigationStarted", new NavigationStarted { BrowserId = browser.Id, Url = url, IsMainFrame = true });
+            FrameState frame = child ?? browser.MainFrame;
+            Push(browser, "WhenNavigationStarted",
+                new NavigationStarted { BrowserId = browser.Id, Url = url, IsMainFrame = child == null });
             StartNavigation answer = Streams.Call(Navigation, "OnStartNavigation", new StartNavigation
             {
                 Target = browser.Id,
-                Request = new StartNavigation.Types.Request { Url = url, IsMainFrame = true }
+                Request = new StartNavigation.Types.Request { Url = url, IsMainFrame = child == null }
             });
             if (answer?.Response?.Ignore == true)
             {
                 Push(browser, "WhenNavigationFinished", new NavigationFinished
                 {
-                    BrowserId = browser.Id, FrameId = frame.Id, Url = url, Error = NetError.Aborted, IsMainFrame = true
+                    BrowserId = browser.Id, FrameId = frame.Id, Url = url, Error = NetError.Aborted, IsMainFrame = child == null
                 });
                 return new LoadResponse { Error = NetError.Aborted };
             }
 
             Push(browser, "WhenLoadStarted", new LoadStarted { BrowserId = browser.Id });
             Content content = Fetch(browser, url);
-            if (content.Error == NetError.UnknownUrlScheme)
+            url = content.Url ?? url;
+            if (content.Error == NetError.Aborted)
+            {
+                // Stopped (rpc.Navigation/Stop): the page stays.
+                Push(browser, "WhenNavigationStopped", new NavigationStopped { BrowserId = browser.Id });
+            }
+            else if (content.Error == NetError.UnknownUrlScheme)
             {
                 // A scheme that no loader and no interceptor serves belongs to an external application: the
                 // library is asked whether to open it, and the page stays. The stand-in launches nothing on
@@ -250,6 +276,10 @@ namespace DotNetBrowser.Stubs.Engine
                         Url = url
                     }
                 });
+            }
+
+            if (content.Error is NetError.Aborted or NetError.UnknownUrlScheme)
+            {
                 LoadResponse aborted = Abort(browser, url);
                 Push(browser, "WhenLoadFinished", new LoadFinished { BrowserId = browser.Id });
                 return aborted;
@@ -273,7 +303,7 @@ namespace DotNetBrowser.Stubs.Engine
                 browser.History.RemoveRange(index, browser.History.Count - index);
                 browser.History.Add(entry);
             }
-            else
+            else if (child == null)
             {
                 browser.History[index] = entry;
             }
@@ -282,7 +312,7 @@ namespace DotNetBrowser.Stubs.Engine
             Commit(frame, url, html);
             Push(browser, "WhenNavigationFinished", new NavigationFinished
             {
-                BrowserId = browser.Id, FrameId = frame.Id, Url = url, Committed = true, IsMainFrame = true,
+                BrowserId = browser.Id, FrameId = frame.Id, Url = url, Committed = true, IsMainFrame = child == null,
                 ErrorPage = content.Error != NetError.Ok, Error = content.Error, HttpStatus = content.Status
             });
             RunScripts(frame);
@@ -376,7 +406,7 @@ namespace DotNetBrowser.Stubs.Engine
                 .Content(html).Address(url.StartsWith("data:") ? "about:blank" : url)).Result;
             Documents.AddOrUpdate(frame.Document, frame);
             frame.Js = CreateScriptEngine(frame);
-            SetTitle(frame.Browser, frame.Document.Title ?? string.Empty);
+            SetTitle(frame.Browser);
             if (!first)
             {
                 frame.PageContextId = new PageContextId { Uuid = Guid.NewGuid().ToString() };
@@ -390,8 +420,12 @@ namespace DotNetBrowser.Stubs.Engine
             DocumentCreated?.Invoke(frame);
         }
 
-        private void SetTitle(BrowserState browser, string title)
+        /// <summary>
+        /// The browser's title is its main frame's.
+        /// </summary>
+        private void SetTitle(BrowserState browser)
         {
+            string title = browser.MainFrame.Document.Title ?? string.Empty;
             if (browser.Title == title)
             {
                 return;
@@ -412,7 +446,7 @@ namespace DotNetBrowser.Stubs.Engine
                 Execute(frame, script.Text);
             }
 
-            SetTitle(frame.Browser, frame.Document.Title ?? string.Empty);
+            SetTitle(frame.Browser);
         }
 
         /// <summary>
@@ -439,6 +473,7 @@ namespace DotNetBrowser.Stubs.Engine
                 .AddExtensionMethods(typeof(PageExtensions)));
             BrowserState browser = frame.Browser;
             js.SetValue("document", frame.Document);
+            js.SetValue("__userAgent", browser.UserAgent);
             js.SetValue("__console", new Action<int, string>((level, message) =>
                 Console(frame, (ConsoleMessageLevel) level, message)));
             js.SetValue("__alert", new Action<string>(message => Streams.Call("rpc.JsDialogs", "OnShowAlert", new ShowAlert
@@ -469,7 +504,7 @@ namespace DotNetBrowser.Stubs.Engine
             js.SetValue("__open", new Action<string, string>((url, name) => OpenPopup(browser, url, name)));
             js.SetValue("__pick", new Func<string, string, string[]>((kind, name) => dialogs.Pick(browser, kind, name)));
             PermissionService.AddTo(js, frame, Streams);
-            js.Execute(@"var window = globalThis, self = globalThis;
+            js.Execute(@"var window = globalThis, self = globalThis, navigator = { userAgent: __userAgent };
 function __text(value) { return value === undefined ? '' : String(value); }
 function __log(level) { return function () { __console(level, Array.prototype.map.call(arguments, String).join(' ')); }; }
 var console = { debug: __log(1), log: __log(2), info: __log(2), warn: __log(3), error: __log(4) };
@@ -635,9 +670,10 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
         }
 
         /// <summary>
-        /// A page read: its HTML, HTTP status and error, and the POST data sent for it.
+        /// A page read: its HTML, HTTP status and error, the POST data sent for it and the URL it was read
+        /// from after redirects (null: the URL asked for).
         /// </summary>
-        internal sealed record Content(string Html, int Status, NetError Error, UploadData PostData = null);
+        internal sealed record Content(string Html, int Status, NetError Error, UploadData PostData = null, string Url = null);
     }
 
     internal sealed class BrowserState
@@ -659,6 +695,16 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
         public bool IsFullScreen { get; set; }
         public Dictionary<string, Google.Protobuf.IMessage> Settings { get; } = new Dictionary<string, Google.Protobuf.IMessage>();
         public FrameState MainFrame { get; set; }
+
+        /// <summary>
+        /// The user agent of the browser's loads and pages: the profile's until one is set.
+        /// </summary>
+        public string UserAgent { get; set; }
+
+        /// <summary>
+        /// Cancelled by rpc.Navigation/Stop: the network request of the load in progress.
+        /// </summary>
+        public CancellationTokenSource Loading { get; set; } = new CancellationTokenSource();
 
         /// <summary>
         /// The frames of the page's iframes, kept by the frame service.

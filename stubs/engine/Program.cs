@@ -64,9 +64,9 @@ namespace DotNetBrowser.Stubs.Engine
             new EngineService(dispatcher);
             new NativeThemeService(dispatcher);
             new WidevineService(dispatcher);
-            new ProfileService(dispatcher, switches);
+            string userAgent = new ProfileService(dispatcher, switches).UserAgent;
             new ProfilePreferencesService(dispatcher);
-            var pages = new Pages(dispatcher, int.Parse(port));
+            var pages = new Pages(dispatcher, int.Parse(port), userAgent);
             new BrowserService(dispatcher, pages);
             new PageServices(dispatcher, pages);
             var scripts = new Scripts(dispatcher.Streams);

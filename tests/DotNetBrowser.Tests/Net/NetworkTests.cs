@@ -99,12 +99,35 @@ namespace DotNetBrowser.Tests.Net
             Load(server.Url + "old");
 
             Assert.Equal("changed", browser.Title);
+            Assert.Equal(server.Url + "new", browser.Url);
+            Assert.Equal(server.Url + "new", browser.Navigation.CurrentEntry.Url);
             Assert.Contains(receivedHeaders, h => h.Name == "X-Server" && h.Values.Single() == "seen");
             Assert.Equal(server.Url + "new", Wait(redirected).NewUrl);
             Assert.Contains("<title>changed</title>", Encoding.UTF8.GetString(Wait(bytes).Data));
             RequestCompletedEventArgs completion = Wait(completed);
             Assert.Equal(200, completion.ResponseCode);
             Assert.Equal(RequestStatus.Success, completion.Status);
+        }
+
+        [Fact]
+        public void UserAgentSetOnBrowserIsSentAndSeenByPageWhileAnotherBrowserKeepsProfiles()
+        {
+            Start();
+            string sent = null;
+            using var server = new LoopbackServer(context =>
+            {
+                sent = context.Request.UserAgent;
+                return "<script>document.title = navigator.userAgent;</script>";
+            });
+            IBrowser other = profile.CreateBrowser();
+
+            browser.UserAgent = "Tests/1.0";
+            Load(server.Url);
+
+            Assert.Equal("Tests/1.0", browser.UserAgent);
+            Assert.Equal("Tests/1.0", sent);
+            Assert.Equal("Tests/1.0", browser.Title);
+            Assert.Equal(((IProfileImpl) profile).UserAgent, other.UserAgent);
         }
 
         [Fact]
