@@ -207,7 +207,16 @@ namespace DotNetBrowser.Internals.Ipc
                 }
                 else
                 {
-                    connectionChecker.Start();
+                    // Under the lock that guards closing: once the server closes (its disposal
+                    // disposes this connection and checker), no thread starts, as the program may
+                    // have ended by then.
+                    lock (connectionMapLock)
+                    {
+                        if (!closing)
+                        {
+                            connectionChecker.Start();
+                        }
+                    }
                 }
             }
             else
