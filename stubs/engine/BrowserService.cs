@@ -71,13 +71,15 @@ namespace DotNetBrowser.Stubs.Engine
         private static IMessage Empty(LoadResponse response) => new Empty();
 
         /// <summary>
-        /// A load that outlasts the request's timeout is reported as timed out and goes on.
+        /// A load that outlasts the request's timeout is reported as timed out and goes on. The requests
+        /// after it are served meanwhile, as an engine's are while it loads.
         /// </summary>
         private IMessage Load(LoadRequest request)
         {
             BrowserState browser = pages.Find(request.BrowserId);
             pages.Network.Prepare(request.BrowserId, request.PostData, request.HttpHeader);
             Task<LoadResponse> load = Task.Run(() => pages.Load(browser, request.Url));
+            Dispatcher.Release();
             return request.TimeoutInSeconds > 0 && !load.Wait(TimeSpan.FromSeconds(request.TimeoutInSeconds))
                 ? new LoadResponse { TimedOut = new Empty() }
                 : load.Result;

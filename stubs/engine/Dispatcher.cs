@@ -11,15 +11,26 @@ using Google.Protobuf.Reflection;
 namespace DotNetBrowser.Stubs.Engine
 {
     /// <summary>
-    /// Routes the requests of every channel: stream stages to <see cref="Streams"/> in the order they
-    /// arrive, commands each on a task of its own (so that a command waiting for a callback answer
-    /// does not hold up the nested requests that come meanwhile). A method without a behaviour is
-    /// answered with its empty response message, read from the service descriptors.
+    /// Routes the requests of every channel: stream stages to <see cref="Streams"/> as they arrive,
+    /// commands one after another in the order each channel received them. A command that waits (for a
+    /// callback answer, in which the library may send nested requests, or for a load) lets the next go
+    /// on meanwhile (<see cref="Release"/>). A method without a behaviour is answered with its empty
+    /// response message, read from the service descriptors.
     /// </summary>
     internal sealed class Dispatcher
     {
         private readonly Dictionary<string, ServiceDescriptor> services;
         private readonly Dictionary<string, Behaviour> behaviours = new Dictionary<string, Behaviour>();
+
+        /// <summary>
+        /// Per channel, the turn of the command received last: done once it is answered or released.
+        /// </summary>
+        private readonly Dictionary<Channel, Task> lastTurns = new Dictionary<Channel, Task>();
+
+        /// <summary>
+        /// The turn of the command this thread serves.
+        /// </summary>
+        [ThreadStatic] private static TaskCompletionSource turn;
 
         public Dispatcher()
         {
@@ -67,9 +78,28 @@ namespace DotNetBrowser.Stubs.Engine
             }
             else
             {
-                Task.Run(() => Answer(channel, request, method));
+                var ownTurn = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+                Task previous;
+                lock (lastTurns)
+                {
+                    previous = lastTurns.GetValueOrDefault(channel, Task.CompletedTask);
+                    lastTurns[channel] = ownTurn.Task;
+                }
+
+                previous.ContinueWith(_ =>
+                {
+                    turn = ownTurn;
+                    Answer(channel, request, method);
+                    turn = null;
+                    ownTurn.TrySetResult();
+                }, TaskScheduler.Default);
             }
         }
+
+        /// <summary>
+        /// Lets the commands received after the one this thread serves go on while it waits.
+        /// </summary>
+        public static void Release() => turn?.TrySetResult();
 
         private void Answer(Channel channel, RpcRequest request, MethodDescriptor method)
         {

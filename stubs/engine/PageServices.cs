@@ -198,16 +198,9 @@ namespace DotNetBrowser.Stubs.Engine
             new ZoomLevelValue { ZoomLevel = DefaultZoomLevel(pages.Find(id).Profile) })).ZoomLevel;
 
         /// <summary>
-        /// Zooming in and out steps from the current level; commands run side by side, so a step
-        /// reads and writes the level under the browser's lock.
+        /// Zooming in and out steps from the current level.
         /// </summary>
-        private IMessage StepZoom(BrowserId id, Func<double, double> step)
-        {
-            lock (pages.Find(id))
-            {
-                return SetZoom(id, step(Level(id)));
-            }
-        }
+        private IMessage StepZoom(BrowserId id, Func<double, double> step) => SetZoom(id, step(Level(id)));
 
         private double DefaultZoomLevel(ProfileId profile)
         {

@@ -139,6 +139,7 @@ namespace DotNetBrowser.Stubs.Engine
             }
 
             stream.Channel.Send(Message(stream, id, envelope.ToByteString()));
+            Dispatcher.Release();
             ByteString bytes = answer.Task.Result;
             return bytes == null ? null : (T) envelope.Descriptor.Parser.ParseFrom(bytes);
         }

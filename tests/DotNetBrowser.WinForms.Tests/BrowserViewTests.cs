@@ -78,6 +78,22 @@ namespace DotNetBrowser.WinForms.Tests
         }
 
         [Fact]
+        public void KeysTypedArriveInOrder()
+        {
+            var renderView = RenderView();
+            form.Invoke(() => renderView.Focus());
+            Xdotool("windowfocus --sync " + form.Invoke(() => form.Form.Handle));
+            Xdotool("type --delay 0 \"Hi 42\"");
+
+            string typed;
+            while ((typed = Next()).Length < "input Hi 42".Length)
+            {
+            }
+
+            Assert.Equal("input Hi 42", typed);
+        }
+
+        [Fact]
         public void ShownAgainTheViewShowsTheWidget()
         {
             var renderView = RenderView();
@@ -125,6 +141,17 @@ namespace DotNetBrowser.WinForms.Tests
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// Runs xdotool on the display, as the user's keyboard.
+        /// </summary>
+        private static void Xdotool(string arguments)
+        {
+            using (var xdotool = System.Diagnostics.Process.Start("xdotool", arguments))
+            {
+                xdotool.WaitForExit();
+            }
         }
 
         private string Next()

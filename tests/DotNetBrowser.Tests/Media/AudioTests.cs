@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using System.Threading.Tasks;
 using DotNetBrowser.Handlers;
 using DotNetBrowser.Media;
@@ -23,11 +22,11 @@ namespace DotNetBrowser.Tests.Media
             audio.AudioPlaybackStarted += (s, e) => started.TrySetResult(e);
             audio.AudioPlaybackStopped += (s, e) => stopped.TrySetResult(e);
 
-            // Muting is sent without waiting for the engine, so the state is read until it arrives.
+            // Muting is sent without waiting for the engine, which serves the read after it.
             audio.Muted = true;
-            Assert.True(SpinWait.SpinUntil(() => audio.Muted, Timeout));
+            Assert.True(audio.Muted);
             audio.Muted = false;
-            Assert.True(SpinWait.SpinUntil(() => !audio.Muted, Timeout));
+            Assert.False(audio.Muted);
 
             await Browser.Navigation.LoadUrl(Html("<audio autoplay src='sound.ogg'></audio>"));
             await started.Task.WaitAsync(Timeout);

@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using DotNetBrowser.Card;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Tests.Helpers;
@@ -13,7 +12,6 @@ namespace DotNetBrowser.Tests.Stores
     /// </summary>
     public class AutofillStoresTests : IDisposable
     {
-        private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
         private readonly IEngineImpl engine = TestEngine.Create();
 
         public void Dispose() => engine.Dispose();
@@ -29,9 +27,8 @@ namespace DotNetBrowser.Tests.Stores
             Assert.Equal("Ann Lee", card.Cardholder);
             Assert.Equal(2030, card.ExpirationYear);
 
-            // Remove is not waited on.
             store.Remove(card);
-            Assert.True(SpinWait.SpinUntil(() => store.All.Count == 0, Timeout));
+            Assert.Empty(store.All);
         }
 
         [Fact]
@@ -61,7 +58,7 @@ namespace DotNetBrowser.Tests.Stores
             Assert.Throws<ArgumentException>(() => store.Add(profile));
 
             store.Remove(profile);
-            Assert.True(SpinWait.SpinUntil(() => store.All.Count == 0, Timeout));
+            Assert.Empty(store.All);
         }
     }
 }

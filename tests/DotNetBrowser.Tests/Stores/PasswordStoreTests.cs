@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Passwords;
 using DotNetBrowser.Tests.Helpers;
@@ -31,9 +30,8 @@ namespace DotNetBrowser.Tests.Stores
             store.Remove(first);
             Assert.Equal(new[] {second}, store.All);
 
-            // Clear is not waited on.
             store.Clear();
-            Assert.True(SpinWait.SpinUntil(() => store.All.Count == 0, TimeSpan.FromSeconds(10)));
+            Assert.Empty(store.All);
         }
 
         [Fact]

@@ -69,15 +69,12 @@ namespace DotNetBrowser.Tests.Stores
             browser.Navigation.LoadUrl("data:text/html;base64,"
                                        + Convert.ToBase64String(Encoding.UTF8.GetBytes("<input autofocus>"))).Wait();
 
-            // Keys are sent without waiting, so each waits for the check of the one before.
             foreach (char key in "Oslo is teh")
             {
-                int typed = completed?.CheckedText.Length ?? 0;
                 browser.Keyboard.KeyTyped.Raise(new KeyTypedEventArgs {KeyChar = key.ToString(), VirtualKey = KeyCode.A});
-                Assert.True(SpinWait.SpinUntil(() => completed?.CheckedText.Length > typed, TimeSpan.FromSeconds(10)));
             }
 
-            Assert.Equal("Oslo is teh", completed.CheckedText);
+            Assert.True(SpinWait.SpinUntil(() => completed?.CheckedText == "Oslo is teh", TimeSpan.FromSeconds(10)));
             SpellCheck.SpellCheckingResult misspelled = Assert.Single(completed.Results);
             Assert.Equal(8u, misspelled.Location);
             Assert.Equal(3u, misspelled.Length);
