@@ -25,7 +25,8 @@ namespace DotNetBrowser.Stubs.Engine
     /// stand-in libtoolkit; it is painted when the view is shown, resized or asked to paint again.
     /// The input events are first offered to the library's interception callbacks; those it does not
     /// suppress reach the page as DOM events. The page is not laid out, so every point is over the body;
-    /// keys and text go to the focused element.
+    /// keys and text go to the focused element. Focusing and unfocusing the widget tell the library
+    /// when its focus changes.
     /// </summary>
     internal sealed class WidgetService
     {
@@ -41,6 +42,11 @@ namespace DotNetBrowser.Stubs.Engine
         /// </summary>
         private readonly Dictionary<BrowserId, (string Tooltip, CursorType Cursor)> hovered =
             new Dictionary<BrowserId, (string Tooltip, CursorType Cursor)>();
+
+        /// <summary>
+        /// The browsers whose widget has the focus.
+        /// </summary>
+        private readonly HashSet<BrowserId> focused = new HashSet<BrowserId>();
 
         public WidgetService(Dispatcher dispatcher, Pages pages)
         {
@@ -66,6 +72,8 @@ namespace DotNetBrowser.Stubs.Engine
                 return new Empty();
             });
             dispatcher.Command<ViewBounds>(Widget, "SetViewBounds", SetViewBounds);
+            dispatcher.Command<FocusRequest>(Widget, "Focus", request => SetFocus(request.BrowserId, true));
+            dispatcher.Command<BrowserId>(Widget, "Unfocus", id => SetFocus(id, false));
 
             dispatcher.Command<KeyPressRequest>(Widget, "ForwardKeyPress", request => Input(request.BrowserId,
                 "OnPressKey", new PressKey { Target = request.BrowserId, Request = new PressKey.Types.Request { Event = request.KeyPressed } },
@@ -243,6 +251,21 @@ namespace DotNetBrowser.Stubs.Engine
             browser.Width = bounds.BoundsInWindow?.Size?.Width ?? browser.Width;
             browser.Height = bounds.BoundsInWindow?.Size?.Height ?? browser.Height;
             Task.Run(() => Paint(browser));
+            return new Empty();
+        }
+
+        private IMessage SetFocus(BrowserId id, bool focus)
+        {
+            lock (focused)
+            {
+                if (focus ? !focused.Add(id) : !focused.Remove(id))
+                {
+                    return new Empty();
+                }
+            }
+
+            pages.Streams.Push(Browser, focus ? "WhenFocusGained" : "WhenFocusLost", id,
+                focus ? new FocusGained { BrowserId = id } : new FocusLost { BrowserId = id });
             return new Empty();
         }
 

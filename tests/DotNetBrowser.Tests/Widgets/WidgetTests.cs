@@ -102,6 +102,24 @@ namespace DotNetBrowser.Tests.Widgets
         }
 
         [Fact]
+        public void FocusAndUnfocusRaiseTheirEventsOnce()
+        {
+            var events = new BlockingCollection<string>();
+            browser.FocusGained += (sender, e) => events.Add("gained");
+            browser.FocusLost += (sender, e) => events.Add("lost");
+
+            browser.Focus();
+            browser.Focus();
+            browser.Unfocus();
+            browser.Unfocus();
+            browser.Focus();
+
+            // A second Focus or Unfocus raises nothing, so "lost" comes second.
+            Assert.Equal(new[] { "gained", "lost", "gained" },
+                events.GetConsumingEnumerable(new System.Threading.CancellationTokenSource(Timeout).Token).Take(3));
+        }
+
+        [Fact]
         public void InterceptionHandlersSeeInputAndSuppressIt()
         {
             var seen = new BlockingCollection<object>();
