@@ -36,10 +36,24 @@ namespace DotNetBrowser.Stubs.Engine
         private readonly Pages pages;
         private readonly Dictionary<ProfileId, double> defaultZoomLevels = new Dictionary<ProfileId, double>();
 
+        /// <summary>
+        /// Per browser, the text found last and the number of the match selected.
+        /// </summary>
+        private readonly Dictionary<BrowserId, (string Text, int Selected)> found = new Dictionary<BrowserId, (string Text, int Selected)>();
+
         public PageServices(Dispatcher dispatcher, Pages pages)
         {
             this.pages = pages;
             dispatcher.Command<FindRequest>("rpc.TextFinder", "Find", Find);
+            dispatcher.Command<StopFindingRequest>("rpc.TextFinder", "StopFinding", request =>
+            {
+                lock (found)
+                {
+                    found.Remove(request.BrowserId);
+                }
+
+                return new Empty();
+            });
 
             dispatcher.Command<BrowserId>("rpc.FullScreen", "Exit", id =>
             {
@@ -113,7 +127,9 @@ namespace DotNetBrowser.Stubs.Engine
         }
 
         /// <summary>
-        /// Counts the matches in the page's text and reports them as one final result.
+        /// Counts the matches in the page's text and reports them as one final result. Finding the text
+        /// found last again selects the next match in the direction asked, round the end; other text
+        /// selects the first.
         /// </summary>
         private IMessage Find(FindRequest request)
         {
@@ -134,6 +150,19 @@ namespace DotNetBrowser.Stubs.Engine
                 matches++;
             }
 
+            int selected = 0;
+            if (matches > 0)
+            {
+                lock (found)
+                {
+                    int step = request.Options?.Direction == FindOptions.Types.Direction.Backward ? matches - 1 : 1;
+                    selected = found.TryGetValue(browser.Id, out var last) && last.Text == request.SearchText
+                        ? (last.Selected - 1 + step) % matches + 1
+                        : 1;
+                    found[browser.Id] = (request.SearchText, selected);
+                }
+            }
+
             pages.Streams.Push("rpc.TextFinder", "WhenFindReplyReceived", browser.Id, new FindReplyReceived
             {
                 BrowserId = browser.Id,
@@ -141,7 +170,7 @@ namespace DotNetBrowser.Stubs.Engine
                 Result = new FindResult
                 {
                     NumberOfMatches = matches,
-                    SelectedMatch = matches == 0 ? 0 : 1,
+                    SelectedMatch = selected,
                     State = FindResult.Types.State.Finished
                 }
             });

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Threading;
@@ -86,6 +87,23 @@ namespace DotNetBrowser.Tests.Browser
 
             Assert.Equal(2, result.NumberOfMatches);
             Assert.Equal(1, exact.NumberOfMatches);
+        }
+
+        [Fact]
+        public async Task FindingAgainMovesThroughTheMatches()
+        {
+            await Browser.Navigation.LoadUrl(Html("<p>tea, tea, tea and tea</p>"));
+            var backward = new FindOptions(direction: Direction.Backward);
+
+            var selected = new List<int>();
+            foreach (FindOptions options in new[] { null, null, null, null, null, backward, backward })
+            {
+                selected.Add((await Browser.TextFinder.Find("tea", options).WaitAsync(Timeout)).SelectedMatch);
+            }
+
+            Browser.TextFinder.StopFinding();
+            selected.Add((await Browser.TextFinder.Find("tea").WaitAsync(Timeout)).SelectedMatch);
+            Assert.Equal(new[] { 1, 2, 3, 4, 1, 4, 3, 1 }, selected);
         }
 
         [Fact]
