@@ -403,11 +403,13 @@ namespace DotNetBrowser.Stubs.Engine
         }
 
         /// <summary>
-        /// Runs the page's inline scripts in document order. An uncaught error goes to the console.
+        /// Runs the page's inline scripts in document order, unless JavaScript is off in the browser's
+        /// settings. An uncaught error goes to the console.
         /// </summary>
         private void RunScripts(FrameState frame)
         {
-            foreach (IHtmlScriptElement script in frame.Document.Scripts.Where(s => string.IsNullOrEmpty(s.Source)))
+            bool enabled = (frame.Browser.Settings.GetValueOrDefault("JavaScriptEnabled") as BoolValue)?.Value != false;
+            foreach (IHtmlScriptElement script in frame.Document.Scripts.Where(s => enabled && string.IsNullOrEmpty(s.Source)))
             {
                 Execute(frame, script.Text);
             }

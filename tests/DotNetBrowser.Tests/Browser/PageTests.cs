@@ -107,6 +107,20 @@ namespace DotNetBrowser.Tests.Browser
         }
 
         [Fact]
+        public async Task PageScriptsRunOnlyWithJavaScriptOn()
+        {
+            string page = Html("<title>off</title><script>document.title = 'ran'</script>");
+
+            Browser.Settings.JavaScriptEnabled = false;
+            await Browser.Navigation.LoadUrl(page);
+            Assert.Equal("off", Browser.Title);
+
+            Browser.Settings.JavaScriptEnabled = true;
+            await Browser.Navigation.LoadUrl(page);
+            Assert.Equal("ran", Browser.Title);
+        }
+
+        [Fact]
         public void SettingsAndFontsReadBackWhatWasSet()
         {
             IBrowserSettings settings = Browser.Settings;
