@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
-using System.Threading;
 using System.Threading.Tasks;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Engine.Events;
@@ -16,7 +15,6 @@ namespace DotNetBrowser.Tests.Engine
     /// </summary>
     public class EngineTests : IDisposable
     {
-        private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
         private readonly DotNetBrowser.Engine.IEngineImpl engine = TestEngine.Create();
 
         public void Dispose() => engine.Dispose();
@@ -62,11 +60,10 @@ namespace DotNetBrowser.Tests.Engine
         public void EngineKeepsItsThemeAndHasNoWidevine()
         {
             Assert.Equal(Theme.System, engine.Theme);
-            // The theme is sent without waiting for the engine, so it is read until it arrives.
             engine.Theme = Theme.Dark;
-            Assert.True(SpinWait.SpinUntil(() => engine.Theme == Theme.Dark, Timeout));
+            Assert.Equal(Theme.Dark, engine.Theme);
             engine.Theme = Theme.Light;
-            Assert.True(SpinWait.SpinUntil(() => engine.Theme == Theme.Light, Timeout));
+            Assert.Equal(Theme.Light, engine.Theme);
 
             Assert.False(engine.Widevine.IsActivated);
             Assert.Equal(WidevineActivationStatus.NotSupported, engine.Widevine.Activate().Result);
@@ -78,14 +75,14 @@ namespace DotNetBrowser.Tests.Engine
             var preferences = engine.Profiles.Default.Preferences;
             var other = engine.Profiles.Create("Other").Preferences;
 
-            // Preferences are sent without waiting for the engine, so they are read until they arrive.
             preferences.AutofillEnabled = false;
             preferences.CaretBrowsingEnabled = true;
             preferences.NetworkPredictionEnabled = false;
             preferences.ThirdPartyCookieMode = CookieControlsMode.BlockThirdParty;
-            Assert.True(SpinWait.SpinUntil(() => !preferences.AutofillEnabled && preferences.CaretBrowsingEnabled &&
-                                                 !preferences.NetworkPredictionEnabled &&
-                                                 preferences.ThirdPartyCookieMode == CookieControlsMode.BlockThirdParty, Timeout));
+            Assert.False(preferences.AutofillEnabled);
+            Assert.True(preferences.CaretBrowsingEnabled);
+            Assert.False(preferences.NetworkPredictionEnabled);
+            Assert.Equal(CookieControlsMode.BlockThirdParty, preferences.ThirdPartyCookieMode);
 
             Assert.True(other.AutofillEnabled);
             Assert.False(other.CaretBrowsingEnabled);

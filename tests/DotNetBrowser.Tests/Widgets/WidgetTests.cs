@@ -197,9 +197,8 @@ namespace DotNetBrowser.Tests.Widgets
         public void DropDoesNotReachThePageWhereDragAndDropIsOff()
         {
             var other = engine.Profiles.Default.CreateBrowser();
-            // The switch is sent without waiting for the engine, so it is read until it arrives.
             browser.DragAndDrop.Enabled = false;
-            Assert.True(SpinWait.SpinUntil(() => !browser.DragAndDrop.Enabled, Timeout));
+            Assert.False(browser.DragAndDrop.Enabled);
             Assert.True(other.DragAndDrop.Enabled);
 
             var dropData = new DropData.Builder {Text = "dropped"}.Build();
@@ -208,7 +207,7 @@ namespace DotNetBrowser.Tests.Widgets
             Assert.Equal("input a", Next());
 
             browser.DragAndDrop.Enabled = true;
-            Assert.True(SpinWait.SpinUntil(() => browser.DragAndDrop.Enabled, Timeout));
+            Assert.True(browser.DragAndDrop.Enabled);
         }
 
         [Fact]
