@@ -69,6 +69,8 @@ internal class OpenPopupHandler : IHandler<OpenPopupParameters>
             (_, e) => popupWindow.BeginInvoke(() => popupWindow.Icon = new(e.NewFavicon.ToUiBitmap(1f)));
         popupBrowser.TitleChanged +=
             (_, e) => popupWindow.BeginInvoke(() => popupWindow.Title = e.Title);
+        // The page's title may have come before the handler above was added.
+        popupWindow.Title = popupBrowser.Title;
 
         popupBrowser.UpdateBoundsRequested += (_, e) =>
                                               {

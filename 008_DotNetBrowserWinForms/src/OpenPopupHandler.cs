@@ -53,6 +53,8 @@ namespace DotNetBrowser.WinForms
             };
             
             popupBrowser.TitleChanged += (sender, e) => form.BeginInvokeInUIThread(() => { form.Text = e.Title; });
+            // The page's title may have come before the handler above was added.
+            form.Text = popupBrowser.Title;
             popupBrowser.UpdateBoundsRequested += (sender, e) =>
             {
                 form.BeginInvokeInUIThread(() =>

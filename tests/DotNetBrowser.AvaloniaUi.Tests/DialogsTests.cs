@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Input;
@@ -13,6 +14,9 @@ using DotNetBrowser.AvaloniaUi.Dialogs;
 using DotNetBrowser.AvaloniaUi.Dialogs.ViewModels;
 using DotNetBrowser.AvaloniaUi.Dropdown;
 using DotNetBrowser.AvaloniaUi.Tests.Helpers;
+using DotNetBrowser.Browser;
+using DotNetBrowser.Browser.Handlers;
+using DotNetBrowser.Handlers;
 using Xunit;
 
 namespace DotNetBrowser.AvaloniaUi.Tests
@@ -74,14 +78,21 @@ namespace DotNetBrowser.AvaloniaUi.Tests
         }
 
         [Fact]
-        public void PopupOpensInANewWindow()
+        public void PopupOpensInANewWindowThatShowsItsTitle()
         {
+            var showPopup = Browser.OpenPopupHandler;
+            var popupBrowser = new TaskCompletionSource<IBrowser>();
+            // The test keeps the popup's browser; the view's handler shows it.
+            Browser.OpenPopupHandler = new Handler<OpenPopupParameters>(p => { popupBrowser.SetResult(p.PopupBrowser); showPopup.Handle(p); });
             Browser.Navigation.LoadUrl(Html($"<script>open('{Html("<title>Popup</title>")}');</script>"));
 
             var popup = NextWindow<Window>();
             var view = Assert.IsType<BrowserView>(AvaloniaApp.Run(() => popup.Content).Result);
             // The popup's browser paints its white page into the view.
             Until(() => AvaloniaApp.Run(() => PixelAt(view, 10, 10)).Result, pixel => pixel == 0xFFFFFFFF);
+            Until(() => AvaloniaApp.Run(() => popup.Title).Result, title => title == "Popup");
+            popupBrowser.Task.Result.Navigation.LoadUrl(Html("<title>Later</title>"));
+            Until(() => AvaloniaApp.Run(() => popup.Title).Result, title => title == "Later");
             AvaloniaApp.Run(() => popup.Close()).Wait();
         }
 

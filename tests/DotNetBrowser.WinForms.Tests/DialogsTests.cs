@@ -3,10 +3,13 @@ using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DotNetBrowser.Browser;
+using DotNetBrowser.Browser.Handlers;
 using DotNetBrowser.Browser.Widgets.Dropdown;
 using DotNetBrowser.Engine;
+using DotNetBrowser.Handlers;
 using DotNetBrowser.Navigation;
 using DotNetBrowser.Net;
 using DotNetBrowser.Tests.Helpers;
@@ -171,8 +174,12 @@ namespace DotNetBrowser.WinForms.Tests
         }
 
         [Fact]
-        public void PopupOpensInANewForm()
+        public void PopupOpensInANewFormThatShowsItsTitle()
         {
+            var showPopup = browser.OpenPopupHandler;
+            var popupBrowser = new TaskCompletionSource<IBrowser>();
+            // The test keeps the popup's browser; the view's handler shows it.
+            browser.OpenPopupHandler = new Handler<OpenPopupParameters>(p => { popupBrowser.SetResult(p.PopupBrowser); showPopup.Handle(p); });
             browser.Navigation.LoadUrl(Html($"<script>open('{Html("<title>Popup</title>")}');</script>"));
 
             var popup = form.Next<Form>(f => f != form.Form && f.Controls.OfType<BrowserView>().Any());
@@ -180,6 +187,9 @@ namespace DotNetBrowser.WinForms.Tests
                                         view => view != null);
             // The popup's browser paints its white page into the view.
             form.Until(() => FormThread.DrawnPixel(renderView), pixel => pixel == System.Drawing.Color.White.ToArgb());
+            form.Until(() => popup.Text, title => title == "Popup");
+            popupBrowser.Task.Result.Navigation.LoadUrl(Html("<title>Later</title>"));
+            form.Until(() => popup.Text, title => title == "Later");
             form.Invoke(popup.Close);
         }
 
