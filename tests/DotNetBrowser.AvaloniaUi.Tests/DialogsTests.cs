@@ -49,6 +49,21 @@ namespace DotNetBrowser.AvaloniaUi.Tests
         }
 
         [Fact]
+        public void DialogsTakeTheKeysTyped()
+        {
+            var loaded = Browser.Navigation.LoadUrl(Html(
+                "<input autofocus><script>alert('hello'); document.title = prompt('name?', '') + ' ' + confirm('sure?');</script>"));
+
+            // The page's field has the focus; the keys go to the dialogs.
+            Type("hello", "key Return");
+            Type("name?", "type Ann", "key Return");
+            Type("sure?", "key Escape");
+
+            Assert.True(loaded.Wait(Timeout));
+            Assert.Equal("Ann false", Browser.Title);
+        }
+
+        [Fact]
         public void FileChooserOpensItsDialogAndTheChosenFileGoesBack()
         {
             var file = Path.Combine(Directory.CreateTempSubdirectory().FullName, "chosen.txt");
@@ -157,6 +172,25 @@ namespace DotNetBrowser.AvaloniaUi.Tests
             Thread.Sleep(500);
             Xdotool("key Return");
             Until(() => Xdotool(pid), id => id.Length == 0);
+        }
+
+        /// <summary>
+        /// Waits for the next dialog and checks its message; brings it to the front as a window
+        /// manager would, waits for its field or button to take the keys, sends it
+        /// <paramref name="keys"/> through xdotool as the user types them and waits for it to close.
+        /// </summary>
+        private void Type(string message, params string[] keys)
+        {
+            var dialog = NextWindow<CustomizableDialog>();
+            Assert.Equal(message, AvaloniaApp.Run(() => ((CustomizableDialogViewModel) dialog.DataContext).Message).Result);
+            Xdotool($"windowfocus --sync {AvaloniaApp.Run(() => dialog.TryGetPlatformHandle().Handle).Result}");
+            Until(() => AvaloniaApp.Run(() => dialog.FocusManager.GetFocusedElement()).Result, focused => focused != null);
+            foreach (var key in keys)
+            {
+                Xdotool(key);
+            }
+
+            Until(() => AvaloniaApp.Run(() => dialog.IsVisible).Result, visible => !visible);
         }
 
         /// <summary>
