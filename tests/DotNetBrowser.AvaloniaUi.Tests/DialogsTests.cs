@@ -16,8 +16,10 @@ using DotNetBrowser.AvaloniaUi.Dropdown;
 using DotNetBrowser.AvaloniaUi.Tests.Helpers;
 using DotNetBrowser.Browser;
 using DotNetBrowser.Browser.Handlers;
+using DotNetBrowser.Browser.Widgets.Dropdown;
 using DotNetBrowser.Handlers;
 using Xunit;
+using Rectangle = DotNetBrowser.Geometry.Rectangle;
 
 namespace DotNetBrowser.AvaloniaUi.Tests
 {
@@ -130,7 +132,7 @@ namespace DotNetBrowser.AvaloniaUi.Tests
         }
 
         [Fact]
-        public void SelectOpensTheDropdownAndTheChosenItemGoesBack()
+        public void SelectOpensTheDropdownAndTheItemChosenByKeyOrClickGoesBack()
         {
             Browser.Navigation.LoadUrl(Html("<select id='colour'><option>red</option><option>green</option></select>" +
                 "<script>var colour = document.getElementById('colour');" +
@@ -138,17 +140,36 @@ namespace DotNetBrowser.AvaloniaUi.Tests
                 "colour.showPicker();</script>"));
             var renderView = AvaloniaApp.Run(() => View.GetVisualDescendants().OfType<RenderView>().Single()).Result;
             var dropdownView = (DropdownView) typeof(RenderView).GetField("dropdownView", Private).GetValue(renderView);
+            DropdownPopup dropdown = null;
+            Func<DropdownPopup> next = () => dropdown = Until(
+                () => (DropdownPopup) typeof(DropdownView).GetField("dropdownPopup", Private).GetValue(dropdownView),
+                popup => popup != null && popup != dropdown && AvaloniaApp.Run(() => popup.IsOpen).Result);
 
-            var dropdown = Until(() => (DropdownPopup) typeof(DropdownView).GetField("dropdownPopup", Private).GetValue(dropdownView),
-                                 popup => popup != null && AvaloniaApp.Run(() => popup.IsOpen).Result);
+            next();
             AvaloniaApp.Run(() =>
             {
                 Assert.Equal(new[] { "red", "green" }, dropdown.Items.Select(item => item.Label));
                 dropdown.DropdownComboBox.SelectedIndex = 1;
                 dropdown.DropdownComboBox.RaiseEvent(new KeyEventArgs { RoutedEvent = InputElement.KeyDownEvent, Key = Key.Enter });
             }).Wait();
-
             Assert.Equal("chosen green", Next());
+
+            // The stand-in's select has no size and no option group: the view gets both, as from a page
+            // whose select has them. The user clicks the group's heading, which picks nothing, then "red".
+            var show = renderView.Widget.ShowDropdownHandler;
+            renderView.Widget.ShowDropdownHandler = new Handler<ShowDropdownParameters, ShowDropdownResponse>(p => show.Handle(
+                new ShowDropdownParameters(p.Browser, new Rectangle(0, 0, 100, 20), p.Items.Prepend(new DropdownItem("colours", true, true, false, -1)), 1)));
+            Browser.MainFrame.ExecuteJavaScript<object>("colour.showPicker()");
+            next();
+            foreach (var index in new[] { 0, 1 })
+            {
+                var item = AvaloniaApp.Run(() => dropdown.DropdownComboBox.ContainerFromIndex(index)).Result;
+                Until(() => AvaloniaApp.Run(() => item.Bounds.Width).Result, width => width > 0);
+                var point = AvaloniaApp.Run(() => item.PointToScreen(new Point(item.Bounds.Width / 2, item.Bounds.Height / 2))).Result;
+                Xdotool($"mousemove --sync {point.X} {point.Y} click 1");
+            }
+
+            Assert.Equal("chosen red", Next());
         }
 
         /// <summary>
