@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Input;
@@ -13,7 +14,12 @@ using DotNetBrowser.AvaloniaUi.Dialogs;
 using DotNetBrowser.AvaloniaUi.Dialogs.ViewModels;
 using DotNetBrowser.AvaloniaUi.Dropdown;
 using DotNetBrowser.AvaloniaUi.Tests.Helpers;
+using DotNetBrowser.Browser;
+using DotNetBrowser.Browser.Handlers;
+using DotNetBrowser.Browser.Widgets.Dropdown;
+using DotNetBrowser.Handlers;
 using Xunit;
+using Rectangle = DotNetBrowser.Geometry.Rectangle;
 
 namespace DotNetBrowser.AvaloniaUi.Tests
 {
@@ -42,6 +48,21 @@ namespace DotNetBrowser.AvaloniaUi.Tests
 
             Assert.True(loaded.Wait(Timeout));
             Assert.Equal("true Ann", Browser.Title);
+        }
+
+        [Fact]
+        public void DialogsTakeTheKeysTyped()
+        {
+            var loaded = Browser.Navigation.LoadUrl(Html(
+                "<input autofocus><script>alert('hello'); document.title = prompt('name?', '') + ' ' + confirm('sure?');</script>"));
+
+            // The page's field has the focus; the keys go to the dialogs.
+            Type("hello", "key Return");
+            Type("name?", "type Ann", "key Return");
+            Type("sure?", "key Escape");
+
+            Assert.True(loaded.Wait(Timeout));
+            Assert.Equal("Ann false", Browser.Title);
         }
 
         [Fact]
@@ -74,14 +95,21 @@ namespace DotNetBrowser.AvaloniaUi.Tests
         }
 
         [Fact]
-        public void PopupOpensInANewWindow()
+        public void PopupOpensInANewWindowThatShowsItsTitle()
         {
+            var showPopup = Browser.OpenPopupHandler;
+            var popupBrowser = new TaskCompletionSource<IBrowser>();
+            // The test keeps the popup's browser; the view's handler shows it.
+            Browser.OpenPopupHandler = new Handler<OpenPopupParameters>(p => { popupBrowser.SetResult(p.PopupBrowser); showPopup.Handle(p); });
             Browser.Navigation.LoadUrl(Html($"<script>open('{Html("<title>Popup</title>")}');</script>"));
 
             var popup = NextWindow<Window>();
             var view = Assert.IsType<BrowserView>(AvaloniaApp.Run(() => popup.Content).Result);
             // The popup's browser paints its white page into the view.
             Until(() => AvaloniaApp.Run(() => PixelAt(view, 10, 10)).Result, pixel => pixel == 0xFFFFFFFF);
+            Until(() => AvaloniaApp.Run(() => popup.Title).Result, title => title == "Popup");
+            popupBrowser.Task.Result.Navigation.LoadUrl(Html("<title>Later</title>"));
+            Until(() => AvaloniaApp.Run(() => popup.Title).Result, title => title == "Later");
             AvaloniaApp.Run(() => popup.Close()).Wait();
         }
 
@@ -104,7 +132,7 @@ namespace DotNetBrowser.AvaloniaUi.Tests
         }
 
         [Fact]
-        public void SelectOpensTheDropdownAndTheChosenItemGoesBack()
+        public void SelectOpensTheDropdownAndTheItemChosenByKeyOrClickGoesBack()
         {
             Browser.Navigation.LoadUrl(Html("<select id='colour'><option>red</option><option>green</option></select>" +
                 "<script>var colour = document.getElementById('colour');" +
@@ -112,17 +140,36 @@ namespace DotNetBrowser.AvaloniaUi.Tests
                 "colour.showPicker();</script>"));
             var renderView = AvaloniaApp.Run(() => View.GetVisualDescendants().OfType<RenderView>().Single()).Result;
             var dropdownView = (DropdownView) typeof(RenderView).GetField("dropdownView", Private).GetValue(renderView);
+            DropdownPopup dropdown = null;
+            Func<DropdownPopup> next = () => dropdown = Until(
+                () => (DropdownPopup) typeof(DropdownView).GetField("dropdownPopup", Private).GetValue(dropdownView),
+                popup => popup != null && popup != dropdown && AvaloniaApp.Run(() => popup.IsOpen).Result);
 
-            var dropdown = Until(() => (DropdownPopup) typeof(DropdownView).GetField("dropdownPopup", Private).GetValue(dropdownView),
-                                 popup => popup != null && AvaloniaApp.Run(() => popup.IsOpen).Result);
+            next();
             AvaloniaApp.Run(() =>
             {
                 Assert.Equal(new[] { "red", "green" }, dropdown.Items.Select(item => item.Label));
                 dropdown.DropdownComboBox.SelectedIndex = 1;
                 dropdown.DropdownComboBox.RaiseEvent(new KeyEventArgs { RoutedEvent = InputElement.KeyDownEvent, Key = Key.Enter });
             }).Wait();
-
             Assert.Equal("chosen green", Next());
+
+            // The stand-in's select has no size and no option group: the view gets both, as from a page
+            // whose select has them. The user clicks the group's heading, which picks nothing, then "red".
+            var show = renderView.Widget.ShowDropdownHandler;
+            renderView.Widget.ShowDropdownHandler = new Handler<ShowDropdownParameters, ShowDropdownResponse>(p => show.Handle(
+                new ShowDropdownParameters(p.Browser, new Rectangle(0, 0, 100, 20), p.Items.Prepend(new DropdownItem("colours", true, true, false, -1)), 1)));
+            Browser.MainFrame.ExecuteJavaScript<object>("colour.showPicker()");
+            next();
+            foreach (var index in new[] { 0, 1 })
+            {
+                var item = AvaloniaApp.Run(() => dropdown.DropdownComboBox.ContainerFromIndex(index)).Result;
+                Until(() => AvaloniaApp.Run(() => item.Bounds.Width).Result, width => width > 0);
+                var point = AvaloniaApp.Run(() => item.PointToScreen(new Point(item.Bounds.Width / 2, item.Bounds.Height / 2))).Result;
+                Xdotool($"mousemove --sync {point.X} {point.Y} click 1");
+            }
+
+            Assert.Equal("chosen red", Next());
         }
 
         /// <summary>
@@ -146,6 +193,25 @@ namespace DotNetBrowser.AvaloniaUi.Tests
             Thread.Sleep(500);
             Xdotool("key Return");
             Until(() => Xdotool(pid), id => id.Length == 0);
+        }
+
+        /// <summary>
+        /// Waits for the next dialog and checks its message; brings it to the front as a window
+        /// manager would, waits for its field or button to take the keys, sends it
+        /// <paramref name="keys"/> through xdotool as the user types them and waits for it to close.
+        /// </summary>
+        private void Type(string message, params string[] keys)
+        {
+            var dialog = NextWindow<CustomizableDialog>();
+            Assert.Equal(message, AvaloniaApp.Run(() => ((CustomizableDialogViewModel) dialog.DataContext).Message).Result);
+            Xdotool($"windowfocus --sync {AvaloniaApp.Run(() => dialog.TryGetPlatformHandle().Handle).Result}");
+            Until(() => AvaloniaApp.Run(() => dialog.FocusManager.GetFocusedElement()).Result, focused => focused != null);
+            foreach (var key in keys)
+            {
+                Xdotool(key);
+            }
+
+            Until(() => AvaloniaApp.Run(() => dialog.IsVisible).Result, visible => !visible);
         }
 
         /// <summary>
