@@ -28,7 +28,7 @@ namespace DotNetBrowser.AvaloniaUi.Dialogs
             Close(true);
         }
 
-        private void MainLayout_OnAttachedToVisualTree(object sender, VisualTreeAttachmentEventArgs e)
+        private void MainLayout_OnLoaded(object sender, RoutedEventArgs e)
         {
             LoginButton.Focus(NavigationMethod.Unspecified);
         }

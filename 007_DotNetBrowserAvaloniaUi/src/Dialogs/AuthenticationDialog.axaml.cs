@@ -27,9 +27,9 @@ namespace DotNetBrowser.AvaloniaUi.Dialogs
             Close(true);
         }
 
-        private void MainLayout_OnAttachedToVisualTree(object sender, VisualTreeAttachmentEventArgs e)
+        private void MainLayout_OnLoaded(object sender, RoutedEventArgs e)
         {
-            // Focusing needs the field attached to the visual tree.
+            // Focusing needs the field attached to the visual tree, as it is once the layout has loaded.
             UsernameField.Focus();
         }
 

@@ -31,9 +31,9 @@ namespace DotNetBrowser.AvaloniaUi.Dialogs
             Close(false);
         }
 
-        private void MainLayout_OnAttachedToVisualTree(object sender, VisualTreeAttachmentEventArgs e)
+        private void MainLayout_OnLoaded(object sender, RoutedEventArgs e)
         {
-            // Focus goes to OK once the layout is in the visual tree, so Enter confirms the
+            // Focus goes to OK once the layout has loaded, so Enter confirms the
             // preselected certificate.
             OkButton.Focus();
         }

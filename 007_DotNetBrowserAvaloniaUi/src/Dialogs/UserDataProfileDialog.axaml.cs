@@ -23,9 +23,9 @@ namespace DotNetBrowser.AvaloniaUi.Dialogs
             Close(false);
         }
 
-        private void MainLayout_OnAttachedToVisualTree(object sender, VisualTreeAttachmentEventArgs e)
+        private void MainLayout_OnLoaded(object sender, RoutedEventArgs e)
         {
-            // Focus goes to the OK button once the layout is in the visual tree, so Enter confirms
+            // Focus goes to the OK button once the layout has loaded, so Enter confirms
             // at once.
             LoginButton.Focus();
         }
