@@ -14,6 +14,12 @@ namespace DotNetBrowser.Internals.Ipc.Libraries
     /// </summary>
     internal abstract class NativeLibraryBase : INativeLibrary
     {
+        /// <summary>
+        /// Held while GetOrCreate takes a reference to a cached instance and while the last
+        /// reference is released, so an instance that is being unloaded is never handed out.
+        /// </summary>
+        protected static readonly object InstancesLock = new object();
+
         private readonly INativeLibraryHelper helper;
         private int references;
 
@@ -56,14 +62,9 @@ namespace DotNetBrowser.Internals.Ipc.Libraries
 
         public void Dispose()
         {
-            if (Interlocked.Decrement(ref references) > 0)
+            lock (InstancesLock)
             {
-                return;
-            }
-
-            lock (helper)
-            {
-                if (IsDisposed)
+                if (Interlocked.Decrement(ref references) > 0 || IsDisposed)
                 {
                     return;
                 }

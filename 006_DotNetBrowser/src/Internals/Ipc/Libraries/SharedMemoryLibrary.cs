@@ -89,9 +89,12 @@ namespace DotNetBrowser.Internals.Ipc.Libraries
 
             // Every call takes one AddRef on the returned instance, whether it was already cached
             // or just created.
-            SharedMemoryLibrary library = Instances.GetOrAdd(path, p => new SharedMemoryLibrary(p));
-            library.AddRef();
-            return library;
+            lock (InstancesLock)
+            {
+                SharedMemoryLibrary library = Instances.GetOrAdd(path, p => new SharedMemoryLibrary(p));
+                library.AddRef();
+                return library;
+            }
         }
 
         protected override void DisposeManagedState()

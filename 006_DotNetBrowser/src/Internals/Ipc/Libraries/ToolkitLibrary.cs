@@ -427,9 +427,12 @@ namespace DotNetBrowser.Internals.Ipc.Libraries
             // The reference is taken whether the instance was just added or already cached. The
             // first caller therefore also holds one reference, and every caller is expected to
             // release its own.
-            var instance = Instances.GetOrAdd(path, p => new ToolkitLibrary(p));
-            instance.AddRef();
-            return instance;
+            lock (InstancesLock)
+            {
+                var instance = Instances.GetOrAdd(path, p => new ToolkitLibrary(p));
+                instance.AddRef();
+                return instance;
+            }
         }
 
         /// <summary>
