@@ -90,7 +90,11 @@ namespace DotNetBrowser.Stubs.Engine
                         DownloadTarget = new DownloadTarget
                         {
                             Url = url,
-                            MimeType = new MimeType { Value = response.Content.Headers.ContentType?.MediaType ?? string.Empty },
+                            MimeType = new MimeType
+                            {
+                                Value = data ? url.Substring(5).Split(';', ',')[0]
+                                    : response.Content.Headers.ContentType?.MediaType ?? string.Empty
+                            },
                             SuggestedFileName = new FileName { Value = fileName }
                         }
                     }

@@ -191,10 +191,7 @@ namespace DotNetBrowser.Stubs.Engine
                 .OpenAsync(response => response.Content(html).Address("about:blank")).Result;
             child.Js = pages.CreateScriptEngine(child);
             OnDocumentCreated(child);
-            foreach (IHtmlScriptElement script in child.Document.Scripts)
-            {
-                pages.Execute(child, script.Text);
-            }
+            pages.RunScripts(child);
         }
 
         /// <summary>

@@ -440,7 +440,7 @@ namespace DotNetBrowser.Stubs.Engine
         /// Runs the page's inline scripts in document order, unless JavaScript is off in the browser's
         /// settings. An uncaught error goes to the console.
         /// </summary>
-        private void RunScripts(FrameState frame)
+        internal void RunScripts(FrameState frame)
         {
             bool enabled = (frame.Browser.Settings.GetValueOrDefault("JavaScriptEnabled") as BoolValue)?.Value != false;
             foreach (IHtmlScriptElement script in frame.Document.Scripts.Where(s => enabled && string.IsNullOrEmpty(s.Source)))
@@ -707,6 +707,11 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
         /// Cancelled by rpc.Navigation/Stop: the network request of the load in progress.
         /// </summary>
         public CancellationTokenSource Loading { get; set; } = new CancellationTokenSource();
+
+        /// <summary>
+        /// The input events sent to the page and not yet applied, in the order they were sent.
+        /// </summary>
+        public Queue<Action<IDocument>> Input { get; } = new Queue<Action<IDocument>>();
 
         /// <summary>
         /// The frames of the page's iframes, kept by the frame service.

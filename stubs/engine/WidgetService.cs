@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using AngleSharp.Dom;
 using AngleSharp.Html.Dom;
@@ -287,16 +288,48 @@ namespace DotNetBrowser.Stubs.Engine
             return new Empty();
         }
 
+        /// <summary>
+        /// Applies an input event to the page after those sent before it. While the page is busy (a script
+        /// waits for a dialog's answer, or a load runs), the event waits for it and lets the next commands
+        /// go on; whoever gets the page applies the waiting events in the order they were sent.
+        /// </summary>
         private void Page(BrowserId id, Action<IDocument> apply)
         {
             BrowserState browser = pages.Find(id);
-            lock (browser)
+            lock (browser.Input)
             {
-                IDocument document = browser.MainFrame?.Document;
-                if (document != null)
+                browser.Input.Enqueue(apply);
+            }
+
+            if (!Monitor.TryEnter(browser))
+            {
+                Dispatcher.Release();
+                Monitor.Enter(browser);
+            }
+
+            try
+            {
+                while (true)
                 {
-                    apply(document);
+                    Action<IDocument> next;
+                    lock (browser.Input)
+                    {
+                        if (!browser.Input.TryDequeue(out next))
+                        {
+                            return;
+                        }
+                    }
+
+                    IDocument document = browser.MainFrame?.Document;
+                    if (document != null)
+                    {
+                        next(document);
+                    }
                 }
+            }
+            finally
+            {
+                Monitor.Exit(browser);
             }
         }
 

@@ -109,15 +109,20 @@ namespace DotNetBrowser.Tests.Browser
         [Fact]
         public async Task PageScriptsRunOnlyWithJavaScriptOn()
         {
-            string page = Html("<title>off</title><script>document.title = 'ran'</script>");
+            string page = Html("<title>off</title><script>document.title = 'ran'</script>" +
+                               "<iframe srcdoc=\"<p id=f>frame</p><script>document.getElementById('f').textContent = 'ran'</script>\"></iframe>");
 
             Browser.Settings.JavaScriptEnabled = false;
             await Browser.Navigation.LoadUrl(page);
             Assert.Equal("off", Browser.Title);
+            Assert.StartsWith("frame", ChildText());
 
             Browser.Settings.JavaScriptEnabled = true;
             await Browser.Navigation.LoadUrl(page);
             Assert.Equal("ran", Browser.Title);
+            Assert.StartsWith("ran", ChildText());
+
+            string ChildText() => Browser.MainFrame.Children.Single().Text;
         }
 
         [Fact]

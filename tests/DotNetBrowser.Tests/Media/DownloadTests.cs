@@ -52,16 +52,18 @@ namespace DotNetBrowser.Tests.Media
         {
             byte[] bytes = Served[..300];
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bin");
-            var finished = new TaskCompletionSource<string>();
+            var finished = new TaskCompletionSource<DownloadInfo>();
             Browser.StartDownloadHandler = new Handler<StartDownloadParameters, StartDownloadResponse>(parameters =>
             {
-                parameters.Download.Finished += (s, e) => finished.TrySetResult(parameters.Download.Info.SuggestedFileName);
+                parameters.Download.Finished += (s, e) => finished.TrySetResult(parameters.Download.Info);
                 return StartDownloadResponse.DownloadTo(path);
             });
 
-            Browser.DownloadResource("data:text/plain;base64," + Convert.ToBase64String(bytes));
+            Browser.DownloadResource("data:text/csv;base64," + Convert.ToBase64String(bytes));
 
-            Assert.Equal("download", await finished.Task.WaitAsync(Timeout));
+            DownloadInfo info = await finished.Task.WaitAsync(Timeout);
+            Assert.Equal("download", info.SuggestedFileName);
+            Assert.Equal("text/csv", info.MimeType.Value);
             Assert.Equal(bytes, File.ReadAllBytes(path));
         }
 

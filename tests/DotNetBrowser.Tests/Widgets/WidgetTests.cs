@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using DotNetBrowser.Browser;
+using DotNetBrowser.Browser.Dialogs.Handlers;
 using DotNetBrowser.Browser.Events;
 using DotNetBrowser.Browser.Widgets.Events;
 using DotNetBrowser.Browser.Widgets.Handlers;
@@ -100,6 +101,39 @@ namespace DotNetBrowser.Tests.Widgets
             browser.Mouse.Pressed.Raise(new MousePressedEventArgs {Location = new Point(5, 5)});
             browser.Mouse.Released.Raise(new MouseReleasedEventArgs {Location = new Point(5, 5)});
             Assert.Equal("click", Next());
+        }
+
+        [Fact]
+        public void BrowserAnswersWhileADialogOpenedByAClickIsUpAndInputSentMeanwhileFollowsInOrder()
+        {
+            var alerted = new ManualResetEventSlim();
+            var closed = new ManualResetEventSlim();
+            browser.JsDialogs.AlertHandler = new Handler<AlertParameters>(parameters =>
+            {
+                alerted.Set();
+                closed.Wait(Timeout);
+            });
+            browser.Navigation.LoadUrl("data:text/html," + Uri.EscapeDataString(
+                "<html><title>Dialog</title><body><script>var body = document.body;" +
+                "body.addEventListener('click', function () { alert('x'); console.log('closed'); });" +
+                "body.addEventListener('mousemove', function () { console.log('move'); });" +
+                "body.addEventListener('keydown', function () { console.log('key'); });</script></body></html>")).Wait(Timeout);
+
+            browser.Mouse.Pressed.Raise(new MousePressedEventArgs {Location = new Point(5, 5)});
+            browser.Mouse.Released.Raise(new MouseReleasedEventArgs {Location = new Point(5, 5)});
+            Assert.True(alerted.Wait(Timeout));
+            browser.Mouse.Moved.Raise(new MouseMovedEventArgs {Location = new Point(6, 6)});
+            browser.Keyboard.KeyPressed.Raise(new KeyPressedEventArgs {VirtualKey = KeyCode.A});
+
+            Task<string> answers = Task.Run(() =>
+            {
+                browser.Size = new Size(40, 30);
+                return browser.MainFrame.Browser.Title + " " + browser.Url.Length;
+            });
+            Assert.True(answers.Wait(TimeSpan.FromSeconds(5)));
+            Assert.StartsWith("Dialog ", answers.Result);
+            closed.Set();
+            Assert.Equal(new[] {"closed", "move", "key"}, new[] {Next(), Next(), Next()});
         }
 
         [Fact]
