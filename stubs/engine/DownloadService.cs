@@ -92,8 +92,7 @@ namespace DotNetBrowser.Stubs.Engine
                             Url = url,
                             MimeType = new MimeType
                             {
-                                Value = data ? url.Substring(5).Split(';', ',')[0]
-                                    : response.Content.Headers.ContentType?.MediaType ?? string.Empty
+                                Value = data ? Pages.DataType(url) : response.Content.Headers.ContentType?.MediaType ?? string.Empty
                             },
                             SuggestedFileName = new FileName { Value = fileName }
                         }

@@ -672,6 +672,11 @@ function showDirectoryPicker() { return __picked(__pick('folder', '')); }");
         }
 
         /// <summary>
+        /// The media type a <c>data:</c> URL names (empty: none).
+        /// </summary>
+        public static string DataType(string url) => url.Substring(5).Split(';', ',')[0];
+
+        /// <summary>
         /// A page read: its HTML, HTTP status and error, the POST data sent for it and the URL it was read
         /// from after redirects (null: the URL asked for).
         /// </summary>
