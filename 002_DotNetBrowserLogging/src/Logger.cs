@@ -85,9 +85,17 @@ namespace DotNetBrowser.Logging
             message);
       }
 
-      if (!messageQueue.IsCompleted)
+      // The queue may be completed or disposed by another thread at any moment; the message is
+      // then dropped. ObjectDisposedException derives from InvalidOperationException.
+      try
       {
-        messageQueue.Add(tracingMessage);
+        if (!messageQueue.IsCompleted)
+        {
+          messageQueue.Add(tracingMessage);
+        }
+      }
+      catch (InvalidOperationException)
+      {
       }
     }
 
