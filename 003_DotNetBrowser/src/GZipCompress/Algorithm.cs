@@ -73,10 +73,11 @@ namespace GZipCompress
             //Decompress file name
             byte[] bytes = new byte[sizeof(Int32)];
             int Readed = zipStream.Read(bytes, 0, sizeof(Int32));
-            // A short read here is taken as end of archive; a stream that returns fewer bytes
-            // mid-record is treated the same way.
-            if (Readed < sizeof(Int32))
+            // Nothing read here is taken as end of archive; a short read is filled up like the
+            // other reads.
+            if (Readed == 0)
                 return false;
+            ReadFully(zipStream, bytes, sizeof(Int32), Readed);
 
             var iNameLength = BitConverter.ToInt32(bytes, 0);
 
@@ -84,9 +85,8 @@ namespace GZipCompress
             StringBuilder SB = new StringBuilder();
             for (var i = 0; i < iNameLength; i++)
             {
-                // The return value of Read is not checked, so a truncated record keeps the
-                // previous bytes in the buffer.
-                zipStream.Read(bytes, 0, sizeof(char));
+                // Reads until both bytes of the char are filled.
+                ReadFully(zipStream, bytes, sizeof(char));
                 var c = BitConverter.ToChar(bytes, 0);
                 SB.Append(c);
             }
@@ -97,13 +97,12 @@ namespace GZipCompress
 
             //Decompress file content
             bytes = new byte[sizeof(Int32)];
-            zipStream.Read(bytes, 0, sizeof(Int32));
+            ReadFully(zipStream, bytes, sizeof(Int32));
             var iFileLen = BitConverter.ToInt32(bytes, 0);
 
             bytes = new byte[iFileLen];
-            // A single Read may return fewer than iFileLen bytes; the rest of the buffer stays
-            // zero and the file is still written at full length.
-            zipStream.Read(bytes, 0, bytes.Length);
+            // Reads repeatedly until all iFileLen bytes are filled.
+            ReadFully(zipStream, bytes, bytes.Length);
 
             string sFilePath = Path.Combine(sDir, sFileName);
             // Rejects entry names such as "..\x" or rooted paths that would resolve outside sDir
@@ -119,6 +118,17 @@ namespace GZipCompress
 
             
             return true;
+        }
+
+        private static void ReadFully(Stream stream, byte[] buffer, int count, int offset = 0)
+        {
+            while (offset < count)
+            {
+                int read = stream.Read(buffer, offset, count - offset);
+                if (read <= 0)
+                    throw new EndOfStreamException();
+                offset += read;
+            }
         }
 
         private static bool IsInsideDirectory(string sBaseDir, string sPath)
@@ -176,20 +186,20 @@ namespace GZipCompress
             byte[] bytes = new byte[sizeof(Int32)];
             // Reads the first record's header and name, assuming the metadata file was stored
             // first.
-            zipStream.Read(bytes, 0, sizeof(Int32));
+            ReadFully(zipStream, bytes, sizeof(Int32));
 
             var iNameLength = BitConverter.ToInt32(bytes, 0);
 
             for (var i = 0; i < iNameLength; i++)
             {
-                zipStream.Read(bytes, 0, sizeof(char));
+                ReadFully(zipStream, bytes, sizeof(char));
             }
 
 
             //Decompress file content
             bytes = new byte[sizeof(Int32)];
             // Content length is skipped; the StreamReader then reads text until the "###" line.
-            zipStream.Read(bytes, 0, sizeof(Int32));
+            ReadFully(zipStream, bytes, sizeof(Int32));
 
             // The reader buffers ahead, so zipStream is no longer at a record boundary after this
             // and cannot be used for further extraction.
