@@ -84,6 +84,10 @@ namespace DotNetBrowser.Tests.Widgets
             Assert.Equal(MouseButton.Right, Rpc.MouseButton.Secondary.ToPublic());
             Assert.Equal(DotNetBrowser.Browser.Internal.Rpc.DragOperation.OperationLink, DragOperation.Link.ToRpc());
             Assert.Throws<InvalidOperationException>(() => DragOperation.All.ToRpc());
+            // The engine's operation bits are read as the public flags as they are.
+            int copyOrLink = (int) DotNetBrowser.Browser.Internal.Rpc.DragOperation.OperationCopy
+                             | (int) DotNetBrowser.Browser.Internal.Rpc.DragOperation.OperationLink;
+            Assert.Equal(DragOperation.Copy | DragOperation.Link, (DragOperation) copyOrLink);
             Assert.Throws<InvalidOperationException>(() => ((KeyLocation) 9).ToKeyLocationRpc());
         }
 

@@ -21,7 +21,7 @@ namespace DotNetBrowser.Input.DragAndDrop.Events
         /// <summary>
         /// Represents the operation where the data being dragged is linked from the drag source to the drag target.
         /// </summary>
-        Link = 0x3,
+        Link = 0x40,
         
         /// <summary>
         /// Represents a generic, unknown drag operation.
@@ -44,9 +44,8 @@ namespace DotNetBrowser.Input.DragAndDrop.Events
         Delete = 0x20,
         
         /// <summary>
-        /// None has the value 0x1 and is not part of All. Link has the value 0x3, which is the same
-        /// as Copy combined with 0x1, so a flag test for None or Copy also matches Link. All
-        /// therefore works out to 0x3F.
+        /// None has the value 0x1 and is not part of All. Every value is the engine's bit for that
+        /// operation, so flag tests do not overlap. All therefore works out to 0x7E.
         /// </summary>
         All = Copy | Link | Generic | Private | Move | Delete,
     }
