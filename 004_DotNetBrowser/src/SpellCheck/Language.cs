@@ -129,10 +129,10 @@ namespace DotNetBrowser.SpellCheck
             var cultureName = cultureInfo.Name.ToLower();
             var cultureIsoName = cultureInfo.TwoLetterISOLanguageName.ToLower();
 
-            // First tries a key equal to the lowercased culture name, then any key starting with
+            // First tries a key equal to the culture name, ignoring case, then any key starting with
             // the two-letter ISO code. Several keys can share that prefix, such as "en-GB" and
             // "en-US".
-            var matchedKey = Instances.Keys.FirstOrDefault(key => Equals(key, cultureName)) ??
+            var matchedKey = Instances.Keys.FirstOrDefault(key => string.Equals(key, cultureName, StringComparison.OrdinalIgnoreCase)) ??
                              Instances.Keys.FirstOrDefault(key => key.StartsWith(cultureIsoName));
 
             // A null key yields Default through the string cast.
@@ -164,7 +164,7 @@ namespace DotNetBrowser.SpellCheck
                 value = value.ToLower();
                 // Prefix match: "DE" becomes "de" and finds German. If no key matches, Default is
                 // kept.
-                var matchedKey = Instances.Keys.FirstOrDefault(key => Equals(key, value) || key.StartsWith(value));
+                var matchedKey = Instances.Keys.FirstOrDefault(key => string.Equals(key, value, StringComparison.OrdinalIgnoreCase) || key.StartsWith(value, StringComparison.OrdinalIgnoreCase));
                 if (null != matchedKey)
                 {
                     // matchedKey comes from Keys, so this lookup succeeds.

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using System.Threading;
 using DotNetBrowser.Browser;
@@ -31,6 +32,8 @@ namespace DotNetBrowser.Tests.Stores
 
             languages.Remove(Language.German);
             Assert.Equal(new[] {Language.EnglishUk}, languages.All);
+            Assert.Same(Language.EnglishUk, Language.FromCulture(new CultureInfo("en-GB")));
+            Assert.Same(Language.PortugueseBrazil, (Language) "pt-BR");
         }
 
         [Fact]
