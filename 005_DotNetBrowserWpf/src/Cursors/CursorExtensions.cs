@@ -35,11 +35,10 @@ namespace DotNetBrowser.Wpf.Cursors
         /// </summary>
         private static Input.Cursor ConvertBitmapToCursor(System.Drawing.Bitmap bmp, Point hotspot)
         {
-            // Only one custom cursor icon is kept alive; the previous one is destroyed before the
-            // next is made.
+            // The previous icon belongs to its cursor's safe handle, which destroys it on release.
             if (currentIconPtr != IntPtr.Zero)
             {
-                NativeMethods.DestroyIcon(currentIconPtr);
+                currentIconPtr = IntPtr.Zero;
             }
 
             var ptr = bmp.GetHicon();
@@ -66,7 +65,7 @@ namespace DotNetBrowser.Wpf.Cursors
             NativeMethods.DeleteObject(ii.hbmMask);
             NativeMethods.DeleteObject(ii.hbmColor);
             
-            // The handle is remembered so the next conversion destroys it.
+            // The handle is remembered as the current custom cursor icon.
             currentIconPtr = handle;
             
             return CursorInteropHelper.Create(safeIconHandle);
