@@ -35,8 +35,8 @@ namespace DotNetBrowser.Wpf.Dropdown
                 return;
             }
 
-            dropDownPopup.IsOpen = false;
             var popup = (DropdownPopup)dropDownPopup.Child;
+            dropDownPopup.IsOpen = false;
             popup.ItemSelected -= OnItemSelected;
             popup.ComboBox.DropDownClosed -= OnComboBoxDropDownClosed;
         }
@@ -77,7 +77,7 @@ namespace DotNetBrowser.Wpf.Dropdown
                 // The popup is opened before the offsets are set. The list's measured size is then
                 // used to decide placement.
                 dropDownPopup.IsOpen = true;
-                dropDownPopup.HorizontalOffset = bounds.Origin.X + windowOffset.X + bounds.Size.Width;
+                dropDownPopup.HorizontalOffset = bounds.Origin.X + windowOffset.X;
                 dropDownPopup.VerticalOffset = bounds.Origin.Y + windowOffset.Y;
 
                 Size actualDropdownSize = popup.ComboBox.ActualDropdownSize;
