@@ -174,9 +174,9 @@ namespace DotNetBrowser.Dom
         internal void SetAttribute(string key, string value)
         {
             Validations.String.NotNullOrWhitespace(key, nameof(key));
-            // Values are also rejected when blank, so an empty attribute value cannot be set
+            // Values are rejected when null, but an empty attribute value can be set
             // through this path.
-            Validations.String.NotNullOrWhitespace(value, nameof(value));
+            Validations.Object.NotNull(value, nameof(value));
             elementRpcService.PutAttribute(key, value);
         }
     }

@@ -45,11 +45,6 @@ namespace DotNetBrowser.Dom
                     throw new ArgumentException("Value cannot be null or whitespace.", nameof(key));
                 }
 
-                if (string.IsNullOrWhiteSpace(value))
-                {
-                    throw new ArgumentException("Value cannot be null or whitespace.", nameof(value));
-                }
-
                 Element.SetAttribute(key, value);
             }
         }
@@ -72,7 +67,7 @@ namespace DotNetBrowser.Dom
         public void Add(string key, string value)
         {
             // Null gives ArgumentNullException, which dictionary callers expect; blank values are
-            // still rejected later by SetAttribute with ArgumentException.
+            // set like any other.
             if (key == null)
             {
                 throw new ArgumentNullException(nameof(key));

@@ -55,8 +55,9 @@ namespace DotNetBrowser.Tests.Dom
             Assert.Same(document, list.Document);
 
             second.Attributes["title"] = "last";
+            second.Attributes["hidden"] = "";
             second.TextContent = "Three";
-            Assert.Equal("<li class=\"item\" title=\"last\">Three</li>", second.OuterHtml);
+            Assert.Equal("<li class=\"item\" title=\"last\" hidden=\"\">Three</li>", second.OuterHtml);
         }
 
         [Fact]
