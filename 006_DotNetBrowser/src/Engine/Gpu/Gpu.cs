@@ -104,6 +104,15 @@ namespace DotNetBrowser.Engine.Gpu
                     entry.Initialize(GpuConnection);
                 }
             }
+
+            var dialogIds = new System.Collections.Generic.List<WebDialogId>(dialogEntries.Keys);
+            foreach (var dialogId in dialogIds)
+            {
+                if (dialogEntries.TryGetValue(dialogId, out var dialogEntry))
+                {
+                    dialogEntry.Initialize(GpuConnection);
+                }
+            }
         }
 
         /// <summary>
@@ -117,8 +126,7 @@ namespace DotNetBrowser.Engine.Gpu
                 // A new shared memory manager is created for each connection without disposing the
                 // one it replaces.
                 sharedMemoryManager = new SharedMemoryManagerRpcService(engine, GpuConnection);
-                // Only browser entries are rebuilt on reconnect; dialog entries keep the service
-                // bound to the old connection.
+                // Browser and dialog entries are rebuilt on reconnect.
                 InitalizeGpuServices();
             }
         }
