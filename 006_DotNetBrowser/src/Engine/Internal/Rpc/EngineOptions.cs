@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using DotNetBrowser.Engine.Internal.Rpc;
 using DotNetBrowser.Internals.Ipc;
 using ProtoBuf;
@@ -34,7 +35,7 @@ namespace DotNetBrowser.Engine.Internal.Rpc
 
         private bool Equals(EngineOptions other)
         {
-            if (!Equals(ProprietaryFeatures, other.ProprietaryFeatures)) return false;
+            if (!ProprietaryFeatures.SequenceEqual(other.ProprietaryFeatures)) return false;
             return true;
         }
 
@@ -50,7 +51,8 @@ namespace DotNetBrowser.Engine.Internal.Rpc
         {
             var hashCode = typeof(EngineOptions).GetHashCode();
             if (ProprietaryFeatures != null)
-                hashCode ^= ProprietaryFeatures.GetHashCode();
+                foreach (var feature in ProprietaryFeatures)
+                    hashCode = unchecked(hashCode * 31 + feature.GetHashCode());
             return hashCode;
         }
 
