@@ -67,8 +67,12 @@ namespace DotNetBrowser.Extensions
 			}
 			remove
 			{
-				Commands.WhenExtensionActionUpdated.SubscriptionCount--;
+				EventHandler<ExtensionActionUpdatedEventArgs> before = Updated;
 				Updated -= value;
+				if (!ReferenceEquals(before, Updated))
+				{
+					Commands.WhenExtensionActionUpdated.SubscriptionCount--;
+				}
 			}
 		}
 
