@@ -243,7 +243,7 @@ namespace Google.Protobuf.Reflection
                 return false;
             }
 
-            if (!Equals((object)UninterpretedOptions, (object)other.UninterpretedOptions))
+            if (!System.Linq.Enumerable.SequenceEqual(UninterpretedOptions, other.UninterpretedOptions))
             {
                 return false;
             }
@@ -279,7 +279,7 @@ namespace Google.Protobuf.Reflection
             hashCode = hashCode ^ Weak.GetHashCode();
             if (UninterpretedOptions != null)
             {
-                hashCode = hashCode ^ UninterpretedOptions.GetHashCode();
+                hashCode = hashCode ^ UninterpretedOptions.Count.GetHashCode();
             }
 
             return hashCode;
