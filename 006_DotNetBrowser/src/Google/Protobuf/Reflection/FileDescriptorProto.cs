@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using ProtoBuf;
 using DotNetBrowser.Internals.Ipc;
 
@@ -171,37 +172,37 @@ namespace Google.Protobuf.Reflection
                 return false;
             }
 
-            if (!Equals(Dependencies, other.Dependencies))
+            if (!AreSequencesEqual(Dependencies, other.Dependencies))
             {
                 return false;
             }
 
-            if (!Equals(PublicDependencies, other.PublicDependencies))
+            if (!AreSequencesEqual(PublicDependencies, other.PublicDependencies))
             {
                 return false;
             }
 
-            if (!Equals(WeakDependencies, other.WeakDependencies))
+            if (!AreSequencesEqual(WeakDependencies, other.WeakDependencies))
             {
                 return false;
             }
 
-            if (!Equals(MessageTypes, other.MessageTypes))
+            if (!AreSequencesEqual(MessageTypes, other.MessageTypes))
             {
                 return false;
             }
 
-            if (!Equals(EnumTypes, other.EnumTypes))
+            if (!AreSequencesEqual(EnumTypes, other.EnumTypes))
             {
                 return false;
             }
 
-            if (!Equals(Services, other.Services))
+            if (!AreSequencesEqual(Services, other.Services))
             {
                 return false;
             }
 
-            if (!Equals(Extensions, other.Extensions))
+            if (!AreSequencesEqual(Extensions, other.Extensions))
             {
                 return false;
             }
@@ -222,6 +223,15 @@ namespace Google.Protobuf.Reflection
             }
 
             return true;
+        }
+
+        private static bool AreSequencesEqual<T>(IEnumerable<T> first, IEnumerable<T> second)
+        {
+            if (first == null || second == null)
+            {
+                return first == null && second == null;
+            }
+            return first.SequenceEqual(second);
         }
 
         public override string ToString()
@@ -263,37 +273,37 @@ namespace Google.Protobuf.Reflection
 
             if (Dependencies != null)
             {
-                hashCode ^= Dependencies.GetHashCode();
+                hashCode ^= Dependencies.Count;
             }
 
             if (PublicDependencies != null)
             {
-                hashCode ^= PublicDependencies.GetHashCode();
+                hashCode ^= PublicDependencies.Length;
             }
 
             if (WeakDependencies != null)
             {
-                hashCode ^= WeakDependencies.GetHashCode();
+                hashCode ^= WeakDependencies.Length;
             }
 
             if (MessageTypes != null)
             {
-                hashCode ^= MessageTypes.GetHashCode();
+                hashCode ^= MessageTypes.Count;
             }
 
             if (EnumTypes != null)
             {
-                hashCode ^= EnumTypes.GetHashCode();
+                hashCode ^= EnumTypes.Count;
             }
 
             if (Services != null)
             {
-                hashCode ^= Services.GetHashCode();
+                hashCode ^= Services.Count;
             }
 
             if (Extensions != null)
             {
-                hashCode ^= Extensions.GetHashCode();
+                hashCode ^= Extensions.Count;
             }
 
             if (Options != null)
