@@ -581,7 +581,7 @@ namespace Google.Protobuf.Reflection
                 return false;
             }
 
-            if (!Equals((object)UninterpretedOptions, (object)other.UninterpretedOptions))
+            if (!System.Linq.Enumerable.SequenceEqual(UninterpretedOptions, other.UninterpretedOptions))
             {
                 return false;
             }
@@ -678,7 +678,7 @@ namespace Google.Protobuf.Reflection
 
             if (UninterpretedOptions != null)
             {
-                hashCode = hashCode ^ UninterpretedOptions.GetHashCode();
+                hashCode = hashCode ^ UninterpretedOptions.Count.GetHashCode();
             }
 
             return hashCode;
