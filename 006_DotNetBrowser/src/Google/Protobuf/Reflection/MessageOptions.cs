@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using Serializer = ProtoBuf.Serializer;
 
 namespace Google.Protobuf.Reflection
@@ -167,7 +168,7 @@ namespace Google.Protobuf.Reflection
                 return false;
             }
 
-            if (!Equals((object)UninterpretedOptions, (object)other.UninterpretedOptions))
+            if (!UninterpretedOptions.SequenceEqual(other.UninterpretedOptions))
             {
                 return false;
             }
@@ -196,7 +197,7 @@ namespace Google.Protobuf.Reflection
             hashCode = hashCode ^ MapEntry.GetHashCode();
             if (UninterpretedOptions != null)
             {
-                hashCode = hashCode ^ UninterpretedOptions.GetHashCode();
+                hashCode = hashCode ^ UninterpretedOptions.Count.GetHashCode();
             }
 
             return hashCode;
