@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using DotNetBrowser.Internals.Ipc;
 using ProtoBuf;
@@ -60,7 +61,7 @@ namespace Google.Protobuf.Reflection
                 return false;
             }
 
-            if (!Equals(Methods, other.Methods))
+            if (!Methods.SequenceEqual(other.Methods))
             {
                 return false;
             }
@@ -93,7 +94,10 @@ namespace Google.Protobuf.Reflection
 
             if (Methods != null)
             {
-                hash ^= Methods.GetHashCode();
+                foreach (var method in Methods)
+                {
+                    hash ^= method?.GetHashCode() ?? 0;
+                }
             }
 
             if (Options != null)
