@@ -772,8 +772,8 @@ namespace Google.Protobuf.Reflection {
 
           public override string ToString() {
             return "Location" + '{'
-            + "Paths" + ": " + string.Join(", ", Paths) + "; "
-            + "Spans" + ": " + string.Join(", ", Spans) + "; "
+            + "Paths" + ": " + string.Join(", ", Paths ?? new int[0]) + "; "
+            + "Spans" + ": " + string.Join(", ", Spans ?? new int[0]) + "; "
             + "LeadingComments" + ": " + LeadingComments + "; "
             + "TrailingComments" + ": " + TrailingComments + "; "
             + "LeadingDetachedComments" + ": " + string.Join(", ", LeadingDetachedComments) + "; "
