@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Menu.Internal;
@@ -106,7 +107,7 @@ namespace DotNetBrowser.Internal.Rpc.Browser
             if (!Equals(Text, other.Text)) return false;
             if (!Equals(Enabled, other.Enabled)) return false;
             if (!Equals(Checked, other.Checked)) return false;
-            if (!Equals(Items, other.Items)) return false;
+            if (!Items.SequenceEqual(other.Items)) return false;
             return true;
         }
 
@@ -127,7 +128,7 @@ namespace DotNetBrowser.Internal.Rpc.Browser
                 if (Text != null) { hashCode ^= Text.GetHashCode(); }
                 hashCode ^= Enabled.GetHashCode();
                 hashCode ^= Checked.GetHashCode();
-                if (Items != null) { hashCode ^= Items.GetHashCode(); }
+                if (Items != null) { foreach (var item in Items) { hashCode ^= item.GetHashCode(); } }
                 return hashCode;
             }
         }
