@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Media.Internal.Rpc;
@@ -202,7 +203,7 @@ namespace DotNetBrowser.Internal.Rpc.Browser
                 if (!Equals(SelectedText, other.SelectedText)) return false;
                 if (!Equals(FrameCharset, other.FrameCharset)) return false;
                 if (!Equals(MediaType, other.MediaType)) return false;
-                if (!Equals(CustomMenuItems, other.CustomMenuItems)) return false;
+                if (!CustomMenuItems.SequenceEqual(other.CustomMenuItems)) return false;
                 if (!Equals(SpellCheckMenu, other.SpellCheckMenu)) return false;
                 return true;
             }
@@ -228,7 +229,7 @@ namespace DotNetBrowser.Internal.Rpc.Browser
                     if (FrameCharset != null) { hashCode ^= FrameCharset.GetHashCode(); }
                     // MediaType is a value type, so it is always hashed.
                     hashCode ^= MediaType.GetHashCode();
-                    if (CustomMenuItems != null) { hashCode ^= CustomMenuItems.GetHashCode(); }
+                    if (CustomMenuItems != null) { foreach (var item in CustomMenuItems) { if (item != null) { hashCode ^= item.GetHashCode(); } } }
                     if (SpellCheckMenu != null) { hashCode ^= SpellCheckMenu.GetHashCode(); }
                     return hashCode;
                 }
