@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using DotNetBrowser.Internals.Ipc;
 using ProtoBuf;
 
@@ -38,7 +39,7 @@ namespace DotNetBrowser.Internal.Rpc.Browser
         private bool Equals(SpellCheckMenu other)
         {
             if (!Equals(MisspelledWord, other.MisspelledWord)) return false;
-            if (!Equals(DictionarySuggestions, other.DictionarySuggestions)) return false;
+            if (!DictionarySuggestions.SequenceEqual(other.DictionarySuggestions)) return false;
             if (!Equals(AddToDictionaryMenuItemText, other.AddToDictionaryMenuItemText)) return false;
             return true;
         }
@@ -55,7 +56,7 @@ namespace DotNetBrowser.Internal.Rpc.Browser
             {
                 var hashCode = typeof(SpellCheckMenu).GetHashCode();
                 if (MisspelledWord != null) { hashCode ^= MisspelledWord.GetHashCode(); }
-                if (DictionarySuggestions != null) { hashCode ^= DictionarySuggestions.GetHashCode(); }
+                if (DictionarySuggestions != null) { foreach (var suggestion in DictionarySuggestions) { if (suggestion != null) { hashCode ^= suggestion.GetHashCode(); } } }
                 if (AddToDictionaryMenuItemText != null) { hashCode ^= AddToDictionaryMenuItemText.GetHashCode(); }
                 return hashCode;
             }
