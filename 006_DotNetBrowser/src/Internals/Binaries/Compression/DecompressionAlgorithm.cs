@@ -67,7 +67,7 @@ namespace DotNetBrowser.Internals.Binaries.Compression
 
                     using (var outFile = new FileStream(outFilePath, FileMode.Create, FileAccess.Write, FileShare.None))
                     {
-                        DecompressFile(zipStream, chromiumFile.Length, outFile, copyBuffer);
+                        DecompressFile(zipStream, (long)chromiumFile.Length, outFile, copyBuffer);
                     }
 
                     // Zero means no attributes were recorded. Permissions are set after the file
