@@ -112,13 +112,23 @@ namespace DotNetBrowser.Internals
 
         protected sealed override void QueueTask(Task task)
         {
-            // Once adding is completed and the queue has drained, new tasks are dropped and never
-            // run or complete.
-            if (tasksQueue.IsCompleted)
+            // Once adding is completed, new tasks are dropped and never run or complete.
+            if (tasksQueue.IsAddingCompleted)
             {
                 return;
             }
-            tasksQueue.Add(task, Token);
+            try
+            {
+                tasksQueue.Add(task, Token);
+            }
+            catch (InvalidOperationException)
+            {
+                // Adding was completed or the token source disposed meanwhile; the task is dropped.
+            }
+            catch (OperationCanceledException)
+            {
+                // The queue was cancelled meanwhile; the task is dropped.
+            }
         }
 
         protected override bool TryExecuteTaskInline(Task task, bool taskWasPreviouslyQueued)
