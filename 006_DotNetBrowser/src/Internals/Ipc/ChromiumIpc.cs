@@ -105,13 +105,21 @@ namespace DotNetBrowser.Internals.Ipc
             // server's port.
             var connectionTask = manager.Initialize();
             process.Start(manager.Port);
-            InitialConnection = connectionTask.WaitResult();
-            if (InitialConnection == null)
+            try
             {
-                LoggerProvider.GetIpcLogger().Severe("Failed to connect to the Chromium engine.");
-                // Always throws. exitCode is written by OnProcessExited, so it explains the
-                // failure only if the exit was seen before this point.
-                CheckExitCode();
+                InitialConnection = connectionTask.WaitResult();
+                if (InitialConnection == null)
+                {
+                    LoggerProvider.GetIpcLogger().Severe("Failed to connect to the Chromium engine.");
+                    // Always throws. exitCode is written by OnProcessExited, so it explains the
+                    // failure only if the exit was seen before this point.
+                    CheckExitCode();
+                }
+            }
+            catch
+            {
+                Dispose();
+                throw;
             }
         }
 
