@@ -117,7 +117,7 @@ namespace DotNetBrowser.Js.Internal.Rpc
             {
                 return false;
             }
-            if (!Equals(Args, other.Args))
+            if (!System.Linq.Enumerable.SequenceEqual(Args, other.Args))
             {
                 return false;
             }
@@ -154,7 +154,7 @@ namespace DotNetBrowser.Js.Internal.Rpc
             }
             if (Args != null)
             {
-                hash ^= Args.GetHashCode();
+                hash ^= Args.Count.GetHashCode();
             }
             return hash;
         }
@@ -409,7 +409,7 @@ namespace DotNetBrowser.Js.Internal.Rpc
             {
                 return false;
             }
-            if (!Equals(Args, other.Args))
+            if (!System.Linq.Enumerable.SequenceEqual(Args, other.Args))
             {
                 return false;
             }
@@ -435,7 +435,7 @@ namespace DotNetBrowser.Js.Internal.Rpc
             }
             if (Args != null)
             {
-                hash ^= Args.GetHashCode();
+                hash ^= Args.Count.GetHashCode();
             }
             return hash;
         }
