@@ -77,14 +77,14 @@ namespace DotNetBrowser.Passwords
 
         public void Clear()
         {
-            // Both bounds are default timestamps; this call is not waited on, so Clear can return
-            // before the store is emptied.
+            // Both bounds are default timestamps; this call is waited on, so Clear returns
+            // after the store is emptied.
             Commands.Clear(new ClearProfileDataRequest
             {
                 Id = profile.Id,
                 From = Timestamp.DefaultInstance,
                 To = Timestamp.DefaultInstance
-            });
+            }).WaitResult();
         }
 
         public void Remove(PasswordRecord record)
