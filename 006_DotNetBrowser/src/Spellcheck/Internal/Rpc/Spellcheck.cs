@@ -34,7 +34,7 @@ namespace DotNetBrowser.Spellcheck.Internal.Rpc {
     }
 
     private bool Equals(DictionaryNameList other) {
-      if (!object.Equals(DictionaryNames, other.DictionaryNames)) {
+      if (!DictionaryNames.SequenceEqual(other.DictionaryNames)) {
         return false;
       }
       return true;
@@ -50,7 +50,9 @@ namespace DotNetBrowser.Spellcheck.Internal.Rpc {
     public override int GetHashCode() {
       int hash = typeof(DictionaryNameList).GetHashCode();
       if (DictionaryNames != null) {
-        hash = hash ^ DictionaryNames.GetHashCode();
+        foreach (string name in DictionaryNames) {
+          hash = unchecked(hash * 31 + (name != null ? name.GetHashCode() : 0));
+        }
       }
       return hash;
     }
