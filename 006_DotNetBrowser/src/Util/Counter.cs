@@ -22,14 +22,24 @@ namespace DotNetBrowser.Util
         /// </summary>
         public static Counter operator ++(Counter counter)
         {
-            counter.Count++;
+            counter.Add(1);
             return counter;
         }
 
         public static Counter operator --(Counter counter)
         {
-            counter.Count--;
+            counter.Add(-1);
             return counter;
+        }
+
+        private void Add(int delta)
+        {
+            int count;
+            lock (this.syncLock)
+            {
+                count = this.count += delta;
+            }
+            this.action(count > 0);
         }
 
         private int Count
