@@ -83,6 +83,10 @@ namespace DotNetBrowser.Util
             {
                 return false;
             }
+            catch (UnauthorizedAccessException)
+            {
+                return false;
+            }
 
             return true;
         }
