@@ -25,7 +25,7 @@ namespace DotNetBrowser.AvaloniaUi.Input.Ime
 
         public override Rect CursorRectangle => caretBounds;
 
-        public virtual bool IsTextCommitted { get; protected set; }
+        public virtual bool IsTextCommitted { get; protected set; } = true;
 
         /// <summary>
         /// Goes true as soon as any composition starts and stays true until one of the commit
