@@ -618,7 +618,7 @@ namespace DotNetBrowser.AvaloniaUi.Input.Keyboard
         /// </summary>
         public static bool IsTyped(this KeyCode key, char keyChar)
         {
-            return char.IsControl(keyChar) ||
+            return (char.IsControl(keyChar) && keyChar != '\0') ||
                    char.IsLetterOrDigit(keyChar) ||
                    char.IsSymbol(keyChar) ||
                    char.IsNumber(keyChar) ||
