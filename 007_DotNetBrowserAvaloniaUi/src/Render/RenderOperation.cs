@@ -48,7 +48,7 @@ internal class RenderOperation : ICustomDrawOperation
         if (canvas != null && imageFunc != null)
         {
             // The callback may return null when no frame is available; that frame is then skipped.
-            var image = imageFunc();
+            using var image = imageFunc();
             if (image != null)
                 canvas.DrawImage(image, new SKRect(
                     0, 0,
