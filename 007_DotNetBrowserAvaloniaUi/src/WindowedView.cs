@@ -223,7 +223,7 @@ internal class WindowedView : NativeControlHost, IWindowedView, IFocusableView
     {
         if (ParentWindow != null)
         {
-            widget.OnScreenKeyboard?.Unregister();
+            widget?.OnScreenKeyboard?.Unregister();
             ParentWindow.Activated -= ParentWindowActivated;
             ParentWindow.Deactivated -= ParentWindowDeactivated;
             ParentWindow.LocationChanged -= ParentWindowLocationChanged;
@@ -379,7 +379,7 @@ internal class WindowedView : NativeControlHost, IWindowedView, IFocusableView
         {
             // On Linux the widget wants physical pixels, so the size is multiplied by the widget's
             // scale factor.
-            if (Widget.Platform.IsLinux())
+            if (Widget?.Platform.IsLinux() == true)
             {
                 size = size.ScaleUp(Widget.ScaleFactor);
             }
