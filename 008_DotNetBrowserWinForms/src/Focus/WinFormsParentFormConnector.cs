@@ -114,7 +114,7 @@ namespace DotNetBrowser.WinForms.Focus
             var location = control.Location;
             if (IsActive && Form != null)
             {
-                location = Form.PointToClient(control.PointToScreen(location));
+                location = Form.PointToClient(control.Parent.PointToScreen(location));
             }
 
             return location;
