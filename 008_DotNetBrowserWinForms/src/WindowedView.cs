@@ -356,6 +356,11 @@ namespace DotNetBrowser.WinForms
                 parentForm.ControlRemoved -= ParentFormControlRemoved;
             }
 
+            if (Widget != null)
+            {
+                widget.TakeFocusHandler = null;
+            }
+
             // Clearing the field lets a later InitializeParentWindow look up the parent window
             // again.
             parentWindow = null;
