@@ -74,7 +74,7 @@ namespace DotNetBrowser.Card
 
         public void Clear()
         {
-            Commands.Clear(((IRepositoryItem<ProfileId>)profile).Id);
+            Commands.Clear(((IRepositoryItem<ProfileId>)profile).Id).WaitResult();
         }
 
         /// <summary>

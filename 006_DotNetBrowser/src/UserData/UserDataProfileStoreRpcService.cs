@@ -54,7 +54,7 @@ namespace DotNetBrowser.UserData
 
         public void Clear()
         {
-            Commands.Clear(profile.Id);
+            Commands.Clear(profile.Id).WaitResult();
         }
 
         public void Remove(UserDataProfile userDataProfile)
