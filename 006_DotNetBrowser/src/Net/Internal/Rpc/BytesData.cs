@@ -43,10 +43,8 @@ namespace DotNetBrowser.Net.Internal.Rpc
 
         private bool Equals(BytesData other)
         {
-            // Data is compared with object.Equals, so two messages are equal only when both hold
-            // the same array instance or both are null; separate arrays with identical bytes are
-            // unequal.
-            return (object.Equals(this.Data, other.Data) && true);
+            // Data is compared by its bytes; both null is equal, one null is not.
+            return (object.Equals(this.Data, other.Data) || ((this.Data != null) && (other.Data != null) && System.Linq.Enumerable.SequenceEqual(this.Data, other.Data)));
         }
 
         public override string ToString()
@@ -63,7 +61,7 @@ namespace DotNetBrowser.Net.Internal.Rpc
             // Data is null.
             if (this.Data != null)
             {
-                num ^= this.Data.GetHashCode();
+                num ^= this.Data.Length;
             }
             return num;
         }

@@ -40,9 +40,7 @@ private bool Equals(Filter other) {
 if (!object.Equals(Name, other.Name)) {
 return false;
 }
-// Lists compare by reference here, so two filters with equal extensions in separate lists are not
-// equal.
-if (!object.Equals(Extensions, other.Extensions)) {
+if (!Extensions.SequenceEqual(other.Extensions)) {
 return false;
 }
 return true;
@@ -58,9 +56,7 @@ if (Name != null) {
 	hash ^= Name.GetHashCode();
 }
 if (Extensions != null) {
-	// Uses the list's reference hash, which stays consistent with the reference comparison in
-	// Equals.
-	hash ^= Extensions.GetHashCode();
+	hash ^= Extensions.Count.GetHashCode();
 }
 return hash;
 }

@@ -82,9 +82,7 @@ return false;
 if (!object.Equals(Message, other.Message)) {
 return false;
 }
-// Filters compare by list reference, so a deserialized copy is not equal to the options it came
-// from.
-if (!object.Equals(Filters, other.Filters)) {
+if (!Filters.SequenceEqual(other.Filters)) {
 return false;
 }
 if (!object.Equals(SelectionPolicy, other.SelectionPolicy)) {
@@ -118,7 +116,7 @@ if (Message != null) {
 	hash ^= Message.GetHashCode();
 }
 if (Filters != null) {
-	hash ^= Filters.GetHashCode();
+	hash ^= Filters.Count.GetHashCode();
 }
 hash ^= SelectionPolicy.GetHashCode();
 if (Features != null) {

@@ -29,7 +29,7 @@ return Equals((OpenDialogResult) obj);
 }
 
 private bool Equals(OpenDialogResult other) {
-if (!object.Equals(FilePaths, other.FilePaths)) {
+if (!FilePaths.SequenceEqual(other.FilePaths)) {
 return false;
 }
 if (!object.Equals(Canceled, other.Canceled)) {
@@ -45,7 +45,7 @@ return $"OpenDialogResult{{FilePaths: {string.Join(", ", FilePaths)}; Canceled: 
 public override int GetHashCode() {
 int hash = typeof(OpenDialogResult).GetHashCode();
 if (FilePaths != null) {
-	hash ^= FilePaths.GetHashCode();
+	hash ^= FilePaths.Count.GetHashCode();
 }
 hash ^= Canceled.GetHashCode();
 return hash;

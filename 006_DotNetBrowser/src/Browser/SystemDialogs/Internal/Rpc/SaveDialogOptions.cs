@@ -74,9 +74,7 @@ return false;
 if (!object.Equals(Message, other.Message)) {
 return false;
 }
-// Filters compare by list reference, so two option sets built apart with the same filters are not
-// equal.
-if (!object.Equals(Filters, other.Filters)) {
+if (!Filters.SequenceEqual(other.Filters)) {
 return false;
 }
 if (!object.Equals(Features, other.Features)) {
@@ -107,7 +105,7 @@ if (Message != null) {
 	hash ^= Message.GetHashCode();
 }
 if (Filters != null) {
-	hash ^= Filters.GetHashCode();
+	hash ^= Filters.Count.GetHashCode();
 }
 if (Features != null) {
 	hash ^= Features.GetHashCode();
