@@ -55,8 +55,12 @@ namespace DotNetBrowser.Autofill
             }
             remove
             {
-                Commands.WhenPopupHidden.SubscriptionCount--;
+                var before = suggestionsHidden;
                 suggestionsHidden -= value;
+                if (!ReferenceEquals(before, suggestionsHidden))
+                {
+                    Commands.WhenPopupHidden.SubscriptionCount--;
+                }
             }
         }
 
@@ -69,8 +73,12 @@ namespace DotNetBrowser.Autofill
             }
             remove
             {
-                Commands.WhenPopupUpdated.SubscriptionCount--;
+                var before = suggestionsUpdated;
                 suggestionsUpdated -= value;
+                if (!ReferenceEquals(before, suggestionsUpdated))
+                {
+                    Commands.WhenPopupUpdated.SubscriptionCount--;
+                }
             }
         }
 

@@ -773,10 +773,10 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                // The count is lowered before the handler is removed, the reverse of the order
-                // used in add.
-                Commands.WhenMediaStreamCaptureStopped.SubscriptionCount--;
+                // The count is lowered only if the handler was attached.
+                var before = MediaStreamCaptureStopped;
                 MediaStreamCaptureStopped -= value;
+                if (!ReferenceEquals(before, MediaStreamCaptureStopped)) Commands.WhenMediaStreamCaptureStopped.SubscriptionCount--;
             }
         }
 
@@ -797,8 +797,9 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                Commands.WhenStatusChanged.SubscriptionCount--;
+                var before = StatusChanged;
                 StatusChanged -= value;
+                if (!ReferenceEquals(before, StatusChanged)) Commands.WhenStatusChanged.SubscriptionCount--;
             }
         }
 
@@ -813,8 +814,9 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                Commands.WhenTitleChanged.SubscriptionCount--;
+                var before = TitleChanged;
                 TitleChanged -= value;
+                if (!ReferenceEquals(before, TitleChanged)) Commands.WhenTitleChanged.SubscriptionCount--;
             }
         }
 
@@ -829,8 +831,9 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                Commands.WhenPdfDocumentLoaded.SubscriptionCount--;
+                var before = PdfDocumentLoaded;
                 PdfDocumentLoaded -= value;
+                if (!ReferenceEquals(before, PdfDocumentLoaded)) Commands.WhenPdfDocumentLoaded.SubscriptionCount--;
             }
         }
 
@@ -845,8 +848,9 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                Commands.WhenPdfDocumentLoadFailed.SubscriptionCount--;
+                var before = PdfDocumentLoadFailed;
                 PdfDocumentLoadFailed -= value;
+                if (!ReferenceEquals(before, PdfDocumentLoadFailed)) Commands.WhenPdfDocumentLoadFailed.SubscriptionCount--;
             }
         }
 
@@ -861,8 +865,9 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                Commands.WhenConsoleMessageReceived.SubscriptionCount--;
+                var before = ConsoleMessage;
                 ConsoleMessage -= value;
+                if (!ReferenceEquals(before, ConsoleMessage)) Commands.WhenConsoleMessageReceived.SubscriptionCount--;
             }
         }
 
@@ -877,8 +882,9 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                Commands.WhenFaviconChanged.SubscriptionCount--;
+                var before = FaviconChanged;
                 FaviconChanged -= value;
+                if (!ReferenceEquals(before, FaviconChanged)) Commands.WhenFaviconChanged.SubscriptionCount--;
             }
         }
 
@@ -911,8 +917,9 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                Commands.WhenBrowserBecameResponsive.SubscriptionCount--;
+                var before = BrowserBecameResponsive;
                 BrowserBecameResponsive -= value;
+                if (!ReferenceEquals(before, BrowserBecameResponsive)) Commands.WhenBrowserBecameResponsive.SubscriptionCount--;
             }
         }
 
@@ -927,8 +934,9 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                Commands.WhenBrowserBecameUnresponsive.SubscriptionCount--;
+                var before = BrowserBecameUnresponsive;
                 BrowserBecameUnresponsive -= value;
+                if (!ReferenceEquals(before, BrowserBecameUnresponsive)) Commands.WhenBrowserBecameUnresponsive.SubscriptionCount--;
             }
         }
 
@@ -943,8 +951,9 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                Commands.WhenFocusLost.SubscriptionCount--;
+                var before = FocusLost;
                 FocusLost -= value;
+                if (!ReferenceEquals(before, FocusLost)) Commands.WhenFocusLost.SubscriptionCount--;
             }
         }
 
@@ -959,8 +968,9 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                Commands.WhenFocusGained.SubscriptionCount--;
+                var before = FocusGained;
                 FocusGained -= value;
+                if (!ReferenceEquals(before, FocusGained)) Commands.WhenFocusGained.SubscriptionCount--;
             }
         }
 
@@ -975,8 +985,9 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                Commands.WhenFocusRequested.SubscriptionCount--;
+                var before = FocusRequested;
                 FocusRequested -= value;
+                if (!ReferenceEquals(before, FocusRequested)) Commands.WhenFocusRequested.SubscriptionCount--;
             }
         }
 
@@ -1003,8 +1014,9 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                Commands.WhenMediaStreamCaptureStarted.SubscriptionCount--;
+                var before = MediaStreamCaptureStarted;
                 MediaStreamCaptureStarted -= value;
+                if (!ReferenceEquals(before, MediaStreamCaptureStarted)) Commands.WhenMediaStreamCaptureStarted.SubscriptionCount--;
             }
         }
 
@@ -1019,8 +1031,9 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                Commands.WhenUpdateBoundsRequested.SubscriptionCount--;
+                var before = UpdateBoundsRequested;
                 UpdateBoundsRequested -= value;
+                if (!ReferenceEquals(before, UpdateBoundsRequested)) Commands.WhenUpdateBoundsRequested.SubscriptionCount--;
             }
         }
 

@@ -35,10 +35,14 @@ namespace DotNetBrowser.Capture
             }
             remove
             {
-                // Lowered before the handler is removed; every remove must pair with an earlier
-                // add or the count drifts below the real number of listeners.
-                Commands.WhenCaptureSessionStopped.SubscriptionCount--;
+                // Lowered only if the handler was attached, so an unmatched remove leaves the
+                // count as it is.
+                EventHandler<SessionStoppedEventArgs> before = CaptureSessionStopped;
                 CaptureSessionStopped -= value;
+                if (!ReferenceEquals(before, CaptureSessionStopped))
+                {
+                    Commands.WhenCaptureSessionStopped.SubscriptionCount--;
+                }
             }
         }
 

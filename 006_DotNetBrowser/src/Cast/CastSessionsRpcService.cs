@@ -44,8 +44,12 @@ namespace DotNetBrowser.Cast
             }
             remove
             {
-                Commands.WhenCastSessionDiscovered.SubscriptionCount--;
+                EventHandler<CastSessionDiscoveredEventArgs> before = discovered;
                 discovered -= value;
+                if (!ReferenceEquals(before, discovered))
+                {
+                    Commands.WhenCastSessionDiscovered.SubscriptionCount--;
+                }
             }
         }
 
@@ -60,8 +64,12 @@ namespace DotNetBrowser.Cast
             }
             remove
             {
-                Commands.WhenCastSessionStartFailed.SubscriptionCount--;
+                EventHandler<CastSessionStartFailedEventArgs> before = startFailed;
                 startFailed -= value;
+                if (!ReferenceEquals(before, startFailed))
+                {
+                    Commands.WhenCastSessionStartFailed.SubscriptionCount--;
+                }
             }
         }
 

@@ -43,8 +43,12 @@ namespace DotNetBrowser.Cast
             }
             remove
             {
-                Commands.WhenReceiverDiscovered.SubscriptionCount--;
+                EventHandler<MediaReceiverDiscoveredEventArgs> before = discovered;
                 discovered -= value;
+                if (!ReferenceEquals(before, discovered))
+                {
+                    Commands.WhenReceiverDiscovered.SubscriptionCount--;
+                }
             }
         }
 

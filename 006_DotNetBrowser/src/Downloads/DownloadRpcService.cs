@@ -48,10 +48,13 @@ namespace DotNetBrowser.Downloads
             }
             remove
             {
-                // The count is decremented even when the handler was never added, so unbalanced
-                // removes can drive it below the real number.
-                this.Commands.WhenDownloadCanceled.SubscriptionCount--;
+                // The count is decremented only if the handler was attached.
+                EventHandler<CanceledEventArgs> before = Cancelled;
                 Cancelled -= value;
+                if (!ReferenceEquals(before, Cancelled))
+                {
+                    this.Commands.WhenDownloadCanceled.SubscriptionCount--;
+                }
             }
         }
 
@@ -66,8 +69,12 @@ namespace DotNetBrowser.Downloads
             }
             remove
             {
-                this.Commands.WhenDownloadFinished.SubscriptionCount--;
+                EventHandler<FinishedEventArgs> before = Finished;
                 Finished -= value;
+                if (!ReferenceEquals(before, Finished))
+                {
+                    this.Commands.WhenDownloadFinished.SubscriptionCount--;
+                }
             }
         }
 
@@ -82,8 +89,12 @@ namespace DotNetBrowser.Downloads
             }
             remove
             {
-                this.Commands.WhenDownloadInterrupted.SubscriptionCount--;
+                EventHandler<InterruptedEventArgs> before = Interrupted;
                 Interrupted -= value;
+                if (!ReferenceEquals(before, Interrupted))
+                {
+                    this.Commands.WhenDownloadInterrupted.SubscriptionCount--;
+                }
             }
         }
 
@@ -98,8 +109,12 @@ namespace DotNetBrowser.Downloads
             }
             remove
             {
-                this.Commands.WhenDownloadPaused.SubscriptionCount--;
+                EventHandler<PausedEventArgs> before = Paused;
                 Paused -= value;
+                if (!ReferenceEquals(before, Paused))
+                {
+                    this.Commands.WhenDownloadPaused.SubscriptionCount--;
+                }
             }
         }
 
@@ -114,8 +129,12 @@ namespace DotNetBrowser.Downloads
             }
             remove
             {
-                this.Commands.WhenDownloadUpdated.SubscriptionCount--;
+                EventHandler<UpdatedEventArgs> before = Updated;
                 Updated -= value;
+                if (!ReferenceEquals(before, Updated))
+                {
+                    this.Commands.WhenDownloadUpdated.SubscriptionCount--;
+                }
             }
         }
 

@@ -73,8 +73,12 @@ namespace DotNetBrowser.Extensions
             }
             remove
             {
-                Commands.WhenExtensionInstalled.SubscriptionCount--;
+                var before = extensionInstalled;
                 extensionInstalled -= value;
+                if (!ReferenceEquals(before, extensionInstalled))
+                {
+                    Commands.WhenExtensionInstalled.SubscriptionCount--;
+                }
             }
         }
 
@@ -87,8 +91,12 @@ namespace DotNetBrowser.Extensions
             }
             remove
             {
-                Commands.WhenExtensionUpdated.SubscriptionCount--;
+                var before = extensionUpdated;
                 extensionUpdated -= value;
+                if (!ReferenceEquals(before, extensionUpdated))
+                {
+                    Commands.WhenExtensionUpdated.SubscriptionCount--;
+                }
             }
         }
 
@@ -101,8 +109,12 @@ namespace DotNetBrowser.Extensions
             }
             remove
             {
-                Commands.WhenExtensionUninstalled.SubscriptionCount--;
+                var before = extensionUninstalled;
                 extensionUninstalled -= value;
+                if (!ReferenceEquals(before, extensionUninstalled))
+                {
+                    Commands.WhenExtensionUninstalled.SubscriptionCount--;
+                }
             }
         }
 

@@ -42,8 +42,12 @@ namespace DotNetBrowser.Browser.FullScreen
             }
             remove
             {
-                Commands.WhenFullScreenEntered.SubscriptionCount--;
+                EventHandler<FullScreenEnteredEventArgs> before = entered;
                 entered -= value;
+                if (!ReferenceEquals(before, entered))
+                {
+                    Commands.WhenFullScreenEntered.SubscriptionCount--;
+                }
             }
         }
 
@@ -56,8 +60,12 @@ namespace DotNetBrowser.Browser.FullScreen
             }
             remove
             {
-                Commands.WhenFullScreenExited.SubscriptionCount--;
+                EventHandler<FullScreenExitedEventArgs> before = exited;
                 exited -= value;
+                if (!ReferenceEquals(before, exited))
+                {
+                    Commands.WhenFullScreenExited.SubscriptionCount--;
+                }
             }
         }
 

@@ -75,8 +75,12 @@ namespace DotNetBrowser.Media
             }
             remove
             {
-                Commands.WhenAudioStartedPlaying.SubscriptionCount--;
+                var before = AudioStartedPlaying;
                 AudioStartedPlaying -= value;
+                if (!ReferenceEquals(before, AudioStartedPlaying))
+                {
+                    Commands.WhenAudioStartedPlaying.SubscriptionCount--;
+                }
             }
         }
 
@@ -91,8 +95,12 @@ namespace DotNetBrowser.Media
             }
             remove
             {
-                Commands.WhenAudioStoppedPlaying.SubscriptionCount--;
+                var before = AudioStoppedPlaying;
                 AudioStoppedPlaying -= value;
+                if (!ReferenceEquals(before, AudioStoppedPlaying))
+                {
+                    Commands.WhenAudioStoppedPlaying.SubscriptionCount--;
+                }
             }
         }
 

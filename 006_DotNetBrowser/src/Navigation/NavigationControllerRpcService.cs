@@ -101,8 +101,12 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                Commands.WhenLoadStarted.SubscriptionCount -= 1;
+                var before = LoadStarted;
                 LoadStarted -= value;
+                if (!ReferenceEquals(before, LoadStarted))
+                {
+                    Commands.WhenLoadStarted.SubscriptionCount -= 1;
+                }
             }
         }
 
@@ -117,8 +121,12 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                Commands.WhenLoadFinished.SubscriptionCount -= 1;
+                var before = LoadFinished;
                 LoadFinished -= value;
+                if (!ReferenceEquals(before, LoadFinished))
+                {
+                    Commands.WhenLoadFinished.SubscriptionCount -= 1;
+                }
             }
         }
 
@@ -133,8 +141,12 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                Commands.WhenLoadProgressChanged.SubscriptionCount -= 1;
+                var before = LoadProgressChanged;
                 LoadProgressChanged -= value;
+                if (!ReferenceEquals(before, LoadProgressChanged))
+                {
+                    Commands.WhenLoadProgressChanged.SubscriptionCount -= 1;
+                }
             }
         }
 
@@ -149,8 +161,12 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                Commands.WhenNavigationStarted.SubscriptionCount -= 1;
+                var before = NavigationStarted;
                 NavigationStarted -= value;
+                if (!ReferenceEquals(before, NavigationStarted))
+                {
+                    Commands.WhenNavigationStarted.SubscriptionCount -= 1;
+                }
             }
         }
 
@@ -165,8 +181,12 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                Commands.WhenNavigationFinished.SubscriptionCount -= 1;
+                var before = NavigationFinished;
                 NavigationFinished -= value;
+                if (!ReferenceEquals(before, NavigationFinished))
+                {
+                    Commands.WhenNavigationFinished.SubscriptionCount -= 1;
+                }
             }
         }
 
@@ -181,8 +201,12 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                Commands.WhenNavigationStopped.SubscriptionCount -= 1;
+                var before = NavigationStopped;
                 NavigationStopped -= value;
+                if (!ReferenceEquals(before, NavigationStopped))
+                {
+                    Commands.WhenNavigationStopped.SubscriptionCount -= 1;
+                }
             }
         }
 
@@ -197,8 +221,12 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                Commands.WhenNavigationRedirected.SubscriptionCount -= 1;
+                var before = NavigationRedirected;
                 NavigationRedirected -= value;
+                if (!ReferenceEquals(before, NavigationRedirected))
+                {
+                    Commands.WhenNavigationRedirected.SubscriptionCount -= 1;
+                }
             }
         }
 
@@ -213,8 +241,12 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
+                var before = FrameDocumentLoadFinished;
                 FrameDocumentLoadFinished -= value;
-                Commands.WhenFrameDocumentLoadFinished.SubscriptionCount -= 1;
+                if (!ReferenceEquals(before, FrameDocumentLoadFinished))
+                {
+                    Commands.WhenFrameDocumentLoadFinished.SubscriptionCount -= 1;
+                }
             }
         }
 
@@ -229,8 +261,12 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
+                var before = FrameLoadFinished;
                 FrameLoadFinished -= value;
-                Commands.WhenFrameLoadFinished.SubscriptionCount -= 1;
+                if (!ReferenceEquals(before, FrameLoadFinished))
+                {
+                    Commands.WhenFrameLoadFinished.SubscriptionCount -= 1;
+                }
             }
         }
 
@@ -245,8 +281,12 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
+                var before = FrameLoadFailed;
                 FrameLoadFailed -= value;
-                Commands.WhenFrameLoadFailed.SubscriptionCount -= 1;
+                if (!ReferenceEquals(before, FrameLoadFailed))
+                {
+                    Commands.WhenFrameLoadFailed.SubscriptionCount -= 1;
+                }
             }
         }
 

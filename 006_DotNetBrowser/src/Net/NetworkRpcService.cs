@@ -361,8 +361,12 @@ namespace DotNetBrowser.Net
                                                          IRpcEvent<TMessage> rpcEvent)
             where TMessage : class
         {
-            rpcEvent.SubscriptionCount--;
+            var before = handlers;
             handlers -= value;
+            if (!ReferenceEquals(before, handlers))
+            {
+                rpcEvent.SubscriptionCount--;
+            }
         }
     }
 }

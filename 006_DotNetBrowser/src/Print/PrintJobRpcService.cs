@@ -40,10 +40,13 @@ namespace DotNetBrowser.Print
             }
             remove
             {
-                // The count is decremented even if this handler was never added, so unmatched
-                // removes can let it drift below the real number of handlers.
-                Commands.WhenPageCountUpdated.SubscriptionCount--;
+                // The count is decremented only if this handler was attached.
+                var before = PageCountUpdated;
                 PageCountUpdated -= value;
+                if (!ReferenceEquals(before, PageCountUpdated))
+                {
+                    Commands.WhenPageCountUpdated.SubscriptionCount--;
+                }
             }
         }
 
@@ -58,8 +61,12 @@ namespace DotNetBrowser.Print
             }
             remove
             {
-                Commands.WhenPrintCompleted.SubscriptionCount--;
+                var before = PrintCompleted;
                 PrintCompleted -= value;
+                if (!ReferenceEquals(before, PrintCompleted))
+                {
+                    Commands.WhenPrintCompleted.SubscriptionCount--;
+                }
             }
         }
 

@@ -49,8 +49,12 @@ namespace DotNetBrowser.Print
             }
             remove
             {
-                Commands.WhenPrintPreviewOpened.SubscriptionCount--;
+                EventHandler<PrintPreviewOpenedEventArgs> before = printPreviewOpened;
                 printPreviewOpened -= value;
+                if (!ReferenceEquals(before, printPreviewOpened))
+                {
+                    Commands.WhenPrintPreviewOpened.SubscriptionCount--;
+                }
             }
         }
 
@@ -65,8 +69,12 @@ namespace DotNetBrowser.Print
             }
             remove
             {
-                Commands.WhenPrintPreviewClosed.SubscriptionCount--;
+                EventHandler<PrintPreviewClosedEventArgs> before = printPreviewClosed;
                 printPreviewClosed -= value;
+                if (!ReferenceEquals(before, printPreviewClosed))
+                {
+                    Commands.WhenPrintPreviewClosed.SubscriptionCount--;
+                }
             }
         }
 

@@ -171,8 +171,12 @@ namespace DotNetBrowser.Profile
             }
             remove
             {
-                Commands.WhenNetworkChanged.SubscriptionCount--;
+                var before = connectionTypeChanged;
                 connectionTypeChanged -= value;
+                if (!ReferenceEquals(before, connectionTypeChanged))
+                {
+                    Commands.WhenNetworkChanged.SubscriptionCount--;
+                }
             }
         }
 

@@ -34,10 +34,10 @@ namespace DotNetBrowser.Zoom
         event EventHandler<LevelChangedEventArgs> IZoomLevels.LevelChanged
         {
             // The subscription count is raised after the handler is attached so that no
-            // notification can arrive before a listener exists; remove reverses the order for the
-            // same reason.
+            // notification can arrive before a listener exists; remove lowers it only if the
+            // handler was attached.
             add { LevelChanged += value; Commands.WhenZoomLevelChanged.SubscriptionCount++; }
-            remove { Commands.WhenZoomLevelChanged.SubscriptionCount--; LevelChanged -= value; }
+            remove { var before = LevelChanged; LevelChanged -= value; if (!ReferenceEquals(before, LevelChanged)) Commands.WhenZoomLevelChanged.SubscriptionCount--; }
         }
 
         private event EventHandler<LevelChangedEventArgs> LevelChanged;

@@ -61,7 +61,10 @@ namespace DotNetBrowser.Tests.Browser
         {
             IZoomLevels levels = Browser.Profile.ZoomLevels;
             var changed = new TaskCompletionSource<LevelChangedEventArgs>();
-            levels.LevelChanged += (sender, args) => changed.TrySetResult(args);
+            EventHandler<LevelChangedEventArgs> onChanged = (sender, args) => changed.TrySetResult(args);
+            // Removing a handler that was never added leaves the next one subscribed.
+            levels.LevelChanged -= onChanged;
+            levels.LevelChanged += onChanged;
             using (HttpListener server = Serve("<p>zoomed</p>", out string url))
             {
                 await Browser.Navigation.LoadUrl(url);

@@ -183,8 +183,12 @@ namespace DotNetBrowser.Browser.Widgets
             }
             remove
             {
-                Commands.WhenCursorChanged.SubscriptionCount--;
+                var before = cursorChanged;
                 cursorChanged -= value;
+                if (!ReferenceEquals(before, cursorChanged))
+                {
+                    Commands.WhenCursorChanged.SubscriptionCount--;
+                }
             }
         }
 
@@ -197,8 +201,12 @@ namespace DotNetBrowser.Browser.Widgets
             }
             remove
             {
-                Commands.WhenDragCursorUpdated.SubscriptionCount--;
+                var before = dragCursorUpdated;
                 dragCursorUpdated -= value;
+                if (!ReferenceEquals(before, dragCursorUpdated))
+                {
+                    Commands.WhenDragCursorUpdated.SubscriptionCount--;
+                }
             }
         }
 
@@ -213,8 +221,12 @@ namespace DotNetBrowser.Browser.Widgets
             }
             remove
             {
-                Commands.WhenTooltipChanged.SubscriptionCount--;
+                var before = tooltipChanged;
                 tooltipChanged -= value;
+                if (!ReferenceEquals(before, tooltipChanged))
+                {
+                    Commands.WhenTooltipChanged.SubscriptionCount--;
+                }
             }
         }
 

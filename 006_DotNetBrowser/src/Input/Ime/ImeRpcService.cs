@@ -71,8 +71,11 @@ namespace DotNetBrowser.Input.Ime {
                 ++Commands.WhenImeCaretRectChanged.SubscriptionCount;
             }
             remove {
-                --Commands.WhenImeCaretRectChanged.SubscriptionCount;
+                var before = ImeCaretRectChanged;
                 ImeCaretRectChanged -= value;
+                if (!ReferenceEquals(before, ImeCaretRectChanged)) {
+                    --Commands.WhenImeCaretRectChanged.SubscriptionCount;
+                }
             }
         }
 
@@ -84,8 +87,11 @@ namespace DotNetBrowser.Input.Ime {
                 ++Commands.WhenImeCompositionCancelled.SubscriptionCount;
             }
             remove {
-                --Commands.WhenImeCompositionCancelled.SubscriptionCount;
+                var before = ImeCompositionCanceled;
                 ImeCompositionCanceled -= value;
+                if (!ReferenceEquals(before, ImeCompositionCanceled)) {
+                    --Commands.WhenImeCompositionCancelled.SubscriptionCount;
+                }
             }
         }
 
