@@ -92,7 +92,7 @@ namespace DotNetBrowser.Engine.Gpu
             base.PerformDisposing();
         }
 
-        private void InitalizeGpuServices()
+        private void InitializeGpuServices()
         {
             // Keys are copied so entries removed by a concurrent unregister are skipped instead of
             // being resurrected.
@@ -127,7 +127,7 @@ namespace DotNetBrowser.Engine.Gpu
                 // one it replaces.
                 sharedMemoryManager = new SharedMemoryManagerRpcService(engine, GpuConnection);
                 // Browser and dialog entries are rebuilt on reconnect.
-                InitalizeGpuServices();
+                InitializeGpuServices();
             }
         }
 
