@@ -23,8 +23,6 @@ namespace DotNetBrowser.Wpf.Cursors
 
     internal static class CursorExtensions
     {
-        private static IntPtr currentIconPtr;
-
         public static Input.Cursor ToCursor(this CursorChangedEventArgs args, double displayScale)
         {
             return ToCursor(args.CursorType, displayScale, args.Bitmap, args.Hotspot);
@@ -35,12 +33,6 @@ namespace DotNetBrowser.Wpf.Cursors
         /// </summary>
         private static Input.Cursor ConvertBitmapToCursor(System.Drawing.Bitmap bmp, Point hotspot)
         {
-            // The previous icon belongs to its cursor's safe handle, which destroys it on release.
-            if (currentIconPtr != IntPtr.Zero)
-            {
-                currentIconPtr = IntPtr.Zero;
-            }
-
             var ptr = bmp.GetHicon();
             var ii = new NativeMethods.IconInfo();
             // GetIconInfo yields fresh mask and color bitmaps, so the temporary icon can be
@@ -64,9 +56,6 @@ namespace DotNetBrowser.Wpf.Cursors
             // Delete old bitmap handles
             NativeMethods.DeleteObject(ii.hbmMask);
             NativeMethods.DeleteObject(ii.hbmColor);
-            
-            // The handle is remembered as the current custom cursor icon.
-            currentIconPtr = handle;
             
             return CursorInteropHelper.Create(safeIconHandle);
         }
