@@ -39,30 +39,10 @@ namespace DotNetBrowser.Util
             {
                 count = this.count += delta;
             }
+            // Runs on every change, not only when the count crosses zero. Going from 1 to 2
+            // calls action(true) again, and -1 calls action(false). The value passed is the
+            // one captured under the lock.
             this.action(count > 0);
-        }
-
-        private int Count
-        {
-            get
-            {
-                lock (this.syncLock)
-                {
-                    return count;
-                }
-            }
-            set
-            {
-                int count;
-                lock (this.syncLock)
-                {
-                    count = this.count = value;
-                }
-                // Runs on every change, not only when the count crosses zero. Going from 1 to 2
-                // calls action(true) again, and -1 calls action(false). The value passed is the
-                // one captured under the lock.
-                this.action(count > 0);
-            }
         }
     }
 }
