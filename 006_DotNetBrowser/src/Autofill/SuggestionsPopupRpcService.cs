@@ -6,6 +6,7 @@ using DotNetBrowser.Geometry;
 using DotNetBrowser.Handlers;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Suggestions.Internal.Rpc;
 using Google.Protobuf.WellKnownTypes;
 
@@ -55,12 +56,7 @@ namespace DotNetBrowser.Autofill
             }
             remove
             {
-                var before = suggestionsHidden;
-                suggestionsHidden -= value;
-                if (!ReferenceEquals(before, suggestionsHidden))
-                {
-                    Commands.WhenPopupHidden.SubscriptionCount--;
-                }
+                Commands.WhenPopupHidden.Unsubscribe(ref suggestionsHidden, value);
             }
         }
 
@@ -73,12 +69,7 @@ namespace DotNetBrowser.Autofill
             }
             remove
             {
-                var before = suggestionsUpdated;
-                suggestionsUpdated -= value;
-                if (!ReferenceEquals(before, suggestionsUpdated))
-                {
-                    Commands.WhenPopupUpdated.SubscriptionCount--;
-                }
+                Commands.WhenPopupUpdated.Unsubscribe(ref suggestionsUpdated, value);
             }
         }
 

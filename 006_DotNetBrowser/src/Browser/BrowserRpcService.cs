@@ -45,6 +45,7 @@ using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
 using DotNetBrowser.Internals.Ipc.Libraries;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Io.Internal.Rpc;
 using DotNetBrowser.Js.Internal.Rpc;
 using DotNetBrowser.Logging;
@@ -773,10 +774,7 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                // The count is lowered only if the handler was attached.
-                var before = MediaStreamCaptureStopped;
-                MediaStreamCaptureStopped -= value;
-                if (!ReferenceEquals(before, MediaStreamCaptureStopped)) Commands.WhenMediaStreamCaptureStopped.SubscriptionCount--;
+                Commands.WhenMediaStreamCaptureStopped.Unsubscribe(ref MediaStreamCaptureStopped, value);
             }
         }
 
@@ -797,9 +795,7 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                var before = StatusChanged;
-                StatusChanged -= value;
-                if (!ReferenceEquals(before, StatusChanged)) Commands.WhenStatusChanged.SubscriptionCount--;
+                Commands.WhenStatusChanged.Unsubscribe(ref StatusChanged, value);
             }
         }
 
@@ -814,9 +810,7 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                var before = TitleChanged;
-                TitleChanged -= value;
-                if (!ReferenceEquals(before, TitleChanged)) Commands.WhenTitleChanged.SubscriptionCount--;
+                Commands.WhenTitleChanged.Unsubscribe(ref TitleChanged, value);
             }
         }
 
@@ -831,9 +825,7 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                var before = PdfDocumentLoaded;
-                PdfDocumentLoaded -= value;
-                if (!ReferenceEquals(before, PdfDocumentLoaded)) Commands.WhenPdfDocumentLoaded.SubscriptionCount--;
+                Commands.WhenPdfDocumentLoaded.Unsubscribe(ref PdfDocumentLoaded, value);
             }
         }
 
@@ -848,9 +840,7 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                var before = PdfDocumentLoadFailed;
-                PdfDocumentLoadFailed -= value;
-                if (!ReferenceEquals(before, PdfDocumentLoadFailed)) Commands.WhenPdfDocumentLoadFailed.SubscriptionCount--;
+                Commands.WhenPdfDocumentLoadFailed.Unsubscribe(ref PdfDocumentLoadFailed, value);
             }
         }
 
@@ -865,9 +855,7 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                var before = ConsoleMessage;
-                ConsoleMessage -= value;
-                if (!ReferenceEquals(before, ConsoleMessage)) Commands.WhenConsoleMessageReceived.SubscriptionCount--;
+                Commands.WhenConsoleMessageReceived.Unsubscribe(ref ConsoleMessage, value);
             }
         }
 
@@ -882,9 +870,7 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                var before = FaviconChanged;
-                FaviconChanged -= value;
-                if (!ReferenceEquals(before, FaviconChanged)) Commands.WhenFaviconChanged.SubscriptionCount--;
+                Commands.WhenFaviconChanged.Unsubscribe(ref FaviconChanged, value);
             }
         }
 
@@ -917,9 +903,7 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                var before = BrowserBecameResponsive;
-                BrowserBecameResponsive -= value;
-                if (!ReferenceEquals(before, BrowserBecameResponsive)) Commands.WhenBrowserBecameResponsive.SubscriptionCount--;
+                Commands.WhenBrowserBecameResponsive.Unsubscribe(ref BrowserBecameResponsive, value);
             }
         }
 
@@ -934,9 +918,7 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                var before = BrowserBecameUnresponsive;
-                BrowserBecameUnresponsive -= value;
-                if (!ReferenceEquals(before, BrowserBecameUnresponsive)) Commands.WhenBrowserBecameUnresponsive.SubscriptionCount--;
+                Commands.WhenBrowserBecameUnresponsive.Unsubscribe(ref BrowserBecameUnresponsive, value);
             }
         }
 
@@ -951,9 +933,7 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                var before = FocusLost;
-                FocusLost -= value;
-                if (!ReferenceEquals(before, FocusLost)) Commands.WhenFocusLost.SubscriptionCount--;
+                Commands.WhenFocusLost.Unsubscribe(ref FocusLost, value);
             }
         }
 
@@ -968,9 +948,7 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                var before = FocusGained;
-                FocusGained -= value;
-                if (!ReferenceEquals(before, FocusGained)) Commands.WhenFocusGained.SubscriptionCount--;
+                Commands.WhenFocusGained.Unsubscribe(ref FocusGained, value);
             }
         }
 
@@ -985,9 +963,7 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                var before = FocusRequested;
-                FocusRequested -= value;
-                if (!ReferenceEquals(before, FocusRequested)) Commands.WhenFocusRequested.SubscriptionCount--;
+                Commands.WhenFocusRequested.Unsubscribe(ref FocusRequested, value);
             }
         }
 
@@ -1014,9 +990,7 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                var before = MediaStreamCaptureStarted;
-                MediaStreamCaptureStarted -= value;
-                if (!ReferenceEquals(before, MediaStreamCaptureStarted)) Commands.WhenMediaStreamCaptureStarted.SubscriptionCount--;
+                Commands.WhenMediaStreamCaptureStarted.Unsubscribe(ref MediaStreamCaptureStarted, value);
             }
         }
 
@@ -1031,9 +1005,7 @@ namespace DotNetBrowser.Browser
             }
             remove
             {
-                var before = UpdateBoundsRequested;
-                UpdateBoundsRequested -= value;
-                if (!ReferenceEquals(before, UpdateBoundsRequested)) Commands.WhenUpdateBoundsRequested.SubscriptionCount--;
+                Commands.WhenUpdateBoundsRequested.Unsubscribe(ref UpdateBoundsRequested, value);
             }
         }
 

@@ -5,6 +5,7 @@ using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Util;
 using DotNetBrowser.Validation;
 using Google.Protobuf.WellKnownTypes;
@@ -35,14 +36,7 @@ namespace DotNetBrowser.Capture
             }
             remove
             {
-                // Lowered only if the handler was attached, so an unmatched remove leaves the
-                // count as it is.
-                EventHandler<SessionStoppedEventArgs> before = CaptureSessionStopped;
-                CaptureSessionStopped -= value;
-                if (!ReferenceEquals(before, CaptureSessionStopped))
-                {
-                    Commands.WhenCaptureSessionStopped.SubscriptionCount--;
-                }
+                Commands.WhenCaptureSessionStopped.Unsubscribe(ref CaptureSessionStopped, value);
             }
         }
 

@@ -7,6 +7,7 @@ using DotNetBrowser.Cast.Internal.Rpc;
 using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Profile;
 using DotNetBrowser.Util;
 using Google.Protobuf.WellKnownTypes;
@@ -44,12 +45,7 @@ namespace DotNetBrowser.Cast
             }
             remove
             {
-                EventHandler<CastSessionDiscoveredEventArgs> before = discovered;
-                discovered -= value;
-                if (!ReferenceEquals(before, discovered))
-                {
-                    Commands.WhenCastSessionDiscovered.SubscriptionCount--;
-                }
+                Commands.WhenCastSessionDiscovered.Unsubscribe(ref discovered, value);
             }
         }
 
@@ -64,12 +60,7 @@ namespace DotNetBrowser.Cast
             }
             remove
             {
-                EventHandler<CastSessionStartFailedEventArgs> before = startFailed;
-                startFailed -= value;
-                if (!ReferenceEquals(before, startFailed))
-                {
-                    Commands.WhenCastSessionStartFailed.SubscriptionCount--;
-                }
+                Commands.WhenCastSessionStartFailed.Unsubscribe(ref startFailed, value);
             }
         }
 

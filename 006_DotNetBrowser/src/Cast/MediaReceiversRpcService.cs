@@ -7,6 +7,7 @@ using DotNetBrowser.Cast.Internal.Rpc;
 using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Profile;
 using DotNetBrowser.Util;
 
@@ -43,12 +44,7 @@ namespace DotNetBrowser.Cast
             }
             remove
             {
-                EventHandler<MediaReceiverDiscoveredEventArgs> before = discovered;
-                discovered -= value;
-                if (!ReferenceEquals(before, discovered))
-                {
-                    Commands.WhenReceiverDiscovered.SubscriptionCount--;
-                }
+                Commands.WhenReceiverDiscovered.Unsubscribe(ref discovered, value);
             }
         }
 

@@ -5,6 +5,7 @@ using DotNetBrowser.Download.Internal.Rpc;
 using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Net;
 using DotNetBrowser.Util;
 using DotNetBrowser.Validation;
@@ -48,13 +49,7 @@ namespace DotNetBrowser.Downloads
             }
             remove
             {
-                // The count is decremented only if the handler was attached.
-                EventHandler<CanceledEventArgs> before = Cancelled;
-                Cancelled -= value;
-                if (!ReferenceEquals(before, Cancelled))
-                {
-                    this.Commands.WhenDownloadCanceled.SubscriptionCount--;
-                }
+                this.Commands.WhenDownloadCanceled.Unsubscribe(ref Cancelled, value);
             }
         }
 
@@ -69,12 +64,7 @@ namespace DotNetBrowser.Downloads
             }
             remove
             {
-                EventHandler<FinishedEventArgs> before = Finished;
-                Finished -= value;
-                if (!ReferenceEquals(before, Finished))
-                {
-                    this.Commands.WhenDownloadFinished.SubscriptionCount--;
-                }
+                this.Commands.WhenDownloadFinished.Unsubscribe(ref Finished, value);
             }
         }
 
@@ -89,12 +79,7 @@ namespace DotNetBrowser.Downloads
             }
             remove
             {
-                EventHandler<InterruptedEventArgs> before = Interrupted;
-                Interrupted -= value;
-                if (!ReferenceEquals(before, Interrupted))
-                {
-                    this.Commands.WhenDownloadInterrupted.SubscriptionCount--;
-                }
+                this.Commands.WhenDownloadInterrupted.Unsubscribe(ref Interrupted, value);
             }
         }
 
@@ -109,12 +94,7 @@ namespace DotNetBrowser.Downloads
             }
             remove
             {
-                EventHandler<PausedEventArgs> before = Paused;
-                Paused -= value;
-                if (!ReferenceEquals(before, Paused))
-                {
-                    this.Commands.WhenDownloadPaused.SubscriptionCount--;
-                }
+                this.Commands.WhenDownloadPaused.Unsubscribe(ref Paused, value);
             }
         }
 
@@ -129,12 +109,7 @@ namespace DotNetBrowser.Downloads
             }
             remove
             {
-                EventHandler<UpdatedEventArgs> before = Updated;
-                Updated -= value;
-                if (!ReferenceEquals(before, Updated))
-                {
-                    this.Commands.WhenDownloadUpdated.SubscriptionCount--;
-                }
+                this.Commands.WhenDownloadUpdated.Unsubscribe(ref Updated, value);
             }
         }
 

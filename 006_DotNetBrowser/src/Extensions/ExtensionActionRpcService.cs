@@ -9,6 +9,7 @@ using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Ui;
 using DotNetBrowser.Util;
 
@@ -67,12 +68,7 @@ namespace DotNetBrowser.Extensions
 			}
 			remove
 			{
-				EventHandler<ExtensionActionUpdatedEventArgs> before = Updated;
-				Updated -= value;
-				if (!ReferenceEquals(before, Updated))
-				{
-					Commands.WhenExtensionActionUpdated.SubscriptionCount--;
-				}
+				Commands.WhenExtensionActionUpdated.Unsubscribe(ref Updated, value);
 			}
 		}
 

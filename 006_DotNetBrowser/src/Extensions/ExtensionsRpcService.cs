@@ -10,6 +10,7 @@ using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Profile;
 using DotNetBrowser.Util;
 using DotNetBrowser.Validation;
@@ -73,12 +74,7 @@ namespace DotNetBrowser.Extensions
             }
             remove
             {
-                var before = extensionInstalled;
-                extensionInstalled -= value;
-                if (!ReferenceEquals(before, extensionInstalled))
-                {
-                    Commands.WhenExtensionInstalled.SubscriptionCount--;
-                }
+                Commands.WhenExtensionInstalled.Unsubscribe(ref extensionInstalled, value);
             }
         }
 
@@ -91,12 +87,7 @@ namespace DotNetBrowser.Extensions
             }
             remove
             {
-                var before = extensionUpdated;
-                extensionUpdated -= value;
-                if (!ReferenceEquals(before, extensionUpdated))
-                {
-                    Commands.WhenExtensionUpdated.SubscriptionCount--;
-                }
+                Commands.WhenExtensionUpdated.Unsubscribe(ref extensionUpdated, value);
             }
         }
 
@@ -109,12 +100,7 @@ namespace DotNetBrowser.Extensions
             }
             remove
             {
-                var before = extensionUninstalled;
-                extensionUninstalled -= value;
-                if (!ReferenceEquals(before, extensionUninstalled))
-                {
-                    Commands.WhenExtensionUninstalled.SubscriptionCount--;
-                }
+                Commands.WhenExtensionUninstalled.Unsubscribe(ref extensionUninstalled, value);
             }
         }
 

@@ -4,6 +4,7 @@ using DotNetBrowser.FullScreen.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 
 namespace DotNetBrowser.Browser.FullScreen
 {
@@ -42,12 +43,7 @@ namespace DotNetBrowser.Browser.FullScreen
             }
             remove
             {
-                EventHandler<FullScreenEnteredEventArgs> before = entered;
-                entered -= value;
-                if (!ReferenceEquals(before, entered))
-                {
-                    Commands.WhenFullScreenEntered.SubscriptionCount--;
-                }
+                Commands.WhenFullScreenEntered.Unsubscribe(ref entered, value);
             }
         }
 
@@ -60,12 +56,7 @@ namespace DotNetBrowser.Browser.FullScreen
             }
             remove
             {
-                EventHandler<FullScreenExitedEventArgs> before = exited;
-                exited -= value;
-                if (!ReferenceEquals(before, exited))
-                {
-                    Commands.WhenFullScreenExited.SubscriptionCount--;
-                }
+                Commands.WhenFullScreenExited.Unsubscribe(ref exited, value);
             }
         }
 

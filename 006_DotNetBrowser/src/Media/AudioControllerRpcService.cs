@@ -7,6 +7,7 @@ using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Logging;
 using DotNetBrowser.Media.Events;
 using DotNetBrowser.Media.Internal.Rpc;
@@ -75,12 +76,7 @@ namespace DotNetBrowser.Media
             }
             remove
             {
-                var before = AudioStartedPlaying;
-                AudioStartedPlaying -= value;
-                if (!ReferenceEquals(before, AudioStartedPlaying))
-                {
-                    Commands.WhenAudioStartedPlaying.SubscriptionCount--;
-                }
+                Commands.WhenAudioStartedPlaying.Unsubscribe(ref AudioStartedPlaying, value);
             }
         }
 
@@ -95,12 +91,7 @@ namespace DotNetBrowser.Media
             }
             remove
             {
-                var before = AudioStoppedPlaying;
-                AudioStoppedPlaying -= value;
-                if (!ReferenceEquals(before, AudioStoppedPlaying))
-                {
-                    Commands.WhenAudioStoppedPlaying.SubscriptionCount--;
-                }
+                Commands.WhenAudioStoppedPlaying.Unsubscribe(ref AudioStoppedPlaying, value);
             }
         }
 

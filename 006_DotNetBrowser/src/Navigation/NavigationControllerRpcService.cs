@@ -8,6 +8,7 @@ using DotNetBrowser.Handlers;
 using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Logging;
 using DotNetBrowser.Navigation.Events;
 using DotNetBrowser.Navigation.Handlers;
@@ -101,12 +102,7 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                var before = LoadStarted;
-                LoadStarted -= value;
-                if (!ReferenceEquals(before, LoadStarted))
-                {
-                    Commands.WhenLoadStarted.SubscriptionCount -= 1;
-                }
+                Commands.WhenLoadStarted.Unsubscribe(ref LoadStarted, value);
             }
         }
 
@@ -121,12 +117,7 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                var before = LoadFinished;
-                LoadFinished -= value;
-                if (!ReferenceEquals(before, LoadFinished))
-                {
-                    Commands.WhenLoadFinished.SubscriptionCount -= 1;
-                }
+                Commands.WhenLoadFinished.Unsubscribe(ref LoadFinished, value);
             }
         }
 
@@ -141,12 +132,7 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                var before = LoadProgressChanged;
-                LoadProgressChanged -= value;
-                if (!ReferenceEquals(before, LoadProgressChanged))
-                {
-                    Commands.WhenLoadProgressChanged.SubscriptionCount -= 1;
-                }
+                Commands.WhenLoadProgressChanged.Unsubscribe(ref LoadProgressChanged, value);
             }
         }
 
@@ -161,12 +147,7 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                var before = NavigationStarted;
-                NavigationStarted -= value;
-                if (!ReferenceEquals(before, NavigationStarted))
-                {
-                    Commands.WhenNavigationStarted.SubscriptionCount -= 1;
-                }
+                Commands.WhenNavigationStarted.Unsubscribe(ref NavigationStarted, value);
             }
         }
 
@@ -181,12 +162,7 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                var before = NavigationFinished;
-                NavigationFinished -= value;
-                if (!ReferenceEquals(before, NavigationFinished))
-                {
-                    Commands.WhenNavigationFinished.SubscriptionCount -= 1;
-                }
+                Commands.WhenNavigationFinished.Unsubscribe(ref NavigationFinished, value);
             }
         }
 
@@ -201,12 +177,7 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                var before = NavigationStopped;
-                NavigationStopped -= value;
-                if (!ReferenceEquals(before, NavigationStopped))
-                {
-                    Commands.WhenNavigationStopped.SubscriptionCount -= 1;
-                }
+                Commands.WhenNavigationStopped.Unsubscribe(ref NavigationStopped, value);
             }
         }
 
@@ -221,12 +192,7 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                var before = NavigationRedirected;
-                NavigationRedirected -= value;
-                if (!ReferenceEquals(before, NavigationRedirected))
-                {
-                    Commands.WhenNavigationRedirected.SubscriptionCount -= 1;
-                }
+                Commands.WhenNavigationRedirected.Unsubscribe(ref NavigationRedirected, value);
             }
         }
 
@@ -241,12 +207,7 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                var before = FrameDocumentLoadFinished;
-                FrameDocumentLoadFinished -= value;
-                if (!ReferenceEquals(before, FrameDocumentLoadFinished))
-                {
-                    Commands.WhenFrameDocumentLoadFinished.SubscriptionCount -= 1;
-                }
+                Commands.WhenFrameDocumentLoadFinished.Unsubscribe(ref FrameDocumentLoadFinished, value);
             }
         }
 
@@ -261,12 +222,7 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                var before = FrameLoadFinished;
-                FrameLoadFinished -= value;
-                if (!ReferenceEquals(before, FrameLoadFinished))
-                {
-                    Commands.WhenFrameLoadFinished.SubscriptionCount -= 1;
-                }
+                Commands.WhenFrameLoadFinished.Unsubscribe(ref FrameLoadFinished, value);
             }
         }
 
@@ -281,12 +237,7 @@ namespace DotNetBrowser.Navigation
             }
             remove
             {
-                var before = FrameLoadFailed;
-                FrameLoadFailed -= value;
-                if (!ReferenceEquals(before, FrameLoadFailed))
-                {
-                    Commands.WhenFrameLoadFailed.SubscriptionCount -= 1;
-                }
+                Commands.WhenFrameLoadFailed.Unsubscribe(ref FrameLoadFailed, value);
             }
         }
 

@@ -361,12 +361,7 @@ namespace DotNetBrowser.Net
                                                          IRpcEvent<TMessage> rpcEvent)
             where TMessage : class
         {
-            var before = handlers;
-            handlers -= value;
-            if (!ReferenceEquals(before, handlers))
-            {
-                rpcEvent.SubscriptionCount--;
-            }
+            rpcEvent.Unsubscribe(ref handlers, value);
         }
     }
 }

@@ -3,6 +3,7 @@ using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Print.Events;
 using DotNetBrowser.Print.Internal.Rpc;
 using DotNetBrowser.Print.Settings;
@@ -40,13 +41,7 @@ namespace DotNetBrowser.Print
             }
             remove
             {
-                // The count is decremented only if this handler was attached.
-                var before = PageCountUpdated;
-                PageCountUpdated -= value;
-                if (!ReferenceEquals(before, PageCountUpdated))
-                {
-                    Commands.WhenPageCountUpdated.SubscriptionCount--;
-                }
+                Commands.WhenPageCountUpdated.Unsubscribe(ref PageCountUpdated, value);
             }
         }
 
@@ -61,12 +56,7 @@ namespace DotNetBrowser.Print
             }
             remove
             {
-                var before = PrintCompleted;
-                PrintCompleted -= value;
-                if (!ReferenceEquals(before, PrintCompleted))
-                {
-                    Commands.WhenPrintCompleted.SubscriptionCount--;
-                }
+                Commands.WhenPrintCompleted.Unsubscribe(ref PrintCompleted, value);
             }
         }
 

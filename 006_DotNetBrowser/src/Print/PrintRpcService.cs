@@ -6,6 +6,7 @@ using DotNetBrowser.Browser.Handlers;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Print.Handlers;
 using DotNetBrowser.Print.Internal.Rpc;
 using Google.Protobuf.WellKnownTypes;
@@ -49,12 +50,7 @@ namespace DotNetBrowser.Print
             }
             remove
             {
-                EventHandler<PrintPreviewOpenedEventArgs> before = printPreviewOpened;
-                printPreviewOpened -= value;
-                if (!ReferenceEquals(before, printPreviewOpened))
-                {
-                    Commands.WhenPrintPreviewOpened.SubscriptionCount--;
-                }
+                Commands.WhenPrintPreviewOpened.Unsubscribe(ref printPreviewOpened, value);
             }
         }
 
@@ -69,12 +65,7 @@ namespace DotNetBrowser.Print
             }
             remove
             {
-                EventHandler<PrintPreviewClosedEventArgs> before = printPreviewClosed;
-                printPreviewClosed -= value;
-                if (!ReferenceEquals(before, printPreviewClosed))
-                {
-                    Commands.WhenPrintPreviewClosed.SubscriptionCount--;
-                }
+                Commands.WhenPrintPreviewClosed.Unsubscribe(ref printPreviewClosed, value);
             }
         }
 

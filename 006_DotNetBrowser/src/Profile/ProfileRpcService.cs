@@ -14,6 +14,7 @@ using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Logging;
 using DotNetBrowser.Net;
 using DotNetBrowser.Net.Events;
@@ -171,12 +172,7 @@ namespace DotNetBrowser.Profile
             }
             remove
             {
-                var before = connectionTypeChanged;
-                connectionTypeChanged -= value;
-                if (!ReferenceEquals(before, connectionTypeChanged))
-                {
-                    Commands.WhenNetworkChanged.SubscriptionCount--;
-                }
+                Commands.WhenNetworkChanged.Unsubscribe(ref connectionTypeChanged, value);
             }
         }
 

@@ -4,6 +4,7 @@ using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Profile;
 using DotNetBrowser.Util;
 using DotNetBrowser.Zoom.Events;
@@ -37,7 +38,7 @@ namespace DotNetBrowser.Zoom
             // notification can arrive before a listener exists; remove lowers it only if the
             // handler was attached.
             add { LevelChanged += value; Commands.WhenZoomLevelChanged.SubscriptionCount++; }
-            remove { var before = LevelChanged; LevelChanged -= value; if (!ReferenceEquals(before, LevelChanged)) Commands.WhenZoomLevelChanged.SubscriptionCount--; }
+            remove { Commands.WhenZoomLevelChanged.Unsubscribe(ref LevelChanged, value); }
         }
 
         private event EventHandler<LevelChangedEventArgs> LevelChanged;

@@ -26,6 +26,7 @@ using DotNetBrowser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc.Connections;
 using DotNetBrowser.Internals.Ipc.Libraries;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Os;
 using DotNetBrowser.Ui;
 using DotNetBrowser.Ui.Cursors;
@@ -183,12 +184,7 @@ namespace DotNetBrowser.Browser.Widgets
             }
             remove
             {
-                var before = cursorChanged;
-                cursorChanged -= value;
-                if (!ReferenceEquals(before, cursorChanged))
-                {
-                    Commands.WhenCursorChanged.SubscriptionCount--;
-                }
+                Commands.WhenCursorChanged.Unsubscribe(ref cursorChanged, value);
             }
         }
 
@@ -201,12 +197,7 @@ namespace DotNetBrowser.Browser.Widgets
             }
             remove
             {
-                var before = dragCursorUpdated;
-                dragCursorUpdated -= value;
-                if (!ReferenceEquals(before, dragCursorUpdated))
-                {
-                    Commands.WhenDragCursorUpdated.SubscriptionCount--;
-                }
+                Commands.WhenDragCursorUpdated.Unsubscribe(ref dragCursorUpdated, value);
             }
         }
 
@@ -221,12 +212,7 @@ namespace DotNetBrowser.Browser.Widgets
             }
             remove
             {
-                var before = tooltipChanged;
-                tooltipChanged -= value;
-                if (!ReferenceEquals(before, tooltipChanged))
-                {
-                    Commands.WhenTooltipChanged.SubscriptionCount--;
-                }
+                Commands.WhenTooltipChanged.Unsubscribe(ref tooltipChanged, value);
             }
         }
 

@@ -3,6 +3,7 @@ using DotNetBrowser.Browser;
 using DotNetBrowser.Browser.Internal.Rpc;
 using DotNetBrowser.Internals;
 using DotNetBrowser.Internals.Ipc.Connections;
+using DotNetBrowser.Internals.Ipc.Streams;
 using DotNetBrowser.Input.Ime.Events;
 
 using DotNetBrowser.Util;
@@ -71,11 +72,7 @@ namespace DotNetBrowser.Input.Ime {
                 ++Commands.WhenImeCaretRectChanged.SubscriptionCount;
             }
             remove {
-                var before = ImeCaretRectChanged;
-                ImeCaretRectChanged -= value;
-                if (!ReferenceEquals(before, ImeCaretRectChanged)) {
-                    --Commands.WhenImeCaretRectChanged.SubscriptionCount;
-                }
+                Commands.WhenImeCaretRectChanged.Unsubscribe(ref ImeCaretRectChanged, value);
             }
         }
 
@@ -87,11 +84,7 @@ namespace DotNetBrowser.Input.Ime {
                 ++Commands.WhenImeCompositionCancelled.SubscriptionCount;
             }
             remove {
-                var before = ImeCompositionCanceled;
-                ImeCompositionCanceled -= value;
-                if (!ReferenceEquals(before, ImeCompositionCanceled)) {
-                    --Commands.WhenImeCompositionCancelled.SubscriptionCount;
-                }
+                Commands.WhenImeCompositionCancelled.Unsubscribe(ref ImeCompositionCanceled, value);
             }
         }
 
