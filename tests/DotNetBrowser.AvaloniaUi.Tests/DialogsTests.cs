@@ -3,6 +3,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Threading.Tasks;
 using Avalonia;
@@ -15,9 +17,11 @@ using DotNetBrowser.AvaloniaUi.Dialogs.ViewModels;
 using DotNetBrowser.AvaloniaUi.Dropdown;
 using DotNetBrowser.AvaloniaUi.Tests.Helpers;
 using DotNetBrowser.Browser;
+using DotNetBrowser.Browser.Dialogs.Handlers;
 using DotNetBrowser.Browser.Handlers;
 using DotNetBrowser.Browser.Widgets.Dropdown;
 using DotNetBrowser.Handlers;
+using DotNetBrowser.Net.Certificates;
 using Xunit;
 using Rectangle = DotNetBrowser.Geometry.Rectangle;
 
@@ -63,6 +67,23 @@ namespace DotNetBrowser.AvaloniaUi.Tests
 
             Assert.True(loaded.Wait(Timeout));
             Assert.Equal("Ann false", Browser.Title);
+        }
+
+        [Fact]
+        public void ClientCertificateIsSentOnlyWhenTheUserChoosesItEvenIfItIsTheOnlyOne()
+        {
+            using var key = RSA.Create(2048);
+            var certificate = new Certificate(new CertificateRequest("CN=tests client", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1)
+                .CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(1)));
+            // The stand-in engine has no certificate store: the request holds the user's one certificate.
+            var response = Task.Run(() => View.SelectCertificateHandler.Handle(
+                new SelectCertificateParameters(Browser, "Select a certificate", "127.0.0.1:443", false, null, new[] { certificate })));
+
+            var dialog = NextWindow<SelectCertificateDialog>();
+            Assert.False(response.IsCompleted);
+            AvaloniaApp.Run(() => dialog.FindControl<Button>("OkButton").RaiseEvent(new RoutedEventArgs(Button.ClickEvent))).Wait();
+
+            Assert.Equal(0, response.Result.Index);
         }
 
         [Fact]

@@ -17,8 +17,8 @@ namespace DotNetBrowser.Wpf.Dialogs
         }
 
         /// <summary>
-        /// Skips the dialog when there are zero or one client certificates and asks only when the
-        /// user has a real choice.
+        /// Skips the dialog when there are no client certificates; otherwise the user chooses, even
+        /// from one, so no site is sent a certificate without consent.
         /// </summary>
         public SelectCertificateResponse Handle(SelectCertificateParameters parameters)
         {
@@ -29,12 +29,6 @@ namespace DotNetBrowser.Wpf.Dialogs
                 // Without certificates there is nothing to select, so the answer is Cancel right
                 // away.
                 return SelectCertificateResponse.Cancel();
-            }
-
-            if (certificates.Length == 1)
-            {
-                // A single certificate is picked with no prompt.
-                return SelectCertificateResponse.Select(certificates[0]);
             }
 
             var status = SelectCertificateResponse.Cancel();

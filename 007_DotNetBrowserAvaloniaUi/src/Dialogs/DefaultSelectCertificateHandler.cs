@@ -19,7 +19,8 @@ namespace DotNetBrowser.AvaloniaUi.Dialogs
         }
 
         /// <summary>
-        /// Asks the user to pick a client certificate, but only when there is a real choice.
+        /// Asks the user to pick a client certificate, even when there is only one, so no site is
+        /// sent a certificate without consent.
         /// </summary>
         public SelectCertificateResponse Handle(SelectCertificateParameters parameters)
         {
@@ -29,12 +30,6 @@ namespace DotNetBrowser.AvaloniaUi.Dialogs
             if (certificates.Length == 0)
             {
                 return SelectCertificateResponse.Cancel();
-            }
-
-            // A single candidate is chosen automatically, so the user sees no dialog.
-            if (certificates.Length == 1)
-            {
-                return SelectCertificateResponse.Select(certificates[0]);
             }
 
             TaskCompletionSource<SelectCertificateResponse> tcs = new TaskCompletionSource<SelectCertificateResponse>();
