@@ -374,13 +374,12 @@ namespace DotNetBrowser.Wpf
 
             MenuItems.Clear();
 
-            // Separator items map to null entries, which are still added to MenuItems.
+            // Separator items are left out: the menu has no view for them and would show a blank
+            // item.
             IEnumerable<CustomMenuItemViewModel> nativeMenuItems = parameters
                 .ExtensionMenuItems
-                .Select(
-                    i => i.Type != ContextMenuItemType.Separator
-                        ? new CustomMenuItemViewModel(i, tcs)
-                        : null);
+                .Where(i => i.Type != ContextMenuItemType.Separator)
+                .Select(i => new CustomMenuItemViewModel(i, tcs));
 
             foreach (MenuItemViewModel model in nativeMenuItems)
             {
@@ -452,8 +451,8 @@ namespace DotNetBrowser.Wpf
                 // so the popup stays resizable rather than shrinking to the view.
                 popupWindow.Loaded += (e, h) =>
                 {
-                    double width = popupWindow.Width;
-                    double height = popupWindow.Height;
+                    double width = popupWindow.ActualWidth;
+                    double height = popupWindow.ActualHeight;
 
                     popupWindow.SizeToContent = SizeToContent.Manual;
                     popupWindow.Content = popupBrowserView;
