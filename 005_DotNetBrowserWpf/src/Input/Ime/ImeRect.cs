@@ -1,22 +1,22 @@
 namespace DotNetBrowser.Wpf.Input.Ime
 {
     /// <summary>
-    /// Integer rectangle for IME positioning, given as origin plus width and height rather than two
-    /// corners.
+    /// Integer rectangle for IME positioning, given as two corners, as the native structure reads
+    /// it.
     /// </summary>
     internal struct ImeRect
     {
         public int X;
         public int Y;
-        public int Width;
-        public int Height;
+        public int Right;
+        public int Bottom;
 
-        public ImeRect(int x, int y, int width, int height)
+        public ImeRect(int x, int y, int right, int bottom)
         {
             X = x;
             Y = y;
-            Width = width;
-            Height = height;
+            Right = right;
+            Bottom = bottom;
         }
     }
 }
