@@ -4,6 +4,7 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using DotNetBrowser.Chromium;
+using DotNetBrowser.Chromium.Generated;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Engine.Internal.Rpc;
 using DotNetBrowser.Internal.Rpc;
@@ -221,7 +222,7 @@ namespace DotNetBrowser.Internals.Ipc
                 var appName = Array.Find(options.ChromiumProcessName.Split(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar),
                                          s => s.EndsWith(".app", StringComparison.OrdinalIgnoreCase));
 
-                path = Path.Combine(path, string.Format(MacOsLibraryPath, appName, "157.0.8103.39"));
+                path = Path.Combine(path, string.Format(MacOsLibraryPath, appName, ChromiumVersion.Build));
             }
             return path;
         }

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using DotNetBrowser.Chromium;
+using DotNetBrowser.Chromium.Generated;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Engine.Internal.Rpc;
 using DotNetBrowser.Internal.Rpc;
@@ -227,7 +228,7 @@ namespace DotNetBrowser.Internals.Ipc
 
                 var appName = Array.Find(segments, s => s.EndsWith(".app", StringComparison.OrdinalIgnoreCase));
                 chromiumDirectory = Path.Combine(chromiumDirectory,
-                                                 string.Format(MacOsLibraryPath, appName, "158.0.8127.108"));
+                                                 string.Format(MacOsLibraryPath, appName, ChromiumVersion.Build));
             }
 
             return chromiumDirectory;
