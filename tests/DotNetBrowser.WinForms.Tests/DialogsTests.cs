@@ -199,12 +199,17 @@ namespace DotNetBrowser.WinForms.Tests
             var offScreenView = (OffScreenView) form.Form.Controls[0].Controls[0];
             var renderView = form.Until(() => offScreenView.ActiveView, view => view != null);
             browser.Navigation.LoadUrl(Html("<select id='colour'><option>red</option><option>green</option></select>" +
-                "<script>var colour = document.getElementById('colour');" +
+                "<select id='size'><option disabled selected>none</option></select>" +
+                "<script>var colour = document.getElementById('colour'), size = document.getElementById('size');" +
                 "colour.addEventListener('change', function () { console.log('chosen ' + colour.value); });" +
-                "colour.showPicker(); colour.showPicker(); console.log('kept ' + colour.value); colour.showPicker();</script>"));
+                "colour.showPicker(); size.showPicker(); console.log('size ' + size.value);" +
+                "colour.showPicker(); console.log('kept ' + colour.value); colour.showPicker();</script>"));
 
             Assert.Equal(new[] { "red", "green" }, Choose(offScreenView, 1));
             Assert.Equal("chosen green", Next());
+            // A shorter list whose checked item is disabled: a click on that item chooses nothing.
+            Assert.Equal(new[] { "none" }, Choose(offScreenView, 0));
+            Assert.Equal("size none", Next());
             // Each showing closes with no choice when the wheel turns over the page.
             form.Until(() => offScreenView.Controls.OfType<DropdownControl>().SingleOrDefault()?.DroppedDown, open => open == true);
             form.Invoke(() => FormThread.Raise(renderView, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 5, 5, -120)));

@@ -64,6 +64,7 @@ namespace DotNetBrowser.WinForms.Dropdown
             var itemTcs = new TaskCompletionSource<DropdownItem>();
             selectedItemTcs = itemTcs;
             cancelDropdown = false;
+            lastValidIndex = -1;
             // FindIndex returns -1 when no item is checked, and the selection is then left as it
             // is.
             var selectedIndex = parameters.Items.FindIndex(i => i.IsChecked);
