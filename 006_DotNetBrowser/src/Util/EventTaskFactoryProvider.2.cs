@@ -62,9 +62,9 @@ namespace DotNetBrowser.Util
         {
             base.PerformDisposing();
 
-            // If the factory was never created, the token is default and its wait handle never
-            // needs closing.
-            var waitHandle = cancellationToken.WaitHandle;
+            // If the factory was never created, the token is default and its wait handle, shared
+            // by the whole process, must not be closed.
+            var waitHandle = cancellationTokenSource?.Token.WaitHandle;
             waitHandle?.Close();
             waitHandle?.Dispose();
             cancellationTokenSource?.Dispose();

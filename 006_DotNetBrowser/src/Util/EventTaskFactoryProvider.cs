@@ -53,7 +53,7 @@ namespace DotNetBrowser.Util
         protected override void PerformDisposing()
         {
             base.PerformDisposing();
-            WaitHandle waitHandle = cancellationToken.WaitHandle;
+            WaitHandle waitHandle = cancellationTokenSource?.Token.WaitHandle;
             waitHandle?.Close();
             waitHandle?.Dispose();
             // The null-conditional calls cover a provider whose factory was never requested.

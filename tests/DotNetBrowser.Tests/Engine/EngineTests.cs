@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using DotNetBrowser.Engine;
 using DotNetBrowser.Engine.Events;
@@ -108,6 +109,8 @@ namespace DotNetBrowser.Tests.Engine
             Assert.Same(engine, disposedArgs?.Engine);
             Assert.Equal(0, disposedArgs.ExitCode);
             Assert.False(TestEngine.IsProcessRunning(engine.Options.UserDataDirectory));
+            // Services that never raised an event have no wait handle of their own to close.
+            Assert.False(CancellationToken.None.WaitHandle.WaitOne(0));
         }
 
         [Fact]
