@@ -16,7 +16,7 @@ namespace DotNetBrowser.Engine
         public EngineId EngineId { get; }
 
         /// <summary>
-        /// The getter waits for the engine's reply. The System mode is reported as Theme.System,
+        /// The getter waits for the engine's reply. An unspecified mode is reported as Theme.System,
         /// and every other mode is converted directly.
         /// </summary>
         public Theme Theme
@@ -24,7 +24,7 @@ namespace DotNetBrowser.Engine
             get
             {
                 var rpcTheme = Commands.GetColorMode(EngineId).WaitResult().Theme;
-                return rpcTheme == AppTheme.System ? Theme.System : rpcTheme.ToPublic();
+                return rpcTheme == AppTheme.Unspecified ? Theme.System : rpcTheme.ToPublic();
             }
             // The setter sends the request and does not wait for the engine to apply the mode.
             set => Commands.SetColorMode(new SetThemeColorRequest { EngineId = EngineId, Theme = value.ToRpc() });
